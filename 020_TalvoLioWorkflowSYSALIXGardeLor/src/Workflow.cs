@@ -1,0 +1,6 @@
+namespace TalvoLio.Workflow.SYSALIX.GardeLor
+{
+    class Workflow
+    {
+    }
+}

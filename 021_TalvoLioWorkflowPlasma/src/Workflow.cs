@@ -1,0 +1,17 @@
+using TalvoLio.Data.Models;
+using log4net;
+
+namespace TalvoLio.Workflow.Plasma
+{
+	public class Workflow : Default.Workflow
+	{
+		private static readonly ILog log = LogManager.GetLogger(typeof(Workflow));
+		
+		public Workflow(IWorkflowSetting workflowSetting)
+		{
+			this._workflowSetting = workflowSetting;
+			this._purchaseMachine = new PurchaseGame(workflowSetting);
+			this._subscribePortal = new SubscribePortal(workflowSetting);
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using TalvoLio.Data.Models;
+using TalvoLio.Workflow.Models;
+using System.Web;
+using System.Web.Caching;
+
+
+namespace TalvoLio.Workflow.Dummy {
+	public class AuthorizationManager : AuthorizationManagerBase, IAuthorizationManager {
+		public AuthorizationManager(IWorkflowSetting portal, bool IsRedirectToErrorPage )
+			: base( portal, IsRedirectToErrorPage ) {
+		}
+
+		#region Override methods
+
+		/// <summary>
+		/// Returning false means carrier detection is never required, so the empty URL and carrier
+		/// below are never needed.
+		/// </summary>
+		public bool CarrierDetectionRequired() {
+			return false;
+		}
+
+		public string GetCarrierDetectionUrl() {
+			return "";
+		}
+
+		public string GetCarrier( HttpContext context ) {
+			return "";
+		}
+
+		/// <summary>
+		/// Does nothing, so no subscriber number ever fails verification.
+		/// </summary>
+		public void VerifySubscription( string msisdn ) {
+		}
+
+		public bool CanUseRedirectionToAuthenticate() {
+			return false;
+		}
+
+		#endregion
+		/// <summary>
+		/// Always sends the caller to the site root, whatever the request holds.
+		/// </summary>
+		public string ProcessAuthorizationCompletedRequest(HttpContext context) {
+			return "/";
+		}
+	}
+}

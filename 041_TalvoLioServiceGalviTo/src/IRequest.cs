@@ -1,0 +1,7 @@
+namespace TalvoLio.Service.GalviTo
+{
+    public interface IRequest
+    {
+        string GetStringFromRequest();
+    }
+}

@@ -1,0 +1,69 @@
+using TalvoLio.Data.Enums;
+using TalvoLio.Data.Ping;
+using TalvoLio.Tracking.Default;
+
+namespace TalvoLio.Tracking.MobPartner
+{
+    public class TrackingManager : Default.TrackingManager
+    {
+        public TrackingManager()
+        {
+            partnerName = "MobPartner";
+            needOrderId = true;
+            requestParam = new PartnerRequestParams();
+        }
+
+        /// <summary>
+        /// Only approved add-to-cart and offer actions are reported. Every other status is ignored.
+        /// </summary>
+        public override bool IsPostbackTrackingRequired(ActionTracking tracking, ActionTrackingType trackingStatus)
+        {
+            if (trackingStatus == ActionTrackingType.AddToCartApproved ||
+                trackingStatus == ActionTrackingType.OfferApproved)
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        protected override PostbackTrackingStatus GetTrackingStatus(string response)
+        {
+            // Any reply containing "ok" in any letter case counts as success before error codes
+            // are examined, so an error text that happens to contain "ok" is also treated as
+            // success.
+            if (response.ToLower().Contains("ok"))
+            {
+                return PostbackTrackingStatus.Success;
+            }
+
+            try
+            {
+                string[] separator = new string[] { "><" };
+                string[] split = response.Split(separator, System.StringSplitOptions.None);
+
+                // The code is taken as the text between the first "><" and the next one. A reply
+                // with no "><" throws here and falls to the catch.
+                switch (split[1])
+                {
+                    case "2":
+                        return PostbackTrackingStatus.InvalidParameterFormat;
+                    case "4":
+                        return PostbackTrackingStatus.TrackingTokenProhibited;
+                    case "5":
+                        return PostbackTrackingStatus.FailedToSaveData;
+                    case "100":
+                        return PostbackTrackingStatus.InternalError;
+                    default:
+                        return PostbackTrackingStatus.PostbackNotConfirmedButRequestWasSuccesful;
+                }
+            }
+            catch (System.Exception)
+            {
+                // Unparseable replies are reported as unconfirmed rather than failed, because the
+                // request itself went through.
+                return PostbackTrackingStatus.PostbackNotConfirmedButRequestWasSuccesful;
+            }
+        }
+    }
+}

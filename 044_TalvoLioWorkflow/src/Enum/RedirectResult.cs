@@ -1,0 +1,10 @@
+namespace TalvoLio.Workflow.Enum
+{
+    public enum RedirectResult
+    {
+        SubscribeSuccess,
+        UnsubscribeSuccess,
+        Failed,
+        Ignored
+    }
+}

@@ -1,0 +1,11 @@
+namespace TalvoLio.Workflow.Enum
+{
+    public enum RestoreSubscriptionResult
+    {
+        SubscriptionRestored,
+        SubscriptionExpired,
+        SubscriptionExist,
+        MsisdnIsBanned,
+        Failed
+    }
+}

@@ -1,0 +1,11 @@
+using TalvoLio.Data.Enums;
+using TalvoLio.Data.Ping;
+
+namespace TalvoLio.Workflow
+{
+    public interface ITracking
+    {
+        bool IsPostbackTrackingRequired(ActionTracking tracking, ActionTrackingType trackingStatus);
+        bool FirePostBackRequest(ActionTracking tracking, ActionTrackingType trackingStatus);
+    }
+}

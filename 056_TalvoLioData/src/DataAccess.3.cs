@@ -1,0 +1,116 @@
+using System.Collections.Generic;
+using System.Linq;
+using TalvoLio.Data.Ping;
+using TalvoLio.Data.Rest.Models;
+
+namespace TalvoLio.Data
+{
+    public static partial class DataAccess 
+    {
+        /// <summary>
+        /// Returns one page of content ids in the portal's "T" list group that are mapped to the
+        /// handset, in ascending priority order.
+        /// </summary>
+        public static IEnumerable<int> GetGames(PingEntities dc, int portalId, int pageNumber, int itemCount, int handsetId)
+        {
+            // The join yields one row per matching handset map entry, so a content id mapped more
+            // than once to the handset repeats.
+            var contents = from clp in dc.ContentListPriorities
+                               join hm in dc.HandsetGmeCtntMaps on clp.ContentID equals hm.ContentID
+                               where clp.PortalID == portalId && clp.ListGrp.Equals("T") && hm.HandsetID.Equals(handsetId)
+                               orderby clp.Priority
+                               select clp.ContentID;
+
+            // The page number is zero-based: page 2 with 10 items skips 20 ids and returns ids 21
+            // to 30. ToList runs the query while the caller's context is still open.
+            return contents.Skip(pageNumber * itemCount).Take(itemCount).ToList();
+        }
+
+        public static string GetContentName(int contentId)
+        {
+            using (var dc = new PingEntities())
+            {
+                var query = from c in dc.Contents
+                            where c.ID == contentId
+                            select c.ContentName;
+
+                // Null when no content has this id; throws if more than one row matches.
+                return (query.SingleOrDefault());
+            }
+        }
+
+        public static string GetWebGameUrl(int contentId)
+        {
+            using (var dc = new PingEntities())
+            {
+                var query = dc.ContentFiles.SingleOrDefault(c => c.ContentId == contentId);
+                return (query.FilePath);
+            }
+        }
+
+        public static WebGame GetWebGame(PingEntities dc, int contentId, string languageCode)
+        {
+
+            var text = GetContentTexts(dc, contentId, languageCode);
+
+            if (text == null) return null;
+
+            // Throws if the texts hold two entries with the same key; a missing key gives an empty
+            // string below.
+            var title = text.SingleOrDefault(t => t.Key.Equals("Name"));
+            var shortDesc = text.SingleOrDefault(t => t.Key.Equals("ShortDescription"));
+
+            return new WebGame
+                       {
+                           ContentId = contentId,
+                           Title = title == null ? "" : title.Text,
+                           ShortDescription = shortDesc == null ? "" : shortDesc.Text                           
+                       };
+
+        }
+
+        public static IEnumerable<int> GetGamesByGroup(PingEntities dc, int portalId, string groupId, int pageNumber, int itemCount, int handsetId, bool isAndroidPhone=false, bool isIOS=false)
+        {
+            IQueryable<int> contents = null;
+
+            if (isAndroidPhone)
+            {
+                var contentIdList = GetContentInMasterList(dc, portalId);
+
+                contents = from clp in dc.ContentListPriorities
+                           join cg in dc.ContentGames on clp.ContentID equals cg.ContentID
+                           where clp.PortalID == portalId && clp.ListGrp.Equals(groupId) && contentIdList.Contains(clp.ContentID) && (cg.PlatformSupportID == 2 || cg.PlatformSupportID == 3)
+                           orderby clp.Priority
+                           select clp.ContentID;                
+
+            }
+
+
+            // A negative handset id turns off both the handset filter and the master-list filter.
+            if (handsetId<0)
+            {
+                contents = from clp in dc.ContentListPriorities
+                           where clp.PortalID == portalId && clp.ListGrp.Equals(groupId)
+                           orderby clp.Priority
+                           select clp.ContentID;
+            }
+            else
+            {
+                // Only content in the portal's master list and mapped to the handset is returned.
+                var contentInMasterList = GetContentInMasterList(dc, portalId);
+
+                contents = from clp in dc.ContentListPriorities
+                           join hm in dc.HandsetGmeCtntMaps on clp.ContentID equals hm.ContentID
+                           where clp.PortalID == portalId && clp.ListGrp.Equals(groupId) && contentInMasterList.Contains(clp.ContentID) && hm.HandsetID.Equals(handsetId)
+                           orderby clp.Priority
+                           select clp.ContentID;
+
+            }
+
+            // Same zero-based paging as GetGames.
+            return contents.Skip(pageNumber * itemCount).Take(itemCount).ToList();
+
+        }
+
+    }
+}

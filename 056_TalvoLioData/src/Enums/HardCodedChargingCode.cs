@@ -1,0 +1,15 @@
+namespace TalvoLio.Data.Enums
+{
+  public enum HardCodedChargingCode
+  {
+    /// <summary>
+    /// Zero means charging is not hard-coded; any other value forces that result.
+    /// </summary>
+    NotHardCoded = 0,
+    Success = 1,
+    BalanceNotEnough = 2,
+    Undefined = 3,
+    Error = 4,
+    Pending = 5
+  }
+}

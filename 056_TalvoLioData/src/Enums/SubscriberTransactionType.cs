@@ -1,0 +1,19 @@
+namespace TalvoLio.Data.Enums
+{
+  using TalvoLio;
+
+  public enum SubscriberTransactionType
+  {
+    /// <summary>
+    /// The values after the first follow on from 1, up to 7 for RestoreSubscription.
+    /// </summary>
+    NewSubscription=1,
+    RenewSubscription, 
+    CancelSubscription, 
+    MicroCharge, 
+    FirstWeekFree,
+    RedeemPoint,
+    RestoreSubscription
+  } 
+
+}

@@ -1,0 +1,15 @@
+namespace TalvoLio.Data.Enums
+{
+  public enum SubscriptionStatus
+  {
+    /// <summary>
+    /// The values run from 1 to 5, Grace is set to 7, and 6 has no name.
+    /// </summary>
+    Active=1, 
+    Suspended, 
+    Pending, 
+    FirstWeekFree, 
+    NotSubscribed,
+    Grace = 7
+  }
+}

@@ -1,0 +1,6 @@
+namespace TalvoLio.Data.Survey
+{
+    public partial class Question
+    {
+    }
+}

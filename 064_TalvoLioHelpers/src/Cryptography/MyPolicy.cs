@@ -1,0 +1,15 @@
+using System.Net;
+using System.Security.Cryptography.X509Certificates;
+
+namespace TalvoLio.Helpers.Cryptography
+{
+    public class MyPolicy : ICertificatePolicy
+    {
+
+        public bool CheckValidationResult(ServicePoint srvPoint, X509Certificate certificate,
+            WebRequest request, int certificateProblem)
+        {
+            return certificateProblem == 0;
+        }
+    }
+}
