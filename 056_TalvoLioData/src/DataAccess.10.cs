@@ -7,7 +7,6 @@ using TalvoLio.Data.Models;
 using System.Data;
 using System.Data.EntityClient;
 using System.Data.Objects.DataClasses;
-using LogType = TalvoLio.Data.Enums.LogType;
 
 namespace TalvoLio.Data
 {

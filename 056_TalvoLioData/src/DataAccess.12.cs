@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TalvoLio.Core.Enums;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using log4net;

@@ -6,7 +6,6 @@ using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 using TalvoLio.Data.Enums;
-using TalvoLio.Data.Extension;
 using log4net;
 using System.Data.Objects;
 using EntityFunctions = System.Data.Objects.EntityFunctions;

@@ -5,7 +5,6 @@ using log4net;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TalvoLio.Core.Extensions;
 using TalvoLio.Core.Exceptions;
 
 

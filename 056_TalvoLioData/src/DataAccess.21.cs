@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using TalvoLio.Data.Helpers;
-using TalvoLio.Data.Extensions;
 using TalvoLio.Data.Models;
 using System.Data.Objects.SqlClient;
 using System.Data.Objects;

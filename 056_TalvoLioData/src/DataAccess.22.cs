@@ -9,7 +9,7 @@ using System.Transactions;
 
 namespace TalvoLio.Data
 {
-    public static class DataAccess
+    public static partial class DataAccess
     {
         /// <summary>
         /// This counts only rows from the given query. TotalVisits counts every

@@ -9,14 +9,11 @@ using System.Web;
 using TalvoLio.Core;
 using TalvoLio.Data;
 using TalvoLio.Data.Ping;
-using TalvoLio.Data.Television;
 using TalvoLio.Helpers.Cryptography;
-using TalvoLio.Helpers.Date;
 using System.Data.SqlClient;
 using System.Data;
 using TalvoLio.Data.Enums;
 using System.Configuration;
-using TalvoLio.Data.Ping.Utils;
 
 namespace TalvoLio.Data
 {

@@ -8,20 +8,13 @@ using System.Data.SqlClient;
 using System.Configuration;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
-using TalvoLio.Data.ViewModel.Sale;
-using TalvoLio.Data.ViewModel.Adminstration;
-using TalvoLio.Data.ViewModel;
 using System.Data.Objects;
 using TalvoLio.Helpers;
 using TalvoLio.Core;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Data.Common;
-using TalvoLio.Data.Ping.Migrations;
 using System.Data.Entity;
-using System.Data.Entity.Migrations.History;
 using System.Xml.Schema;
-using DownloadStatus = TalvoLio.Data.ViewModel.MI.DownloadStatus;
-using EventAdmin = TalvoLio.Data.ViewModel.Adminstration.EventAdmin;
 namespace TalvoLio.Data
 {
     public static partial class DataAccess

@@ -9,8 +9,6 @@ using System.Web.Security;
 
 using TalvoLio.Data.Ping;
 using TalvoLio.Data.Models;
-using TalvoLio.Core.Extensions;
-using TalvoLio.Helpers.Extensions;
 using TalvoLio.Data.Enums;
 using log4net;
 

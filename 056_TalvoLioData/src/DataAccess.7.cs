@@ -6,7 +6,6 @@ using TalvoLio.Data.Ping;
 using TalvoLio.Core;
 using TalvoLio.Data.Models;
 using TalvoLio.Helpers;
-using TalvoLio.Core.Extensions;
 
 namespace TalvoLio.Data
 {

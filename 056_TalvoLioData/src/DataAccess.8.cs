@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using TalvoLio.Helpers;
-using TalvoLio.Core.Domain;
 using System.Data.SqlClient;
 using System.Data.Objects.SqlClient;
 using TalvoLio.Data.Models;

@@ -7,10 +7,7 @@ using TalvoLio.Data.Ping;
 using System.Data;
 using System.Diagnostics;
 using System.Transactions;
-using TalvoLio.Core.ApplicationHosting.Portal.Pages;
 using TalvoLio.Data.Enums;
-using TalvoLio.Core.Entities;
-using TalvoLio.Core.Web;
 using TalvoLio.Data.Models;
 using TalvoLio.Helpers;
 

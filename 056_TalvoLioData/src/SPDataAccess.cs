@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TalvoLio.Data.Ping;
-using TalvoLio.Core.Models;
 using System.Linq.Expressions;
 using log4net;
 
