@@ -5,6 +5,7 @@ namespace TalvoLio.Web.Helpers
     using System.Web;
     using TalvoLio.Data.Enums;
     using TalvoLio.Data.Ping;
+    using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 
     [Serializable]
     public class ActionTrackingSession

@@ -2,6 +2,7 @@ using System;
 
 using TalvoLio.Data;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 using TalvoLio.Tracking.Default;
 
@@ -34,8 +35,8 @@ namespace TalvoLio.Tracking.Leadbolt
         protected override PostbackTrackingStatus GetTrackingStatus(string response)
         {
             if (response.ToLower().Contains("GIF89a\u0001".ToLower()))
-                return PostbackTrackingStatus.Success;
-            return PostbackTrackingStatus.ResponseFormatInvalid;
+                return PostbackTrackingStatus.Ok;
+            return PostbackTrackingStatus.Ko;
         }
     }
 }

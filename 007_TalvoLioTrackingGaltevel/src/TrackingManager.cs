@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 using log4net;
 using Newtonsoft.Json.Linq;
@@ -45,7 +46,7 @@ namespace TalvoLio.Tracking.Galtevel
                     // Unknown.
                     if ((int) json["code"] == 0 && (string) json["message"] == "ok")
                     {
-                        return PostbackTrackingStatus.Success;
+                        return PostbackTrackingStatus.Ok;
                     }
                 }
                 catch
@@ -53,7 +54,7 @@ namespace TalvoLio.Tracking.Galtevel
                 }
             }
 
-            return PostbackTrackingStatus.Unknown;
+            return PostbackTrackingStatus.Undefined;
         }
     }
 

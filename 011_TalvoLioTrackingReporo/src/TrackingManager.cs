@@ -1,4 +1,5 @@
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 using log4net;
 
@@ -51,7 +52,7 @@ namespace TalvoLio.Tracking.Reporo
         {
             // The partner response is never inspected, so every postback, even one with an empty
             // response, is recorded as a success.
-            return PostbackTrackingStatus.Success;
+            return PostbackTrackingStatus.Ok;
         }        
     }
 }

@@ -127,7 +127,7 @@ namespace TalvoLio.PaymentGateway.Data
                     if (application == null) throw new Exception();
                     // The coupon's expiry is one year from the local time now.
                     var now = DateTime.Now.AddYears(1);
-                    int appID = application.CouponAppID;
+                    string appID = application.CouponAppID;
                     var p = dc.ApplicationPricePointsMaps.FirstOrDefault(a => a.ApplicationId == invoice.ApplicationID && a.PricePointId == invoice.PricePointID);
                     // The coupon value comes from the in-app currency of the application's price
                     // point. A missing map or a null value aborts the call before anything is

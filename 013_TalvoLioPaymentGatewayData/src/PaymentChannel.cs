@@ -54,6 +54,16 @@ namespace TalvoLio.PaymentGateway.Data
             }
         }
 
+        /// <summary>
+        /// Part of IWorkflowSetting; a payment channel has no columns for these portal options, so
+        /// they read null, which the interface defines as "not set by this workflow".
+        /// </summary>
+        public int? CreditsForAFreeGame { get { return null; } }
+
+        public int? PaymentGatewayId { get { return null; } }
+
+        public bool? BlockDownloadedFile { get { return null; } }
+
         #endregion
 
         /// <summary>

@@ -2,6 +2,8 @@ using System;
 using log4net;
 using TalvoLio.Data;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 using TalvoLio.Data.Ping;
 using TalvoLio.Data.Models;
 using TalvoLio.Helpers;
@@ -75,7 +77,7 @@ namespace TalvoLio.Tracking.Default
                 // sent or logged. OrderId is only ever set when needOrderId is true.
                 SetOrderIdFromDb(tracking);
 
-                if (requestParam.OrderId == null)
+                if (string.IsNullOrEmpty(requestParam.OrderId))
                 {
                     return false;
                 }
@@ -112,19 +114,19 @@ namespace TalvoLio.Tracking.Default
         {
             switch (postbackTrackingStatus)
             {
-                case PostbackTrackingStatus.Success:
+                case PostbackTrackingStatus.Ok:
                     return new ChargingResponse
                     {
                         ID = 1.ToString("G"),
                         Description = "Transaction notification is well recorded. Response: " + response
                     };
-                case PostbackTrackingStatus.NotSet:
+                case PostbackTrackingStatus.MobtagNotFound:
                     return new ChargingResponse
                     {
                         ID = 2.ToString("G"),
                         Description = "Mobtag was not set, check parameters sent. Retry possible. Response: " + response
                     };
-                case PostbackTrackingStatus.NotNumeric:
+                case PostbackTrackingStatus.CampaignActionIdNotNumeric:
                     return new ChargingResponse
                     {
                         ID = 4.ToString("G"),
@@ -132,14 +134,14 @@ namespace TalvoLio.Tracking.Default
                             "The value provided for the campaign_action_id is not a numeric value. Retry possible. Response: " +
                             response
                     };
-                case PostbackTrackingStatus.IncorrectFormat:
+                case PostbackTrackingStatus.ErrorMobtagFormat:
                     return new ChargingResponse
                     {
                         ID = 5.ToString("G"),
                         Description =
                             "The Mobtag was set but its format is invalid. Retry possible. Response: " + response
                     };
-                case PostbackTrackingStatus.AlreadySubmitted:
+                case PostbackTrackingStatus.OrderIdAlreadyExist:
                     return new ChargingResponse
                     {
                         ID = 100.ToString("G"),
@@ -166,7 +168,7 @@ namespace TalvoLio.Tracking.Default
                 RequestLink = postbackLink,
                 Partner = "Undefined",
                 StatusId = 0,
-                StatusDescription = PostbackTrackingStatus.Other.ToString()
+                StatusDescription = PostbackTrackingStatus.Undefined.ToString()
             };
 
             DataAccess.LogPostbackTracking(postbackTracking);

@@ -4,6 +4,7 @@ using log4net;
 
 using TalvoLio.Data;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 
 using TalvoLio.Tracking.Default;

@@ -1,6 +1,7 @@
 using TalvoLio.Tracking.Default;
 using TalvoLio.Data;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 
 namespace TalvoLio.Tracking.YeahMobile
@@ -34,9 +35,9 @@ namespace TalvoLio.Tracking.YeahMobile
             // Matching is case-insensitive and needs the trailing semicolon, so "success=true"
             // alone counts as failure.
             if (response.ToLower().Contains("success=true;"))
-                return PostbackTrackingStatus.Success;
+                return PostbackTrackingStatus.Ok;
             else
-                return PostbackTrackingStatus.Failure;
+                return PostbackTrackingStatus.Ko;
         }
     }
 }

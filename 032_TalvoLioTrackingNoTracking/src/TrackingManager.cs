@@ -1,4 +1,5 @@
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 
 namespace TalvoLio.Tracking.NoTracking
@@ -17,6 +18,12 @@ namespace TalvoLio.Tracking.NoTracking
             // Always false, so no partner postback is requested whatever the tracking record or
             // status.
             return false;
+        }
+
+        protected override PostbackTrackingStatus GetTrackingStatus(string response)
+        {
+            // Never reached: no postback is fired for this partner.
+            return PostbackTrackingStatus.Undefined;
         }
     }
 }

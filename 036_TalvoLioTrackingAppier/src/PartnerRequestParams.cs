@@ -21,7 +21,7 @@ namespace TalvoLio.Tracking.Appier
 
         public override string CreatePostBackLink()
         {
-            var base_url = "http://post0.track.appier.net/event/mcid_action?";
+            var base_url = System.Configuration.ConfigurationManager.AppSettings["AppierPartnerApi"];
             if (!base_url.Contains("?"))
             {
                 base_url = String.Format("{0}?", base_url.Trim());

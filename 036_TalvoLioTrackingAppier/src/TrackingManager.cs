@@ -20,10 +20,10 @@ namespace TalvoLio.Tracking.Appier
         protected override PostbackTrackingStatus GetTrackingStatus(string response)
         {
             // Both a null and an empty reply count as success without content.
-            if (String.IsNullOrEmpty(response)) return PostbackTrackingStatus.PostBackSuccessfulWithoutContent;
+            if (String.IsNullOrEmpty(response)) return PostbackTrackingStatus.Ok;
 
             // Any non-empty body is reported as an error, whatever its text says.
-            return PostbackTrackingStatus.PostBackError;
+            return PostbackTrackingStatus.Ko;
         }
 
         #endregion

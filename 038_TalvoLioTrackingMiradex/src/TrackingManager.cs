@@ -1,8 +1,7 @@
 using TalvoLio.Data;
-using TalvoLio.Data.DBContext;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
-using TalvoLio.Data.Tracker;
 using TalvoLio.Tracking.Default;
 using log4net;
 
@@ -36,7 +35,7 @@ namespace TalvoLio.Tracking.Miradex
         /// </summary>
         protected override PostbackTrackingStatus GetTrackingStatus(string response)
         {
-            return PostbackTrackingStatus.Success;
+            return PostbackTrackingStatus.Ok;
         }
 
     }

@@ -1,4 +1,5 @@
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 using TalvoLio.Tracking.Default;
 
@@ -34,7 +35,7 @@ namespace TalvoLio.Tracking.MobPartner
             // success.
             if (response.ToLower().Contains("ok"))
             {
-                return PostbackTrackingStatus.Success;
+                return PostbackTrackingStatus.Ok;
             }
 
             try
@@ -47,22 +48,22 @@ namespace TalvoLio.Tracking.MobPartner
                 switch (split[1])
                 {
                     case "2":
-                        return PostbackTrackingStatus.InvalidParameterFormat;
+                        return PostbackTrackingStatus.MobtagNotFound;
                     case "4":
-                        return PostbackTrackingStatus.TrackingTokenProhibited;
+                        return PostbackTrackingStatus.CampaignActionIdNotNumeric;
                     case "5":
-                        return PostbackTrackingStatus.FailedToSaveData;
+                        return PostbackTrackingStatus.ErrorMobtagFormat;
                     case "100":
-                        return PostbackTrackingStatus.InternalError;
+                        return PostbackTrackingStatus.OrderIdAlreadyExist;
                     default:
-                        return PostbackTrackingStatus.PostbackNotConfirmedButRequestWasSuccesful;
+                        return PostbackTrackingStatus.Undefined;
                 }
             }
             catch (System.Exception)
             {
                 // Unparseable replies are reported as unconfirmed rather than failed, because the
                 // request itself went through.
-                return PostbackTrackingStatus.PostbackNotConfirmedButRequestWasSuccesful;
+                return PostbackTrackingStatus.Undefined;
             }
         }
     }

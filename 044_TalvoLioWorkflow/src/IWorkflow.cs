@@ -23,7 +23,10 @@ namespace TalvoLio.Workflow
         UnsubscribedSuccessfully,
         UnsubscribedSuccessfullyButSmsNotReceived,
         UserIsNotASubscriber,
-        GeneralError
+        GeneralError,
+        // Returned by Default.SubscribePortal.Unsubscribe when a portal's
+        // ExecuteBeforeUnSubscribeSpecificPart aborts the unsubscription.
+        NoNeedToUnsubscribe
     }
 
     public enum ResubscribeResult

@@ -49,7 +49,7 @@ namespace TalvoLio.Workflow
                     return "TalvoLio.Tracking.Reporo.TrackingManager, TalvoLio.Tracking.Reporo";
                 case "eco":
                 case "s2s":
-                    return "TalvoLio.Tracking.S2S.TrackingManager, TalvoLio.Tracking.S2S";
+                    return "TalvoLio.Tracking.EcoMobi.TrackingManager, TalvoLio.Tracking.EcoMobi";
                 case "kim":
                 case "bid":      // pid=bidmax
                     return "TalvoLio.Tracking.Teltazo.TrackingManager, TalvoLio.Tracking.Teltazo";

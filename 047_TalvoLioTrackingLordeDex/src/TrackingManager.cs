@@ -1,6 +1,7 @@
 namespace TalvoLio.Tracking.LordeDex
 {
     using TalvoLio.Data.Enums;
+    using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
     using TalvoLio.Data.Ping;
     using TalvoLio.Tracking.Default;
     using log4net;
@@ -59,10 +60,10 @@ namespace TalvoLio.Tracking.LordeDex
 
             if (!string.IsNullOrWhiteSpace(response) && response.ToLower().Trim() == "ok")
             {
-                return TalvoLio.Data.Enums.PostbackTrackingStatus.Success;
+                return TalvoLio.Data.Enums.PostbackTrackingStatus.Ok;
             }
 
-            return TalvoLio.Data.Enums.PostbackTrackingStatus.Failed;
+            return TalvoLio.Data.Enums.PostbackTrackingStatus.Ko;
         }
 
         #endregion

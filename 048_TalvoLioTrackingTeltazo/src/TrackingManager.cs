@@ -1,4 +1,5 @@
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 using TalvoLio.Tracking.Default;
 
@@ -29,7 +30,7 @@ namespace TalvoLio.Tracking.Teltazo
         {
             // Every partner response, including an empty one, counts as success, so failed
             // postbacks are never recorded.
-            return PostbackTrackingStatus.Success;
+            return PostbackTrackingStatus.Ok;
         }
     }
 }

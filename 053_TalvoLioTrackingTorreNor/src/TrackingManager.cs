@@ -1,5 +1,6 @@
 using System.Xml.Linq;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Ping;
 
 namespace TalvoLio.Tracking.TorreNor
@@ -33,9 +34,9 @@ namespace TalvoLio.Tracking.TorreNor
             // Only the exact string "0" counts as accepted; any other code, including " 0" or
             // "00", is reported as Unknown.
             if (doc.Root.Element("code").Value == "0")
-                return PostbackTrackingStatus.OK;
+                return PostbackTrackingStatus.Ok;
 
-            return PostbackTrackingStatus.Unknown;
+            return PostbackTrackingStatus.Undefined;
         }
     }
 

@@ -46,7 +46,7 @@ namespace TalvoLio.Tracking.LannoRen
         protected override Data.Enums.PostbackTrackingStatus GetTrackingStatus(string response)
         {
             // always report OK
-            return Data.Enums.PostbackTrackingStatus.TrackingOK;
+            return Data.Enums.PostbackTrackingStatus.Ok;
 		}
     }
 }

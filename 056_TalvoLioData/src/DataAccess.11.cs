@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System.Transactions;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Enums;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 using TalvoLio.Helpers;
 using TalvoLio.Data.Ping;
 using log4net;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data.EntityClient;
 using System.Linq.Expressions;
 using TalvoLio.Data.Enums;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 using log4net;
 using System.Transactions;
 using System.Collections.Concurrent;
@@ -53,7 +54,7 @@ namespace TalvoLio.Data
                             s.PortalID == portalId &&
                             s.Msisdn == msisdn
                         orderby s.ID descending
-                        select s).ToList().Where(s => s.Message == message).FirstOrDefault();
+                        select s).ToList().Where(s => s.MessageText == message).FirstOrDefault();
             }
         }
 
@@ -234,7 +235,7 @@ namespace TalvoLio.Data
                 return
                     (from t in ping.SubscriberTransactions
                      where t.PortalID == portalId
-                     && t.Msisdn == msisdn && t.IsPaid == _isPaid && t.DateTime > startDate && t.DateTime < endDate && ((t.Type == (int)SubscriberTransactionType.NEW) || (t.Type == (int)SubscriberTransactionType.RENEW))
+                     && t.Msisdn == msisdn && t.IsPaid == _isPaid && t.DateTime > startDate && t.DateTime < endDate && ((t.Type == (int)SubscriberTransactionType.NewSubscription) || (t.Type == (int)SubscriberTransactionType.RenewSubscription))
                      select t).Count();
             }
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TalvoLio.Data.Enums;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 using TalvoLio.Data.Ping;
 using TalvoLio.Helpers;
 using TalvoLio.Data.Models;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Objects;
 using System.Linq;
 using TalvoLio.Data.Enums;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 using TalvoLio.Data.Ping;
 using log4net;
 
@@ -47,7 +48,7 @@ namespace TalvoLio.Data
             subscriptionAmountPaidToday = 0;
             // Only daily-portal subscriptions get this check. Every other type reports "not paid
             // enough" with an amount of 0 and never reaches the database.
-            if (subscription.SubspType != (int)SubscriptionTypes.DailyPortal) return false;
+            if (subscription.SubspType != (int)Enums.SubscriptionType.DailyMicroCharge) return false;
 
 
             //the logic to check for ths daily amound is subrcript is the following
@@ -59,7 +60,7 @@ namespace TalvoLio.Data
             using (var pingEntities = new PingEntities())
             {
                 pingEntities.SubscriptionPrices.MergeOption = MergeOption.NoTracking;
-                var sp = pingEntities.SubscriptionPrices.Where(p => p.PortalID == subscription.PortalID && p.SubscriptionTypeID == (int)SubscriptionTypes.DailyPortal).SingleOrDefault();
+                var sp = pingEntities.SubscriptionPrices.Where(p => p.PortalID == subscription.PortalID && p.SubscriptionTypeID == (int)Enums.SubscriptionType.DailyMicroCharge).SingleOrDefault();
                 if (sp != null) subscriptionPrice = sp.Amount;
             }
 

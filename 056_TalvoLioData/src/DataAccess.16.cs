@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Objects;
 using System.Linq;
 using TalvoLio.Data.Enums;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 using TalvoLio.Data.Ping;
 
 namespace TalvoLio.Data
@@ -199,7 +200,7 @@ namespace TalvoLio.Data
                     var optOutRecords = ctx.SubscriberTransactions.Where(t =>
                         t.Msisdn.Equals(msisdn) && t.PortalID == portalId && t.IsPaid == 1);
 
-                    optOutRecords = optOutRecords.Where(t => t.Type == (int)SubscriberTransactionType.Unsubscription &&
+                    optOutRecords = optOutRecords.Where(t => t.Type == (int)SubscriberTransactionType.CancelSubscription &&
                                 t.DateTime >= startdays && t.DateTime <= DateTime.Now);
 
                     var optOuts = optOutRecords.AsEnumerable();

@@ -7,6 +7,9 @@ using System.Data.Objects.DataClasses;
 using System.Linq;
 
 using TalvoLio.Data.Enums;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 using TalvoLio.Data.Ping;
 using TalvoLio.Helpers;
 

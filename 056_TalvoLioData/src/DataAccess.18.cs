@@ -6,6 +6,7 @@ using System.Data.Metadata.Edm;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 using TalvoLio.Data.Enums;
+using SubscriberStatus = TalvoLio.Data.Enums.SubscriptionStatus;
 using log4net;
 using System.Data.Objects;
 using EntityFunctions = System.Data.Objects.EntityFunctions;
@@ -75,7 +76,7 @@ namespace TalvoLio.Data
 
             // Unlimited access replaces whatever was worked out above with 99 credits, so the
             // first-week bonus makes no difference for that type.
-            if (subscriptionType == (int)SubscriptionType.UnlimitedAccess)
+            if (subscriptionType == (int)SubscriptionType.UnlimitedDownload)
             {
                 creditNumber = 99;
             }
@@ -160,7 +161,7 @@ namespace TalvoLio.Data
                 // them.
                 active = query.Where(x => x.Status == (int) SubscriberStatus.Active).Count();
                 grace = query.Where(x => x.Status == (int)SubscriberStatus.Grace).Count();
-                suspend = query.Where(x => x.Status == (int)SubscriberStatus.Suspend).Count();
+                suspend = query.Where(x => x.Status == (int)SubscriberStatus.Suspended).Count();
                 pending = query.Where(x => x.Status == (int)SubscriberStatus.Pending).Count();
                 firstWeekFree = query.Where(x => x.Status == (int)SubscriberStatus.FirstWeekFree).Count();
                 // Total includes every status, not just the five counted above, so it can be
@@ -192,7 +193,7 @@ namespace TalvoLio.Data
                 active = query.Where(x => x.Status == (int)SubscriberStatus.Active).Count();
                 firstWeekFree = query.Where(x => x.Status == (int)SubscriberStatus.FirstWeekFree).Count();
                 grace = query.Where(s => s.Status == (int)SubscriberStatus.Grace).Count();
-                suspend = query.Where(x => x.Status == (int)SubscriberStatus.Suspend).Count();
+                suspend = query.Where(x => x.Status == (int)SubscriberStatus.Suspended).Count();
                 pending = query.Where(x => x.Status == (int)SubscriberStatus.Pending).Count();
                 total = query.Count();
             }

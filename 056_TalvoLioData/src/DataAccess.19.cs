@@ -9,6 +9,7 @@ using System.Data.Objects.SqlClient;
 using System.Data.Objects.DataClasses;
 using TalvoLio.Data.Ping;
 using TalvoLio.Data;
+using TalvoLio.Data.Enums;
 
 #endregion
 

@@ -1,4 +1,6 @@
 using TalvoLio.Data.Enums;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using log4net;
@@ -127,7 +129,7 @@ namespace TalvoLio.Data
         {
             // Portal ids are first mapped to a default before any lookup, so the price tier check
             // and the game query both use the mapped id.
-            portalId = portalId.GetDefaultPortalId();
+            portalId = DAPortal.GetDefaultPortalId(portalId);
             GetGame_Result gameResult = null;
 
             try

@@ -5,6 +5,7 @@ using TalvoLio.Core;
 using TalvoLio.Data.Ping;
 using System.Data.Objects;
 using TalvoLio.Data.Enums;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 
 namespace TalvoLio.Data {
     public static partial class DataAccess {

@@ -13,6 +13,10 @@ using TalvoLio.Helpers.Cryptography;
 using System.Data.SqlClient;
 using System.Data;
 using TalvoLio.Data.Enums;
+using TransactionType = TalvoLio.Data.Enums.TransactionType;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using System.Configuration;
 
 namespace TalvoLio.Data

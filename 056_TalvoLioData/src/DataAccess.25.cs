@@ -7,6 +7,8 @@ using log4net;
 using System.Data.SqlClient;
 using System.Configuration;
 using TalvoLio.Data.Enums;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using TalvoLio.Data.Models;
 using System.Data.Objects;
 using TalvoLio.Helpers;
@@ -19,8 +21,6 @@ namespace TalvoLio.Data
 {
     public static partial class DataAccess
     {
-        private static readonly ILog log = LogManager.GetLogger(typeof(DataAccess));
-
         public static bool IsTermsAccepted(int portalId, string msisdn)
         {
             // Only subscriber can accept the terms. Guest can't

@@ -365,6 +365,37 @@ namespace TalvoLio.Data
             return bundles.GetRange(0, itemCount);
         }
 
+        // Written in for the first build: the itemCount overload above calls this form and no file
+        // held it. Every bundle listed for the portal, with its name and description text in the
+        // language, its portal price and the points it costs; an image and the purchase flag come
+        // from SetRandomImages, and only bundles whose purchase flag equals purchased are kept.
+        private static List<GameBundle> GetGameBundles(PingEntities dc, int portalId, string msisdn, string languageCode, int handsetId, bool purchased)
+        {
+            var bundles = dc.GameBundleLists
+                .Where(b => b.PortalID == portalId)
+                .Select(b => b.BundleID)
+                .ToList()
+                .Select(bundleId => new GameBundle
+                {
+                    Id = bundleId,
+                    Name = GetBundleName(bundleId, languageCode, dc),
+                    Description = dc.GameBundleTexts
+                        .Where(t => t.BundleId == bundleId && t.Key.Equals("description") && t.LanguageCode.Equals(languageCode))
+                        .Select(t => t.Text)
+                        .SingleOrDefault(),
+                    Price = dc.GameBundlePrices
+                        .Where(p => p.PortalID == portalId && p.BundleID == bundleId)
+                        .Select(p => p.Price)
+                        .FirstOrDefault(),
+                    Point = RequiredPoint.ToPurchaseGameBundle
+                })
+                .ToList();
+
+            return SetRandomImages(dc, bundles, portalId, msisdn, handsetId)
+                .Where(b => b.Purchased == purchased)
+                .ToList();
+        }
+
         private static List<GameBundle> SetRandomImages(PingEntities context, List<GameBundle> bundles, int portalId, string msisdn, int handsetId)
         {
             Random random = new Random();

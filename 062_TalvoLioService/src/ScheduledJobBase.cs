@@ -1,5 +1,6 @@
 using Common.Logging;
 using Quartz;
+using System.Threading.Tasks;
 
 namespace TalvoLio.Service
 {
@@ -26,13 +27,14 @@ namespace TalvoLio.Service
         /// that logging and exception handling code will always run. Subclasses should 
         /// implement the DoTask method instead.
         /// </summary>
-        public void Execute(IJobExecutionContext context)
+        public Task Execute(IJobExecutionContext context)
         {
             // No try/catch surrounds DoTask, so an exception from it skips the completion line and
             // reaches Quartz unchanged.
             log.InfoFormat("Starting task [{0}].", context.JobDetail.Key.Name);
             this.DoTask(context);
             log.InfoFormat("Completed task [{0}].", context.JobDetail.Key.Name);
+            return Task.CompletedTask;
         }
 
     }

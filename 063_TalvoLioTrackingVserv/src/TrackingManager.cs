@@ -1,6 +1,7 @@
 namespace TalvoLio.Tracking.Vserv
 {
     using TalvoLio.Data.Enums;
+    using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
     using TalvoLio.Data.Ping;
     using TalvoLio.Tracking.Default;
 
@@ -29,9 +30,9 @@ namespace TalvoLio.Tracking.Vserv
             // an error.
             if (!string.IsNullOrEmpty(response))
             {
-                return PostbackTrackingStatus.Error;
+                return PostbackTrackingStatus.Ko;
             }
-            return PostbackTrackingStatus.Success;
+            return PostbackTrackingStatus.Ok;
         }
     }
 }

@@ -1,4 +1,3 @@
-using TalvoLio.Web.SubscriptionService.Models;
 using log4net;
 using System;
 using System.Collections;

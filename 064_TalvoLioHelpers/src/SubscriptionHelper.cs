@@ -2,6 +2,8 @@ using System;
 using TalvoLio.Data;
 using TalvoLio.Data.Ping;
 using TalvoLio.Data.Enums;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Helpers
 {
@@ -15,17 +17,17 @@ namespace TalvoLio.Helpers
         public static DateTime GetChargingFailureThatStartedItAll(Subscription subscription, bool logDuration)
         {
             //User is unsubscribed
-            if (DataAccess.GetSubscriptionStatus(subscription) == SubscriptionStatus.UserUnsubscribed)
+            if (DataAccess.GetSubscriptionStatus(subscription) == SubscriptionStatus.NotSubscribed)
                 return subscription.CreateDate;
 
             //User is Active, washouted or grandfathered
             //In any of these 3 cases we don't care of past failures.
-            if (DataAccess.GetSubscriptionStatus(subscription) == SubscriptionStatus.Ok
-                || DataAccess.GetSubscriptionStatus(subscription) == SubscriptionStatus.ChargingFailure)
+            if (DataAccess.GetSubscriptionStatus(subscription) == SubscriptionStatus.Active
+                || DataAccess.GetSubscriptionStatus(subscription) == SubscriptionStatus.Suspended)
                 return DateTime.Now;
  
             //User is Unsub with access
-            SubscriberTransaction lastSuccessfulTransaction = DataAccess.GetLatestPaidSubscriberTransaction(subscription.PortalID, subscription.Msisdn, subscription.CreateDate, SubscriberTransactionType.Sub, logDuration);
+            SubscriberTransaction lastSuccessfulTransaction = DataAccess.GetLatestPaidSubscriberTransaction(subscription.PortalID, subscription.Msisdn, subscription.CreateDate, SubscriberTransactionType.RenewSubscription, logDuration);
 
             DateTime lastSuccessfulTransactionTimeUtc = (lastSuccessfulTransaction == null ? subscription.CreateDate : lastSuccessfulTransaction.DateTime);
             return GetSuccessfulExpiryDate(DataAccess.GetSubscriptionType(subscription), lastSuccessfulTransactionTimeUtc);
@@ -41,10 +43,10 @@ namespace TalvoLio.Helpers
                 case SubscriptionType.Monthly:
                     return time.AddMonths(1).Date;
 
-                case SubscriptionType.Daily:
+                case SubscriptionType.DailyMicroCharge:
                     return time.AddDays(1).Date;
 
-                case SubscriptionType.TwoTimesWeekly:
+                case SubscriptionType.TwiceWeekly:
                     return time.AddDays(3).Date; 
 
                 case SubscriptionType.AL_P_2: 	// 2-day pack

@@ -7,7 +7,6 @@ using TalvoLio.Data.Models;
 using log4net;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.Cryptography;
-using Viettel.GamePortal.RSALib;
 
 namespace TalvoLio.Service.Sms.Viettel
 {

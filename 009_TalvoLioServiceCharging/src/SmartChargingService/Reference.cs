@@ -1,6 +1,7 @@
 namespace TalvoLio.Service.Charging.SmartChargingService {
     using System.Runtime.Serialization;
     using System;
+    using System.Net;
     
     
     /// <remarks/>

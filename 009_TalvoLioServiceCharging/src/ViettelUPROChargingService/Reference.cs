@@ -154,6 +154,7 @@ namespace TalvoLio.Service.Charging.ViettelUPROChargingService {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://upro.charge/xsd", ConfigurationName="ViettelUPROChargingService.ChargingFW")]
     public interface ChargingFW {
         
         // CODEGEN: Generating message contract since the wrapper name (chargingResponse) of message chargingResponse does not match the default value (charging)

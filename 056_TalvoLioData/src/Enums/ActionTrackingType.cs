@@ -17,6 +17,9 @@ namespace TalvoLio.Data.Enums
     RedirectingSubscribe = 20,
     RedirectingPpd = 21,
     RedirectingUnsubscribe = 22,
-    AcceptTerms = 30
+    AcceptTerms = 30,
+    // Partner and billing-page steps read by DataAccess.GetPartnerInfo; no code gives their numbers.
+    RequestPartnerChargingDuration = 40,
+    ShowBilling6 = 41
   }
 }

@@ -8,7 +8,8 @@ namespace TalvoLio.Data.Enums
     Wap, 
     ShortCodeSms,
     UnitTest,
-    EWallet
+    EWallet,
+    Otp
   }
   
 }

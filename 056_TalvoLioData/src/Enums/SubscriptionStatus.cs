@@ -10,6 +10,12 @@ namespace TalvoLio.Data.Enums
     Pending, 
     FirstWeekFree, 
     NotSubscribed,
-    Grace = 7
+    Grace = 7,
+    // Read by DataAccess, 001 and 064; no code gives their numbers, so they follow Grace.
+    PendingCancellation = 8,
+    Expired = 9,
+    Success = 10,
+    Trial = 11,
+    Bonus = 12
   }
 }

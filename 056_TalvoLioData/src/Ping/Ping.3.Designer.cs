@@ -2,7 +2,7 @@
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "FK_InstallNotify_Transaction", "Transaction", global::System.Data.Objects.DataClasses.RelationshipMultiplicity.One, typeof (global::TalvoLio.Data.Ping.Transaction), "InstallNotify", global::System.Data.Objects.DataClasses.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.InstallNotify), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "FK_InstallNotify_Transaction", "Transaction", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::TalvoLio.Data.Ping.Transaction), "InstallNotify", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.InstallNotify), true)]
 
 #endregion
 

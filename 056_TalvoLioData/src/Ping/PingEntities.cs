@@ -230,23 +230,6 @@ namespace TalvoLio.Data.Ping
     	private ObjectSet<ShortUrl> _ShortUrls;
     	private ObjectSet<Log_GalviTo> _Log_GalviTo;
     	private ObjectSet<CdrHistory> _CdrHistories;
-    	private ObjectSet<VCGWDoubleCharging> _VCGWDoubleChargings;
-    	private ObjectSet<Log_GH_Rennobex> _Log_GH_Rennobex;
-    	private ObjectSet<SubscriptionCampaignHistory> _SubscriptionCampaignHistories;
-    	private ObjectSet<ViewPreDownloadTrafficSource> _ViewPreDownloadTrafficSources;
-    	private ObjectSet<ContentVideo> _ContentVideos;
-    	private ObjectSet<ContentVideoCategory> _ContentVideoCategories;
-    	private ObjectSet<Currency> _Currencies;
-    	private ObjectSet<ReCallLog> _ReCallLogs;
-    	private ObjectSet<PortalVideoCategory> _PortalVideoCategories;
-    	private ObjectSet<VideoCategoryText> _VideoCategoryTexts;
-    	private ObjectSet<UserRegistration> _UserRegistrations;
-    	private ObjectSet<UserTemp> _UserTemps;
-    	private ObjectSet<ShortUrlTracking> _ShortUrlTrackings;
-    	private ObjectSet<ContentVideoCategoryMap> _ContentVideoCategoryMaps;
-    	private ObjectSet<SessionToken> _SessionTokens;
-    	private ObjectSet<SmsExtension> _SmsExtensions;
-    	private ObjectSet<ConversionPostback> _ConversionPostbacks;
 
         #endregion
     	#region Constructors

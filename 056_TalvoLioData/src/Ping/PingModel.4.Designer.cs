@@ -4,9 +4,9 @@ using System;
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "HandsetUserAgent", "Handset", System.Data.Objects.DataClasses.RelationshipMultiplicity.One, typeof (global::TalvoLio.Data.Ping.Handset), "UserAgent", System.Data.Objects.DataClasses.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.UserAgent))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "MessageQueueHandsetUserAgent", "Handset_UserAgent", System.Data.Objects.DataClasses.RelationshipMultiplicity.One, typeof (global::TalvoLio.Data.Ping.Handset_UserAgent), "MessageQueue", System.Data.Objects.DataClasses.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.MessageQueue))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "UserAgentSource", "UserAgent", System.Data.Objects.DataClasses.RelationshipMultiplicity.One, typeof (global::TalvoLio.Data.Ping.UserAgent), "UserAgentSourceName", System.Data.Objects.DataClasses.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.UserAgentSourceName))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "HandsetUserAgent", "Handset", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.Handset), "UserAgent", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.UserAgent))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "MessageQueueHandsetUserAgent", "Handset_UserAgent", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::TalvoLio.Data.Ping.Handset_UserAgent), "MessageQueue", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.MessageQueue))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "UserAgentSource", "UserAgent", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.UserAgent), "UserAgentSourceName", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::TalvoLio.Data.Ping.UserAgentSourceName))]
 
 #endregion
 

@@ -36,6 +36,16 @@ namespace TalvoLio.Helpers.Cryptography
             }            
         }
 
+        /// <summary>
+        /// Key and IV from the given text, in the format of the TripleDESKeyPath file.
+        /// </summary>
+        public SimpleTripleDES(string keyText)
+        {
+            keyText = keyText.Trim();
+            Key = StringToByteArray(keyText.Substring(0, 48));
+            IV = StringToByteArray(keyText.Substring(48, 16));
+        }
+
         public byte[] Key { get; private set; }
         public byte[] IV { get; private set; }
 

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using Encrypt;
-using Norrodor.GamePortal.RSALib;
 
 namespace TalvoLio.Helpers.Cryptography
 {
@@ -59,7 +57,7 @@ namespace TalvoLio.Helpers.Cryptography
 
         public static string EncryptDataTripdesPKCS7(string origData, string key)
         {
-            byte[] TDesKeys = hexa.hexatobyte(key);
+            byte[] TDesKeys = ToByteArray(key);
             byte[] encoded = TripleDES_Encrypt_Byte(TDesKeys, System.Text.Encoding.UTF8.GetBytes(origData));
             return ByteArrayToHexString(encoded);
         }
@@ -100,8 +98,8 @@ namespace TalvoLio.Helpers.Cryptography
 
         public static string DecryptDataTripdes(string deData, string key)
         {
-            byte[] TDesKeys = hexa.hexatobyte(key);
-            byte[] decoded = TripleDES_Decrypt_Byte(TDesKeys, hexa.hexatobyte(deData));
+            byte[] TDesKeys = ToByteArray(key);
+            byte[] decoded = TripleDES_Decrypt_Byte(TDesKeys, ToByteArray(deData));
             return System.Text.Encoding.UTF8.GetString(decoded);
         }
 

@@ -35,9 +35,9 @@ namespace TalvoLio.Helpers.SP
                 return Result.UserNotSubscribed;
 
             //Check if subscription is OK
-            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Ok
-                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.ChargingFailure
-                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.UnsubscribedWithAccess)
+            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Active
+                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Suspended
+                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.PendingCancellation)
                 return Result.UserNotSubscribed;
 
             //Check if 3 months passed after subscription date

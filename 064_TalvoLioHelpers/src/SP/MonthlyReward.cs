@@ -13,7 +13,7 @@ namespace TalvoLio.Helpers.SP
         private DateTime loyaltySystemStartDate;
 
         public MonthlyReward(int portalId, string msisdn, Subscription subscription, DateTime actionDate, DateTime loyaltySystemStartDate)
-            : base(SPActionType.Monthly, portalId, msisdn, actionDate)
+            : base(SPActionType.MonthlyVisit, portalId, msisdn, actionDate)
         {
             this.subscription = subscription;
             this.loyaltySystemStartDate = loyaltySystemStartDate;
@@ -33,7 +33,7 @@ namespace TalvoLio.Helpers.SP
         {
             Result step = CheckCondition();
             if (step == Result.Success)
-                SPDataAccess.CreatePointTransaction(PortalId, Msisdn, PointTransactionType.Monthly, null, ActionDate);
+                SPDataAccess.CreatePointTransaction(PortalId, Msisdn, PointTransactionType.MonthlyVisit, null, ActionDate);
             return step;
         }
 
@@ -53,7 +53,7 @@ namespace TalvoLio.Helpers.SP
                 return Result.UserTooRecent;
 
             //Check if subscription is OK
-            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Ok)
+            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Active)
                 return Result.UserNotSubscribed;
 
             if (SPDataAccess.IsMonthlyPointReceived(PortalId, Msisdn, this.ActionDate))

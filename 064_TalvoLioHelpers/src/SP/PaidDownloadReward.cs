@@ -59,9 +59,9 @@ namespace TalvoLio.Helpers.SP
                 return Result.Success;
             }
 
-            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Ok
-                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.ChargingFailure
-                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.UnsubscribedWithAccess)
+            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Active
+                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Suspended
+                && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.PendingCancellation)
                 return Result.UserNotSubscribed;
             
             return Result.Success;

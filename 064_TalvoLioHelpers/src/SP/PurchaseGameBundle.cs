@@ -74,7 +74,7 @@ namespace TalvoLio.Helpers.SP
             {
                 return PurchaseGameBundleResult.UnsupportedHandset;
             }
-            if (!DataAccess.HasActiveSubscription(PortalId, Msisdn, true))
+            if (!DataAccess.HasActiveSubscription(PortalId, Msisdn, true, null))
             {
                 return PurchaseGameBundleResult.UserNotSubscribed;
             }

@@ -10,7 +10,7 @@ namespace TalvoLio.Helpers.SP
     {
         private string _referrerMsisdn;
 
-        public ReferralReward(int portalId, string userMsisdn, string referrerMsisdn) : base(SPActionType.ReferralReward, portalId, userMsisdn)
+        public ReferralReward(int portalId, string userMsisdn, string referrerMsisdn) : base(SPActionType.Introduce, portalId, userMsisdn)
         {
             this._referrerMsisdn = referrerMsisdn;
         }
@@ -21,8 +21,8 @@ namespace TalvoLio.Helpers.SP
             if (result == ReferralResult.Success)
             {
                 SPDataAccess.AddReferrer(PortalId, Msisdn, _referrerMsisdn);
-                SPDataAccess.CreatePointTransaction(PortalId, Msisdn, PointTransactionType.ReferredUserJoin, null, ActionDate);
-                SPDataAccess.CreatePointTransaction(PortalId, _referrerMsisdn, PointTransactionType.ReferrerReward, null, ActionDate);
+                SPDataAccess.CreatePointTransaction(PortalId, Msisdn, PointTransactionType.Introducee, null, ActionDate);
+                SPDataAccess.CreatePointTransaction(PortalId, _referrerMsisdn, PointTransactionType.Introducer, null, ActionDate);
             }
             return result;
         }
@@ -50,7 +50,7 @@ namespace TalvoLio.Helpers.SP
                 return ReferralResult.UserNotSubscribed;
             }   
 
-            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Success && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Pending)
+            if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Active && DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Pending)
             {
                 return ReferralResult.UserNotSubscribed;
             }
@@ -77,7 +77,7 @@ namespace TalvoLio.Helpers.SP
                 return ReferralResult.InvalidReferrerMsisdn;
             }
 
-            if (DataAccess.GetSubscriptionStatus(sublicenceReferrer) != SubscriptionStatus.Success
+            if (DataAccess.GetSubscriptionStatus(sublicenceReferrer) != SubscriptionStatus.Active
                 && DataAccess.GetSubscriptionStatus(sublicenceReferrer) != SubscriptionStatus.Pending
                 && DataAccess.GetSubscriptionStatus(sublicenceReferrer) != SubscriptionStatus.Expired)
             {

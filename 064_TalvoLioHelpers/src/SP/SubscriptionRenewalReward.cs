@@ -1,6 +1,5 @@
 using TalvoLio.Data;
 using System;
-using TalvoLio.Data.Repository;
 using TalvoLio.Data.Models;
 
 namespace TalvoLio.Helpers.SP
@@ -10,7 +9,7 @@ namespace TalvoLio.Helpers.SP
         private int? transactionId;
 
         public SubscriptionRenewalReward(int portalId, string msisdn, DateTime actionDate, int? transactionId)
-            : base(SPActionType.SubscriptionRenewal, portalId, msisdn, actionDate)
+            : base(SPActionType.RenewSubscription, portalId, msisdn, actionDate)
         {
             this.transactionId = transactionId;
         }
@@ -20,7 +19,7 @@ namespace TalvoLio.Helpers.SP
             Result result = this.CheckCondition();
             if (result == SubscriptionRenewalReward.Result.Success)
             {                
-                SPDataAccess.CreatePointTransaction(this.PortalId, this.Msisdn, PointTransactionType.SubscriptionRenewal, transactionId, this.ActionDate);
+                SPDataAccess.CreatePointTransaction(this.PortalId, this.Msisdn, PointTransactionType.RenewSubscription, transactionId, this.ActionDate);
             }
             return result;
         }

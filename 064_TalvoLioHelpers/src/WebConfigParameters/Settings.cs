@@ -2,8 +2,6 @@ using System;
 using System.Web.Configuration;
 using TalvoLio.Data;
 using TalvoLio.Data.Ping;
-using TalvoLio.Core.DataAccess;
-using TalvoLio.Data.Repository;
 
 namespace TalvoLio.Helpers.WebConfigParameters
 {    

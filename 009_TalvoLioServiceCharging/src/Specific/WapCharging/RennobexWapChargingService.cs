@@ -18,7 +18,7 @@ namespace TalvoLio.Service.Charging.Specific.WapCharging {
         public const string Rennobex_PPD_ServiceID = "150";
         public const string Rennobex_Subscribe_ServiceID = "130";
         public const string Rennobex_Subscribe_ListID = "9343";
-        private const string serverUrl = "https://http.au.rennobex.com/dob/";
+        private static readonly string serverUrl = WebConfigurationManager.AppSettings["Rennobex_ServerUrl"];
 
         #endregion
 

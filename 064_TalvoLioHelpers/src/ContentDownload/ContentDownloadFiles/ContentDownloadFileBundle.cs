@@ -1,6 +1,5 @@
 using TalvoLio.Data;
 using TalvoLio.Data.Enums;
-using TalvoLio.Data.Repository;
 using TalvoLio.Helpers.WebConfigParameters;
 using System;
 

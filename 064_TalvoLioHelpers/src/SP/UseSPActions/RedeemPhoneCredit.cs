@@ -1,6 +1,5 @@
 using TalvoLio.Data;
 using TalvoLio.Data.Ping;
-using TalvoLio.Data.Repository;
 using System.Data.Objects;
 
 namespace TalvoLio.Helpers.SP.UseSPActions

@@ -46,7 +46,7 @@ namespace TalvoLio.Service.Charging.Specific.WapCharging.Rennobex
 				                    {"notify", "yes"}
 			                    };
         	var queryString = StringHelper.ToQueryString(queryStrings);
-        	var unsubscribeUrl = "http://sms1.ireland.operatele.com:9081/subs.php?" + queryString;
+        	var unsubscribeUrl = System.Configuration.ConfigurationManager.AppSettings["Rennobex_UnsubscribeUrl"] + "?" + queryString;
             return unsubscribeUrl;
         }
 

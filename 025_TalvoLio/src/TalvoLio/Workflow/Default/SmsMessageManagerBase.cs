@@ -109,6 +109,22 @@ namespace TalvoLio.Workflow.Default
 			return "";
         }
 
+        /// <summary>
+        /// Returns an empty string here; subclasses override it when the portal sends this message.
+        /// </summary>
+        public virtual string GetTanCodeNotificationMessage(IWorkflowSetting portal, string tanCode)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns an empty string here; subclasses override it when the portal sends this message.
+        /// </summary>
+        public virtual string GetLoginMessage(IWorkflowSetting portal, string msisdn)
+        {
+            return string.Empty;
+        }
+
         public string GetUrl(IWorkflowSetting portal, string msisdn)
         {
             var url = string.Empty;

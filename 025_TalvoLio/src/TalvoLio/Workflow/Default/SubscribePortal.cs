@@ -59,7 +59,7 @@ namespace TalvoLio.Workflow.Default
             if (subscription != null)
             {
                 log.DebugFormat("SubscriptionAlreadyExists - msisdn[{0}]", msisdn);
-                return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.SubscriptionAlreadyExists, subscription, null);
+                return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.AlreadySubscribed, subscription, null);
             }
 
             log.DebugFormat("Subscription checked [msisdn: {0}]", msisdn);
@@ -70,7 +70,7 @@ namespace TalvoLio.Workflow.Default
                 log.DebugFormat("Is Msisdn Blocked - msisdn[{0}]", msisdn);
                 // The subscription is always null at this point, because an existing one returned
                 // earlier.
-                return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.MsisdnBlocked, subscription, null);
+                return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.BlockedMsisdn, subscription, null);
             }
 
             log.DebugFormat("Msisdn is not banned [msisdn: {0}]", msisdn);
@@ -84,7 +84,7 @@ namespace TalvoLio.Workflow.Default
                     // A days value of 15 selects the 15-day result; any other value is reported as
                     // less than a week, so an override must set days to 15 exactly to get the
                     // 15-day result.
-                    return new Tuple<SubscribeResult, Subscription, DateTime?>(days == 15 ? SubscribeResult.SubscriptionDeletedLessThan15Days : SubscribeResult.SubscriptionDeletedLessThanAWeek, subscription, dtRes);
+                    return new Tuple<SubscribeResult, Subscription, DateTime?>(days == 15 ? SubscribeResult.SubscribedForLessThan15Days : SubscribeResult.SubscribedForLessThanAWeek, subscription, dtRes);
                 }
             }
             log.DebugFormat("Subscription not forbiden [msisdn: {0}]", msisdn);
@@ -246,12 +246,12 @@ namespace TalvoLio.Workflow.Default
             // A null SMS means the notification was skipped on purpose, which still counts as
             // success.
             if(unsubscribeSms == null)
-                return UnsubscribeResult.Success;
+                return UnsubscribeResult.UnsubscribedSuccessfully;
             // A null IsDelivered value throws here, because it is cast straight to bool.
             if(!(bool)unsubscribeSms.IsDelivered)
-                return UnsubscribeResult.SmsNotSent;
+                return UnsubscribeResult.UnsubscribedSuccessfullyButSmsNotReceived;
 
-            return UnsubscribeResult.Success;
+            return UnsubscribeResult.UnsubscribedSuccessfully;
         }
 
         public virtual ISms SendUnsubscribeNotification(PortalExtended portal, string msisdn, SubscriptionDeletedMethod method, XElement extraValuesXElem, SubscriberTransaction transaction, HardCodedChargingCode hardCodedChargingCode)
@@ -317,7 +317,7 @@ namespace TalvoLio.Workflow.Default
             }
 
             DataAccess.SubscribeToNewsletter(portal.ID, msisdn);
-            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.SubscribedAsPending, subscription, null);
+            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.PendingSubscriptionCreated, subscription, null);
         }
 
         public virtual string GetRedirectSubscribeUrl(IWorkflowSetting portal, SubscriberTransaction transaction)
@@ -340,6 +340,48 @@ namespace TalvoLio.Workflow.Default
         public virtual string GetRedirectUrl(ChargingAction action, IWorkflowSetting portal, string msisdn)
         {
             return "";
+        }
+
+        /// <summary>
+        /// Portals that resubscribe through their operator override this; the default workflow has no
+        /// resubscription.
+        /// </summary>
+        public virtual Tuple<ResubscribeResult, Subscription, DateTime?> Resubscribe(string msisdn, ISmsMessageManager smsMessageManager, bool desactivateForbidUnsubscribeResubscribeWithinAWeek, SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Portals that charge a smaller amount after a failed subscription charge override this.
+        /// </summary>
+        public virtual ChargingResponse TrySubscribeMicroCharge(Subscription subscription, Price subscriptionPrice, ISmsMessageManager smsMessageManager, IWorkflowSetting portal, SubscriberTransaction subscriberTransaction, XElement extraValuesXElem, byte subscriptionType, DateTime subscriptionDate, out Price microChargePrice, out SubscriberTransaction microSubscriberTransaction)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Portals that restore a deleted subscription override this; by default nothing is restored.
+        /// </summary>
+        public virtual RestoreSubscriptionResult RestoreSubscription(string msisdn, int portalId, DateTime restoreTime)
+        {
+            log.DebugFormat("RestoreSubscription not supported by this workflow [ Msisdn:{0} Portal:{1} ]", msisdn, portalId);
+            return RestoreSubscriptionResult.Failed;
+        }
+
+        /// <summary>
+        /// Portals that create pending subscriptions on the operator's request override this.
+        /// </summary>
+        public virtual SubscribeResult CreatePendingSubscription(string msisdn, int portalId, DateTime createTime, SubscriptionMethod subscriptionMethod)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Portals that subscribe through an operator redirect override this; the default ignores the query.
+        /// </summary>
+        public virtual RedirectResult ProcessRedirectQuery(NameValueCollection query)
+        {
+            return RedirectResult.Ignored;
         }
 
         public static RedirectResult ProcessRedirectResult(NameValueCollection query, int portalId)
@@ -417,7 +459,7 @@ namespace TalvoLio.Workflow.Default
             log.DebugFormat("Subscriber transaction updated [{0}]", transaction.TransactionID);
             DataAccess.SubscribeToNewsletter(portal.ID, msisdn);
             log.Debug("SubscribeToNewsletter");
-            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.Redirecting, subscription, null);
+            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.SubscriptionCreatedRedirectingToMps, subscription, null);
         }
 
         private static Tuple<SubscribeResult, Subscription, DateTime?> ProcessSubscribeSuccess(IWorkflowSetting portal, string msisdn, ISmsMessageManager smsMessageManager, SubscriptionType subscriptionType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, Price subscriptionPrice, SubscriberTransaction transaction, ref Subscription subscription, DateTime timeStamp, ISms sms, ChargingResponse chargingResponse, DateTime subscriptionDate)
@@ -440,7 +482,7 @@ namespace TalvoLio.Workflow.Default
             DataAccess.SubscribeToNewsletter(portal.ID, msisdn);
 
             log.InfoFormat("Workflow: User is now Subscribed [{0}]", msisdn);
-            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.Success, subscription, null);
+            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.SubscriptionCreated, subscription, null);
         }
 
         private static Subscription CreatePaidSubscription(int portalId, Price subscriptionPrice, string msisdn, DateTime timeStamp, ISms sms, SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, DateTime subscriptionDate)

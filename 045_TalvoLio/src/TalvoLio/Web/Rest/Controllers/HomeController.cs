@@ -16,7 +16,7 @@ using TalvoLio.Web.Helpers;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;
 using TalvoLio.Web.Rest.Controllers.Logging;
 using TalvoLio.Web.Rest.Helpers;
-using TalvoLio.Web.Rest.Resources;
+using Resources;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Default;
 using TalvoLio.Workflow.Enum;

@@ -19,7 +19,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
         public ActionResult Index()
         {
-            string urlCallBack = (ControllerBase.RootUrl);
+            string urlCallBack = (RootUrl);
             try
             {
                 urlCallBack = System.Web.HttpContext.Current.Request.UrlReferrer.AbsoluteUri;
@@ -41,7 +41,7 @@ namespace TalvoLio.Web.Rest.Controllers
         {
             if (!IsPortalUrl(url))
             {
-                url = ControllerBase.RootUrl;
+                url = RootUrl;
             }
             return Redirect(url);
         }
@@ -67,7 +67,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 return true;
             }
             Uri root;
-            return Uri.TryCreate(ControllerBase.RootUrl, UriKind.Absolute, out root)
+            return Uri.TryCreate(RootUrl, UriKind.Absolute, out root)
                 && string.Equals(target.Host, root.Host, StringComparison.OrdinalIgnoreCase);
         }
     }

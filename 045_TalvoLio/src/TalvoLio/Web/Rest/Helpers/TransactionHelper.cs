@@ -60,7 +60,7 @@ namespace TalvoLio.Web.Rest.Helpers
 
 
 
-        public static string GetRedirectSubscribeUrl(PortalExtended portal, SubscriberTransaction transaction, string referer = null)
+        public static string GetRedirectSubscribeUrl(PortalExtended portal, SubscriberTransaction transaction = null, string referer = null)
         {
             var workflow = WorkflowFactory.Create(portal);
             var redirectUrl = workflow.SubscribePortalMachine.GetRedirectSubscribeUrl(portal, transaction);

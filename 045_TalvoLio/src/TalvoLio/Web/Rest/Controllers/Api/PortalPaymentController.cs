@@ -49,7 +49,7 @@ namespace TalvoLio.Web.Rest.Controllers.Api
 					}
 				}
 
-				return Request.CreateResponse(HttpStatusCode.OK, new br<int, string>(1, "Success"));
+				return Request.CreateResponse(HttpStatusCode.OK, new Tuple<int, string>(1, "Success"));
 			}
 			catch (Exception ex)
 			{

@@ -175,7 +175,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
 
             var workflow = WorkflowFactory.Create(portal);
             var unSubscribeResult = workflow.SubscribePortalMachine.Unsubscribe(portal, uid, null, SubscriptionDeletedMethod.Wap, DateTime.Now);
-            if (unSubscribeResult == UnsubscribeResult.Error)
+            if (unSubscribeResult == UnsubscribeResult.GeneralError)
             {
                 return Request.CreateErrorResponse(HttpStatusCode.InternalServerError, "GeneralError");
             }
@@ -198,14 +198,14 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
                     Log.DebugFormat("Subscribe ChargingError - msisdn[{0}]", msisdn);
                     return Request.CreateErrorResponse(HttpStatusCode.InternalServerError, "ChargingError");
 
-                case SubscribeResult.BalanceNotEnough:
+                case SubscribeResult.SubscriptionCreatedButBalanceNotEnough:
                     Log.DebugFormat("Subscribe Balance not enough - msisdn[{0}]", msisdn);
                     return Request.CreateErrorResponse(HttpStatusCode.InternalServerError, "SubscriptionCreatedButBalanceNotEnough");
 
-                case SubscribeResult.BalanceNotEnoughAndActionIsBlock:
+                case SubscribeResult.BalanceNotEnoughPendingNotAllowed:
                     Log.DebugFormat("Balance not enough, pending not allowed - msisdn[{0}]", msisdn);
                     return Request.CreateErrorResponse(HttpStatusCode.InternalServerError, "BalanceNotEnoughPendingNotAllowed");
-                case SubscribeResult.InBlackList:
+                case SubscribeResult.BlockedMsisdn:
                     return Request.CreateResponse(HttpStatusCode.OK, new { PortalId = PortalId, urlRequest = "/Notification?code=" + 7 });
                 default:
                     return Request.CreateResponse(HttpStatusCode.Created, new {contentId, PortalId});
@@ -310,8 +310,8 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
                 case ChargingAction.UnSubscription:
                     if (resultString == 0.ToString("G"))
                     {
-                        var unSubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime.Value);
-                        if (unSubscribeResult == UnsubscribeResult.Error)
+                        var unSubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime.Value, SubscriptionDeletedMethod.Wap);
+                        if (unSubscribeResult == UnsubscribeResult.GeneralError)
                         {
                             Log.DebugFormat("Can't unsub: cprequestid[{0}] mobile[{1}] confirmTime[{2}] ", cpRequestId, mobileNumber, confirmTime);
                         }

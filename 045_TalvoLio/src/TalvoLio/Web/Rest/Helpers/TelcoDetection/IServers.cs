@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using LukeSkywalker.IPNetwork;
 
 namespace TalvoLio.Web.Rest.Helpers.TelcoDetection
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Web;
-using LukeSkywalker.IPNetwork;
 using log4net;
 
 namespace TalvoLio.Web.Rest.Helpers.TelcoDetection

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="TalvoLio.Web.Rest.MvcApplication" Language="C#" %>

@@ -1,0 +1,48 @@
+using System;
+using System.Web;
+using System.Web.Http;
+using System.Web.Mvc;
+using System.Web.Routing;
+using System.Web.SessionState;
+using log4net;
+
+namespace TalvoLio.Web.Rest
+{
+    /// <summary>
+    /// The web portal's application (Global.asax): log4net from Web.config, then the Web API
+    /// routes (rest/...), the MVC filters and the MVC routes.
+    /// </summary>
+    public class MvcApplication : HttpApplication
+    {
+        private static readonly ILog Log = LogManager.GetLogger(typeof(MvcApplication));
+
+        protected void Application_Start()
+        {
+            log4net.Config.XmlConfigurator.Configure();
+            Log.Info("Web portal starting");
+
+            // Web API first: the MVC route {controller}/{action}/{id} would also take rest/...
+            GlobalConfiguration.Configure(WebApiConfig.Register);
+            FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
+            RouteConfig.RegisterRoutes(RouteTable.Routes);
+        }
+
+        /// <summary>
+        /// The REST controllers read the visitor's portal session (RestControllerBase), which Web
+        /// API requests do not get unless asked for.
+        /// </summary>
+        protected void Application_PostAuthorizeRequest()
+        {
+            if (IsRestRequest())
+            {
+                HttpContext.Current.SetSessionStateBehavior(SessionStateBehavior.Required);
+            }
+        }
+
+        private static bool IsRestRequest()
+        {
+            var path = HttpContext.Current.Request.AppRelativeCurrentExecutionFilePath;
+            return path != null && path.StartsWith("~/rest", StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}

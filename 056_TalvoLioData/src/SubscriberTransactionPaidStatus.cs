@@ -1,0 +1,12 @@
+// Written in for the first build: DataAccess reads SubscriberTransactionPaidStatus.Paid and no file
+// held the enum. SubscriberTransaction.IsPaid stores 1 for a paid transaction (DataAccess.14/.16).
+namespace TalvoLio.Data
+{
+  public enum SubscriberTransactionPaidStatus
+  {
+    /// <summary>
+    /// Values are the SubscriberTransaction.IsPaid numbers.
+    /// </summary>
+    Paid = 1
+  }
+}
