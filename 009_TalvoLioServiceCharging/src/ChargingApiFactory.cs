@@ -12,17 +12,17 @@ namespace TalvoLio.Service.Charging
         /// Builds the connector by reflection; the chosen type must have a public constructor
         /// taking one IWorkflowSetting and implement IAPI, or the result is null.
         /// </summary>
-        public static IAPI Create(IWorkflowSetting portal, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        public static IAPI Create(IWorkflowSetting portal, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             Type typeToInstanciate = GetType(portal, hardCodedChargingCode);
             return Activator.CreateInstance(typeToInstanciate, new object[] { portal }) as IAPI;
         }
 
-        private static Type GetType(IWorkflowSetting portal, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        private static Type GetType(IWorkflowSetting portal, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             // None means use the portal's stored configuration; any other code selects a fixed
             // connector and ignores that configuration.
-            if (hardCodedChargingCode == HardCodedChargingCode.None)
+            if (hardCodedChargingCode == HardCodedChargingCode.NotHardCoded)
             {
                 return GetTypeFromDatabase(portal);
             }

@@ -211,7 +211,7 @@ namespace TalvoLio.Tracking.Default
             // The latest charging transaction id for the subscriber's number on this portal
             // becomes the order id.
             var val = DataAccess.GetSubscriberTransactionsLastIdByMsisdn(tracking.PortalId, tracking.Msisdn,
-                SubscriberTransactionType.Charging);
+                SubscriberTransactionType.MicroCharge);
             requestParam.OrderId = val;
         }
     }

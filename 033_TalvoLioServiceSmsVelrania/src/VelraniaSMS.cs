@@ -29,7 +29,7 @@ namespace TalvoLio.Service.Sms.Velrania
         public static ChargingResponse SendMT(IWorkflowSetting portal, ISms sms)
         {
             ChargingResponse response;
-            var serverUri = "";
+            var serverUri = SendMtUrl;
             // The same settings keys as the static key-path fields, read again on every call; the
             // values are passed on as key content.
             var publicRsaKeyContent = ConfigurationManager.AppSettings["Velrania_RSAPub1"];

@@ -3,6 +3,8 @@ using System.Collections.Specialized;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 using TalvoLio.Workflow.Enum;
 using System.Xml.Linq;
 
@@ -14,14 +16,14 @@ namespace TalvoLio.Workflow
         /// The DateTime? in the result carries a date that goes with the outcome, such as one that
         /// limits resubscribing.
         /// </summary>
-        Tuple<SubscribeResult, Subscription, DateTime?> Subscribe(string msisdn, ISmsMessageManager smsMessageManager, bool DesactivateForbidUnsubscribeResubscribeWithinAWeek, SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NONE, string presetResponseMessage = "");
-        UnsubscribeResult Unsubscribe(PortalExtended portal, string msisdn, XElement extraValuesXElem, SubscriptionDeletedMethod method, DateTime cancellationDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NONE);
+        Tuple<SubscribeResult, Subscription, DateTime?> Subscribe(string msisdn, ISmsMessageManager smsMessageManager, bool DesactivateForbidUnsubscribeResubscribeWithinAWeek, SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded, string presetResponseMessage = "");
+        UnsubscribeResult Unsubscribe(PortalExtended portal, string msisdn, XElement extraValuesXElem, SubscriptionDeletedMethod method, DateTime cancellationDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded);
         
         Tuple<ResubscribeResult, Subscription, DateTime?> Resubscribe(string msisdn, ISmsMessageManager smsMessageManager, bool desactivateForbidUnsubscribeResubscribeWithinAWeek, SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate);
         /// <summary>
         /// By default the message is delivered to the user; pass false to only record and charge.
         /// </summary>
-        Tuple<ChargingResponse, ISms> SaveSmsInDbAndSendMT(IWorkflowSetting portal, ChargingAction chargingAction, string message, string msisdn, decimal amount, XElement extraValuesXElem, int? transactionId, string smsType, string chargingServiceID, bool deliverMessageToUser = true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NONE);
+        Tuple<ChargingResponse, ISms> SaveSmsInDbAndSendMT(IWorkflowSetting portal, ChargingAction chargingAction, string message, string msisdn, decimal amount, XElement extraValuesXElem, int? transactionId, string smsType, string chargingServiceID, bool deliverMessageToUser = true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded);
         /// <summary>
         /// The micro-charge price and transaction are returned through out parameters alongside the
         /// charging response.

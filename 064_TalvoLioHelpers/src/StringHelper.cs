@@ -100,7 +100,7 @@ namespace TalvoLio.Helpers
             return stringToRemove;
         }
 
-        public static string ToQueryString(NameValueCollection nvc)
+        public static string ToQueryString(this NameValueCollection nvc)
         {
             var array = (from key in nvc.AllKeys
                          select string.Format("{0}={1}", key, nvc[key])).ToArray();

@@ -87,7 +87,7 @@ namespace TalvoLio.Service.Sms.Viettel
             var firstWeekFree = !string.IsNullOrWhiteSpace(ConfigurationManager.AppSettings["FirstWeekFree"]) && bool.Parse(ConfigurationManager.AppSettings["FirstWeekFree"]);
 
             //if played before then no free
-            var subscriptionType = DAPortal.GetNewSubscriberSubscriptionType(portal.ID, "", "", SubscriptionType.Unknown);            
+            var subscriptionType = DAPortal.GetNewSubscriberSubscriptionType(portal.ID, "", "", SubscriptionType.NotDefined);            
             var price = DataAccess.GetSubscriptionPriceFirstWeekFree(portal.ID, subscriptionType, mobile, firstWeekFree);
 
             var mpsActive = ConfigurationManager.AppSettings["ActiveMPS"];

@@ -1,5 +1,6 @@
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Ping;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using log4net;
 
 namespace TalvoLio.Workflow.Tracking

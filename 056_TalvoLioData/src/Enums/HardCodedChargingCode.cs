@@ -10,6 +10,8 @@ namespace TalvoLio.Data.Enums
     BalanceNotEnough = 2,
     Undefined = 3,
     Error = 4,
-    Pending = 5
+    Pending = 5,
+    // The name most callers use for "not hard-coded".
+    None = NotHardCoded
   }
 }

@@ -13,7 +13,8 @@ namespace TalvoLio.Data.Enums
     MicroCharge, 
     FirstWeekFree,
     RedeemPoint,
-    RestoreSubscription
+    RestoreSubscription,
+    MO
   } 
 
 }

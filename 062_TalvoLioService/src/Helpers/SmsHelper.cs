@@ -2,7 +2,6 @@ using Common.Logging;
 using TalvoLio.Data;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
-using TalvoLio.Data.Viewer;
 using TalvoLio.Helpers;
 using TalvoLio.Workflow;
 using Quartz;
@@ -34,7 +33,7 @@ namespace TalvoLio.Service.Helpers
 
             // The amount is zero and the charging action is AutoTopUp, so this records and sends a
             // reminder rather than charging the subscriber.
-            workflow.SubscribePortalMachine.SaveSmsInDbAndSendMT(portal, ChargingAction.AutoTopUp, message, msisdn,
+            workflow.SubscribePortalMachine.SaveSmsInDbAndSendMT(portal, ChargingAction.SendFreeMessage, message, msisdn,
                                                                      0, null, transactionId, "FTEU", 
                                                                      portal.NotificationServiceKeyword, true);
 

@@ -32,7 +32,7 @@ namespace TalvoLio.Service.Charging.Specific.WapCharging {
             bool firstWeekFree;
             bool.TryParse(WebConfigurationManager.AppSettings["FirstWeekFree"], out firstWeekFree);
             var price = DataAccess.GetSubscriptionPriceFirstWeekFree(399,
-                SubscriptionType.Week, msisdn, firstWeekFree);
+                SubscriptionType.Weekly, msisdn, firstWeekFree);
             ulong oxygenTransactionId;
             // The transaction id is not needed here, because only the redirect URL is returned to
             // the caller.

@@ -200,10 +200,10 @@ namespace TalvoLio.Workflow.Default
                 {
                     // Save the return url to redirect after detection.
                     session.Authentication.SuccessAuthenticationRedirectUserUrl = HttpContext.Current.Request.Url.AbsoluteUri;
-                    var redirectUrl = authorizationManager.GetCarrierDetectionUrl();
+                    var detectionUrl = authorizationManager.GetCarrierDetectionUrl();
 
                     // Redirect to Detection.
-                    filterContext.Result = new RedirectResult(redirectUrl, false);
+                    filterContext.Result = new RedirectResult(detectionUrl, false);
                     return true;
                 }
                 else if (session.Authentication.Carrier == "")

@@ -6,7 +6,6 @@ using TalvoLio.Helpers;
 using TalvoLio.Workflow;
 using log4net;
 using TalvoLio.Data.Enums;
-using TalvoLio.Service.Flow;
 using TalvoLio.Service.Charging;
 using TalvoLio.Data.Ping;
 
@@ -21,7 +20,7 @@ namespace TalvoLio.Workflow.Default
         /// delivered; the order lets the stored message carry its ID into the send and the logs.
         /// </summary>
         public virtual Tuple<ChargingResponse, ISms> SaveSmsInDbAndSendMT(IWorkflowSetting portal, ChargingAction chargingAction, string message, string msisdn, decimal amount, XElement extraValuesXElem,
-            int? transactionId, string smsType, string chargingServiceID, bool deliverMessageToUser = true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotSet)
+            int? transactionId, string smsType, string chargingServiceID, bool deliverMessageToUser = true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             log.DebugFormat("SaveSmsInDbAndSendMT: portalId [{0}] msisdn [{1}] message [{2}] amount [{3}] smsType [{4}] extraValue [{5}]", portal.ID, msisdn, message, amount, smsType, extraValuesXElem);
             ISms sms = null;

@@ -9,6 +9,8 @@ using TalvoLio.Helpers.SP;
 using TalvoLio.Workflow.Common;
 using log4net;
 using System;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 
 namespace TalvoLio.Workflow.Default
 {
@@ -26,7 +28,7 @@ namespace TalvoLio.Workflow.Default
         /// 2.Create game download files
         /// 3.Charge and send sms message
         /// </summary>
-        public virtual int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        public virtual int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             bool isUserCanDeductCredit;
             bool isFreePriceClass;
@@ -80,7 +82,7 @@ namespace TalvoLio.Workflow.Default
         }
 
         #region PurchaseIn2Steps
-        public int? PurchaseIn2Steps(IWorkflowSetting portal, int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        public int? PurchaseIn2Steps(IWorkflowSetting portal, int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             log.DebugFormat("PurchaseIn2Steps PortalID [{0}] MSISDN [{1}] contentId [{2}]", portal.ID, msisdn, contentId);
             bool isUserCanDeductCredit;
@@ -119,7 +121,7 @@ namespace TalvoLio.Workflow.Default
 
             // Unless the charge already happened in DoAction, the order stays unpaid until a later
             // step marks it paid.
-            transaction.IsPaid = hardCodedChargingCode == HardCodedChargingCode.ChargedImmediatelyInDoAction ? true : false;
+            transaction.IsPaid = hardCodedChargingCode == HardCodedChargingCode.Success ? true : false;
             //we need to know if useCredit is false because of free price class
             //No need to charge
             if (transaction.Price == 0 && subscription != null)
@@ -290,13 +292,13 @@ namespace TalvoLio.Workflow.Default
             return config;
         }
 
-        protected virtual ChargingResponse ChargeAndSendMessage(PreDownloadOrder transaction, IWorkflowSetting portal, string message, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        protected virtual ChargingResponse ChargeAndSendMessage(PreDownloadOrder transaction, IWorkflowSetting portal, string message, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             // A zero price sends a free message ("FTEU") under the notification keyword. A paid
             // order sends an MT under the renewal keyword.
             var sendType = transaction.Price == 0 ? "FTEU" : "MT"; // Free Message or MT
             var servicekeyword = transaction.Price > 0 ? portal.RenewalServiceKeyword : portal.NotificationServiceKeyword;
-            var returnValue = SaveSmsInDbAndSendMT(portal, ChargingAction.Purchase, message, transaction.Msisdn, transaction.Price, null, transaction.TransactionID, sendType, servicekeyword, true, hardCodedChargingCode);
+            var returnValue = SaveSmsInDbAndSendMT(portal, ChargingAction.BuyGame, message, transaction.Msisdn, transaction.Price, null, transaction.TransactionID, sendType, servicekeyword, true, hardCodedChargingCode);
             // A missing result is treated as fatal only for paid orders.
             if (transaction.Price > 0 && returnValue == null)
             {
@@ -355,7 +357,7 @@ namespace TalvoLio.Workflow.Default
         /// <summary>
         /// This are control by NODE that is in charge of that Outgoing short code
         /// </summary>
-        protected virtual Nullable<int> Charge(int contentId, string msisdn, bool isUserCanDeductCredit, bool isFreePriceClass, PreDownloadOrder transaction, Subscription subscription, ContentDownloadFile contentDownloadFile, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        protected virtual Nullable<int> Charge(int contentId, string msisdn, bool isUserCanDeductCredit, bool isFreePriceClass, PreDownloadOrder transaction, Subscription subscription, ContentDownloadFile contentDownloadFile, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             Price price = new Price()
             {
@@ -450,14 +452,14 @@ namespace TalvoLio.Workflow.Default
 
         private void CreateUnlimitedDownloadSubscription(int portalId, string msisdn)
         {
-            SubscriptionType giveFreeThisSubscriptionType = DAPortal.GetNewSubscriberSubscriptionType(portalId, string.Empty, string.Empty, SubscriptionType.None);
+            SubscriptionType giveFreeThisSubscriptionType = DAPortal.GetNewSubscriberSubscriptionType(portalId, string.Empty, string.Empty, SubscriptionType.NotDefined);
 
             // A free subscription is granted only when the portal's new-subscriber type is
             // FreeSub. Otherwise nothing happens.
-            if (giveFreeThisSubscriptionType == SubscriptionType.FreeSub)
+            if (giveFreeThisSubscriptionType == SubscriptionType.UnlimitedDownload)
             {
                 //Just subscribe the user
-                SubscribePortal.SubscribeUser(portalId, msisdn, DateTime.Now, SubscriptionMethod.Undefine, string.Empty, HardCodedChargingCode.ChargedImmediatelyInDoAction, SubscriptionType.None, string.Empty);
+                SubscribePortal.SubscribeUser(portalId, msisdn, DateTime.Now, default(SubscriptionMethod), string.Empty, HardCodedChargingCode.Success, SubscriptionType.NotDefined, string.Empty);
             }
         }
 

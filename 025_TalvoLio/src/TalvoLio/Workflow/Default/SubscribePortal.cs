@@ -5,12 +5,14 @@ using TalvoLio.Data;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Helpers;
-using TalvoLio.Helpers.Smsis;
 using TalvoLio.Helpers.SP;
 using TalvoLio.Workflow.Common;
 using TalvoLio.Workflow.Enum;
 using TalvoLio.Data.Ping;
 using XElement = System.Xml.Linq.XElement;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Workflow.Default
 {
@@ -23,7 +25,7 @@ namespace TalvoLio.Workflow.Default
             _portal = setting;
         }
 
-        public static Tuple<SubscribeResult, Subscription, DateTime?> SubscribeUser(int portalId, string msisdn, DateTime subscriptionDate, SubscriptionMethod subscriptionMethod, string telecomId = "", HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None, SubscriptionType forcedSubscriptionType = SubscriptionType.None, String presetResponseMessage = "")
+        public static Tuple<SubscribeResult, Subscription, DateTime?> SubscribeUser(int portalId, string msisdn, DateTime subscriptionDate, SubscriptionMethod subscriptionMethod, string telecomId = "", HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded, SubscriptionType forcedSubscriptionType = SubscriptionType.NotDefined, String presetResponseMessage = "")
         {
             PortalExtended portal = DataAccess.GetPortal(portalId);
             ISmsMessageManager managerFactory = SmsMessageManagerFactory.Create(portal);
@@ -40,7 +42,7 @@ namespace TalvoLio.Workflow.Default
             return workflow.SubscribePortalMachine.Subscribe(msisdn, managerFactory, desactivateForbidUnsubscribeResubscribeWithinAWeek, subscriptionType, subscriptionMethod, null, subscriptionDate, hardCodedChargingCode, presetResponseMessage);
         }
 
-        public static UnsubscribeResult UnSubscribe(int portalId, string msisdn, DateTime cancellationDate, SubscriptionDeletedMethod subscriptionDeletedMethod, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        public static UnsubscribeResult UnSubscribe(int portalId, string msisdn, DateTime cancellationDate, SubscriptionDeletedMethod subscriptionDeletedMethod, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             log.DebugFormat("Unsubscribe msisdn [{0}]", msisdn);
             PortalExtended portal = DataAccess.GetPortal(portalId);
@@ -49,7 +51,7 @@ namespace TalvoLio.Workflow.Default
         }
 
         public virtual Tuple<SubscribeResult, Subscription, DateTime?> Subscribe(string msisdn, ISmsMessageManager smsMessageManager, bool DesactivateForbidUnsubscribeResubscribeWithinAWeek,
-            SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None,
+            SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded,
             String presetResponseMessage = "")
         {
             log.DebugFormat("Entering Subscribe Workflow PortalID [{0}], MSISDN [{1}]", _portal.ID, msisdn);
@@ -126,7 +128,7 @@ namespace TalvoLio.Workflow.Default
                 log.DebugFormat("Create Subscriber Transaction PortalID [{0}], MSISDN [{1}]", _portal.ID, msisdn);
 
                 subscriberTransaction = DataAccess.CreateSubscriberTransaction(new Data.Ping.Subscription { Msisdn = msisdn, SubspType = (byte)subscriptionType },
-                    subscriptionPrice, isFirstWeekFree ? (int)TransactionType.FTEU : (int)TransactionType.Subscribe, "Try to Subscribe", _portal.ID, subscriptionDate, (byte)AccessMethod.None);
+                    subscriptionPrice, isFirstWeekFree ? (int)SubscriberTransactionType.FirstWeekFree : (int)SubscriberTransactionType.NewSubscription, "Try to Subscribe", _portal.ID, subscriptionDate);
 
                 CheckNullCommandAndShortCode(_portal);
 
@@ -193,7 +195,7 @@ namespace TalvoLio.Workflow.Default
         }
 
         protected virtual Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID,
-            ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+            ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             return SaveSmsInDbAndSendMT(_portal, ChargingAction.Subscribe, message, msisdn, amount, extraValuesXElem, subscriberTransactionID, smsType, _portal.RenewalServiceKeyword, true, hardCodedChargingCode);
         }
@@ -205,7 +207,7 @@ namespace TalvoLio.Workflow.Default
             result = DataAccess.WasSubscribedForLessThanAWeek(false, msisdn, _portal.ID, days);
         }
 
-        public virtual UnsubscribeResult Unsubscribe(PortalExtended portal, string msisdn, XElement extraValuesXElem, SubscriptionDeletedMethod method, DateTime cancellationDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
+        public virtual UnsubscribeResult Unsubscribe(PortalExtended portal, string msisdn, XElement extraValuesXElem, SubscriptionDeletedMethod method, DateTime cancellationDate, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotHardCoded)
         {
             log.DebugFormat("Unsubscribe msisdn [{0}]", msisdn);
             var subscription = DataAccess.GetSubscription(portal.ID,msisdn);
@@ -233,9 +235,9 @@ namespace TalvoLio.Workflow.Default
                 Currency = portal.Currency,
                 Msisdn = msisdn,
                 PortalID = portal.ID,
-                Type = (int)TransactionType.Unsubscribe,
+                Type = (int)SubscriberTransactionType.CancelSubscription,
                 Remarks = "User Cancel",
-                IsPaid = (byte)(Booleans.True)
+                IsPaid = 1
             };
             DataAccess.Add(transaction);
 
@@ -258,7 +260,7 @@ namespace TalvoLio.Workflow.Default
         {
             // Portal 393 never gets an unsubscribe SMS, and portal 19 skips it only when the user
             // cancelled by SMS.
-            var doNotSendNotificationSmsIsEnabled = portal.ID == 393 || (portal.ID == 19 && method == SubscriptionDeletedMethod.SubscribedUserRequestSMS);
+            var doNotSendNotificationSmsIsEnabled = portal.ID == 393 || (portal.ID == 19 && method == SubscriptionDeletedMethod.MOMessage);
             if (doNotSendNotificationSmsIsEnabled)
             {
                 return null;
@@ -268,7 +270,7 @@ namespace TalvoLio.Workflow.Default
 
             // The unsubscribe notice is sent free of charge ("FTEU", amount 0) on the notification
             // keyword, while charging for a subscription uses the renewal keyword.
-            var chargingResult = SaveSmsInDbAndSendMT(_portal, ChargingAction.Unsubscribe, messageManagerFactory.GetUnscribeMessage(portal), msisdn, 0, extraValuesXElem, transaction.TransactionID, "FTEU",
+            var chargingResult = SaveSmsInDbAndSendMT(_portal, ChargingAction.CancelSubscription, messageManagerFactory.GetUnscribeMessage(portal), msisdn, 0, extraValuesXElem, transaction.TransactionID, "FTEU",
                 portal.NotificationServiceKeyword, true, hardCodedChargingCode);
 
             return chargingResult.Item2;
@@ -414,7 +416,7 @@ namespace TalvoLio.Workflow.Default
                 MethodType = (byte) subscriptionMethod,
                 PortalID = portalId,
                 Msisdn = msisdn,
-                Status = (byte) SubscriptionStatus.SubscribedAsPending,
+                Status = (byte) SubscriptionStatus.Pending,
                 SubspType = (byte) subscriptionType
             };
 
@@ -425,7 +427,7 @@ namespace TalvoLio.Workflow.Default
         protected virtual void SendNoCreditSms(IWorkflowSetting portal, string msisdn, SubscriberTransaction transaction, string message)
         {
             log.DebugFormat("Send NoCredit Sms [{0}]", msisdn);
-            SaveSmsInDbAndSendMT(_portal, ChargingAction.NoCredit, message, msisdn, 0, null, transaction.TransactionID, "FTEU", portal.NotificationServiceKeyword);
+            SaveSmsInDbAndSendMT(_portal, ChargingAction.SendFreeMessage, message, msisdn, 0, null, transaction.TransactionID, "FTEU", portal.NotificationServiceKeyword);
         }
 
         private Tuple<SubscribeResult, Subscription, DateTime?> ProcessSubscribeChargingResult(Tuple<ChargingResponse, ISms> chargingResult, IWorkflowSetting portal, string msisdn, ISmsMessageManager smsMessageManager, SubscriptionType subscriptionType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, Price subscriptionPrice, SubscriberTransaction transaction, ref Subscription subscription, DateTime timeStamp, DateTime subscriptionDate)
@@ -473,7 +475,7 @@ namespace TalvoLio.Workflow.Default
             }
 
             subscription = CreatePaidSubscription(portal.ID, subscriptionPrice, msisdn, timeStamp,  sms, subscriptionType, subscriptionMethod, subscriptionDate);
-            transaction.IsPaid = (byte)Booleans.True;
+            transaction.IsPaid = 1;
             transaction.SubscriptionID = subscription.ID;
             var remark = subscriptionPrice.Amount == 0 ? "First week free" : "Charging Success";
             transaction.Remarks = remark;
@@ -499,7 +501,7 @@ namespace TalvoLio.Workflow.Default
             if (portalId == 19)
                 isFirstWeekFree = subscriptionPrice.Amount < 9000;
 
-            var status = isFirstWeekFree ? SubscriptionStatus.SubscribedInFirstWeekFree : SubscriptionStatus.Active;
+            var status = isFirstWeekFree ? SubscriptionStatus.FirstWeekFree : SubscriptionStatus.Active;
             var creditToAdd = TalvoLio.Data.DataAccess.GetNumberOfCreditForNewSub(portalId, msisdn, isFirstWeekFree, (byte)subscriptionType);
 
             log.DebugFormat("Jdoe-Msisdn [{0}] FWF [{1}] HasBeenSub[{2}]", msisdn, isFirstWeekFree, hasSub);

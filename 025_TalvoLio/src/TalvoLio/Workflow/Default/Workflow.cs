@@ -4,10 +4,8 @@ using TalvoLio.Service;
 using TalvoLio.Helpers;
 using TalvoLio.Data.Enums;
 using log4net;
-using TalvoLio.Service.Flow;
 using TalvoLio.Service.Charging;
 using TalvoLio.Data.Ping;
-using TalvoLio.Data.Controll;
 
 namespace TalvoLio.Workflow.Default
 {

@@ -41,7 +41,7 @@ namespace TalvoLio.Web.Rest.Controllers
         /// session to this enum, so 0 must stay None, 1 Active, 2 Suspended, 3 Pending and 4
         /// FirstWeekFree.
         /// </summary>
-        protected enum SubscriptionStatus { None, Active, Suspended, Pending, FirstWeekFree }
+        private enum SubscriptionStatus { None, Active, Suspended, Pending, FirstWeekFree }
 
         private PortalExtended _portal;
 
@@ -50,7 +50,7 @@ namespace TalvoLio.Web.Rest.Controllers
             base.OnAuthorization(filterContext);
             ViewBag.PortalID = PortalId;
 
-            var authorization = new AuthorizationManagerBase(CurrentPortal);
+            var authorization = new TalvoLio.Workflow.Default.AuthorizationManagerBase(CurrentPortal, false);
             var msisdnToken = authorization.GetMsisdnAndUpdateFilterToRedirect(filterContext, PSession);
             // "Guest" counts as undetected, the same as a blank MSISDN. Portal 387 is never
             // flagged as undetected.
@@ -59,7 +59,7 @@ namespace TalvoLio.Web.Rest.Controllers
             // carrier check below deliberately clears it to null.
             if (string.IsNullOrWhiteSpace(msisdnToken)) // to make sure MSISDN is ALWAYS passed in server side
                 msisdnToken = "Guest";
-            var carrierChecker = AuthorizationManagerFactory.Create(CurrentPortal);
+            var carrierChecker = AuthorizationManagerFactory.Create(CurrentPortal, false);
             // On portals that require carrier detection, an empty carrier clears the token, even a
             // real MSISDN, so ViewData["uid"] becomes null.
             if (carrierChecker.CarrierDetectionRequired() && PSession.Authentication.Carrier == "")
@@ -270,7 +270,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 return;
             }
 
-            var authorization = new AuthorizationManagerBase(CurrentPortal);
+            var authorization = new TalvoLio.Workflow.Default.AuthorizationManagerBase(CurrentPortal, false);
 
             // Collect user info from operator BIB 
             if (!PSession.User.IsMsisdnCollected)

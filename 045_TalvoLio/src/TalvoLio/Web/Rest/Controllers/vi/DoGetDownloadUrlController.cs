@@ -27,7 +27,7 @@ namespace TalvoLio.Web.Rest.Controllers.vi
                 var requestId = downloadurlHelper.LogDownloadUrlRequest(gameId, msisdn, reqTime, shortcode, reqId);
                 var urlHelper = new UrlHelper(ControllerContext.RequestContext);
                 var scheme = urlHelper.RequestContext.HttpContext.Request.Url.Scheme;
-                url = urlHelper.Action(actionName: "Mobi", controllerName: "Download", routeValues: new { id = requestId }, protocol: scheme);
+                url = urlHelper.Action(actionName: "Mobi", controllerName: "Download", routeValues: new { requestId }, protocol: scheme);
             }
             return Content(url, "text/plain");
         }

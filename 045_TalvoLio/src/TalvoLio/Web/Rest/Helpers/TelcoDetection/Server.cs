@@ -45,5 +45,21 @@ namespace TalvoLio.Web.Rest.Helpers.TelcoDetection
                 return false;
             }
         }
+
+        /// <summary>
+        /// Sends the current request on to this server, as a permanent redirect like LoggingAction.
+        /// </summary>
+        public void ServeRequest()
+        {
+            HttpContext.Current.Response.RedirectPermanent(Url, false);
+        }
+
+        /// <summary>
+        /// Completes a ServeRequest begun asynchronously; the redirect needs nothing more.
+        /// </summary>
+        public void EndRequest(IAsyncResult ar)
+        {
+            Log.DebugFormat("Request served by [{0}] [{1}]", Name, Url);
+        }
     }
 }

@@ -4,6 +4,7 @@ using TalvoLio.Workflow;
 using TalvoLio.Workflow.Plasma;
 using System.Net.Http;
 using System.Net.Http.Formatting;
+using Helper = TalvoLio.Workflow.Plasma.Helper;
 
 namespace TalvoLio.Web.Rest.Controllers.Rest.Plasma
 {
