@@ -16,7 +16,7 @@ namespace TalvoLio.Workflow.Telderia
         /// <summary>
         /// Offers the purchase in two steps.
         /// </summary>
-        public override int? Purchase(int contentId, string msisdn, TalvoLio.Data.Ping.Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.Default)
+        public override int? Purchase(int contentId, string msisdn, TalvoLio.Data.Ping.Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             return PurchaseIn2Steps(_portal, contentId, msisdn, handset, handsetGameMapId, userIP, forceUsePpd, hardCodedChargingCode);
         }

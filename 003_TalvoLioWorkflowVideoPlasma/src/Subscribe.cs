@@ -22,7 +22,7 @@ namespace TalvoLio.Workflow.Video.Plasma
 
 		public override string GetRedirectUrl(ChargingAction action, IWorkflowSetting portal, string msisdn)
 		{
-			if (action != ChargingAction.PaymentGateway)
+			if (action != ChargingAction.Subscribe)
 			{
 				return null;
 			}

@@ -65,7 +65,7 @@ namespace TalvoLio.Workflow.Fendalio
             // next.
             ChargingResponse response;
             ////hardcode insufficient
-            if (hardCodedChargingCode == HardCodedChargingCode.NoBalance)
+            if (hardCodedChargingCode == HardCodedChargingCode.BalanceNotEnough)
             {
                 // A forced no-balance case still succeeds when nothing is owed.
                 if (amount == 0)
@@ -119,7 +119,7 @@ namespace TalvoLio.Workflow.Fendalio
             if (DataAccess.IsMsisdnBlocked(portalId, msisdn))
             {
                 Log.DebugFormat("Try to restore subscription but Msisdn is banned [ Msisdn:{0} Portal:{1} ]", msisdn, portalId);
-                return RestoreSubscriptionResult.BannedPhone;
+                return RestoreSubscriptionResult.MsisdnIsBanned;
             }
 
             //check deleted subscription exists
@@ -127,14 +127,14 @@ namespace TalvoLio.Workflow.Fendalio
             if (deletedSubscription == null)
             {
                 Log.ErrorFormat("Try to restore subscription but deleted subscription not found.[ Msisdn:{0} Portal:{1}]", msisdn, portalId);
-                return RestoreSubscriptionResult.InvalidStatus;
+                return RestoreSubscriptionResult.Failed;
             }
 
             //check whether deleted subscription have expired
             if (deletedSubscription.ExpiryDateBeforeDelete != null && deletedSubscription.ExpiryDateBeforeDelete < DateTime.Now)
             {
                 Log.ErrorFormat("Try to restore subscription but deleted subscription has expired.[ Msisdn:{0} Portal:{1} ]", msisdn, portalId);
-                return RestoreSubscriptionResult.Expired;
+                return RestoreSubscriptionResult.SubscriptionExpired;
             }
 
             //check deleted subscription status
@@ -143,7 +143,7 @@ namespace TalvoLio.Workflow.Fendalio
                 && portalId!=393 /*ho tro euro football hardcode*/)
             {
                 Log.ErrorFormat("Try to restore pending/suspended subscription.[ Msisdn:{0} Portal:{1} ]", msisdn, portalId);
-                return RestoreSubscriptionResult.InvalidStatus;
+                return RestoreSubscriptionResult.Failed;
             }
 
             var subscription = GetSubscription(msisdn, portalId, deletedSubscription);
@@ -154,7 +154,7 @@ namespace TalvoLio.Workflow.Fendalio
             }
             // Restores are logged as zero-value VND transactions.
             var price = new Data.Models.Price() { Amount = 0, Currency = "VND" };
-            var transaction = DataAccess.CreateSubscriberTransaction(subscription, price, (int)TransactionInitiatorType.AdvanceSubscriptionRestore, "Restore subscription", portalId, restoreTime);
+            var transaction = DataAccess.CreateSubscriberTransaction(subscription, price, (int)SubscriberTransactionType.RestoreSubscription, "Restore subscription", portalId, restoreTime);
             
             //Save subscription
             DataAccess.SaveSubscription(subscription);
@@ -164,7 +164,7 @@ namespace TalvoLio.Workflow.Fendalio
             DataAccess.Update(transaction);
 
             Log.InfoFormat("Subscription restored [Msisdn:{0} Portal:{1}]", msisdn, portalId);
-            return RestoreSubscriptionResult.Success;
+            return RestoreSubscriptionResult.SubscriptionRestored;
         }
 
         /// <summary>

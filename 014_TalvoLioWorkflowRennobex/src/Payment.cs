@@ -3,6 +3,7 @@ using TalvoLio.Data;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Ping;
 using TalvoLio.PaymentGateway.Data;
+using Subscription = TalvoLio.Data.Ping.Subscription;
 using TalvoLio.Service.Charging.Specific.WapCharging.Rennobex;
 using TalvoLio.Workflow.Default;
 using log4net;
@@ -73,9 +74,9 @@ namespace TalvoLio.Workflow.Rennobex
 
         private static void SubscribeUser(bool isSuccess, string msisdn, string reason)
         {
-            HardCodedChargingCode hardCodedChargingCode = isSuccess ? HardCodedChargingCode.SUCCESSFUL : HardCodedChargingCode.UNSUCCESSFUL;
-            var purchaseTuple = Default.SubscribePortal.SubscribeUser(399, msisdn, DateTime.Now, SubscriptionMethod.PortalSubscription, "", 
-                hardCodedChargingCode, Data.Enums.SubscriptionType.Standard, reason);
+            HardCodedChargingCode hardCodedChargingCode = isSuccess ? HardCodedChargingCode.Success : HardCodedChargingCode.BalanceNotEnough;
+            var purchaseTuple = Default.SubscribePortal.SubscribeUser(399, msisdn, DateTime.Now, SubscriptionMethod.Wap, "", 
+                hardCodedChargingCode, Data.Enums.SubscriptionType.Weekly, reason);
             var subscription = purchaseTuple.Item2;
             if (subscription.Status == 1)
             {

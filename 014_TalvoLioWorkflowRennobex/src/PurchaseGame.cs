@@ -19,7 +19,7 @@ namespace TalvoLio.Workflow.Rennobex
         }
 
         public override int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd,
-                HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.DONE_BY_CHECKING_RESULT)
+                HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
            return base.PurchaseIn2Steps(_portal, contentId, msisdn, handset, handsetGameMapId, userIP, forceUsePpd, hardCodedChargingCode);
         }
@@ -36,7 +36,7 @@ namespace TalvoLio.Workflow.Rennobex
                 return String.Empty;
             }
             ulong transactionId = 0;
-            var RedirectUrl = RennobexWapChargingService.ChargeProcessGetUrlToRedirectTo(order.Price, ChargingAction.INITIAL, false, ref transactionId);
+            var RedirectUrl = RennobexWapChargingService.ChargeProcessGetUrlToRedirectTo(order.Price, ChargingAction.Purchase, false, out transactionId);
             if (transactionId != 0)
             {
                 order.Remarks = transactionId.ToString();

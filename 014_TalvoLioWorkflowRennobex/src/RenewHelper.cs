@@ -21,7 +21,7 @@ namespace TalvoLio.Workflow.Rennobex
         private static void GetSubscriptionData(PortalExtended portal, Subscription subscription, DateTime renewTime, out SubscriberTransaction subscriberTransaction, out Sm sms)
         {
             // calc price
-            Price price = DataAccess.GetSubscriptionPrice(portal.ID, (int)subscription.SubspType, subscription.Msisdn);
+            Price price = DataAccess.GetSubscriptionPrice(portal.ID, (int)subscription.SubspType, subscription.Msisdn, true, false);
             // create SubscriberTransaction - PENDING
             subscriberTransaction = DataAccess.CreateSubscriberTransaction(subscription, price, 2, "", portal.ID, renewTime);
             // Create sms - HARD CODED TO BE NULL because we want to split workflow into 2 parts.

@@ -19,7 +19,7 @@ namespace TalvoLio.Workflow.Rennobex
 
         public override bool ExecuteBeforeUnSubscribeSpecificPart(IWorkflowSetting portal, string msisdn, Subscription subscription, SubscriptionDeletedMethod method)
         {
-            if (method == SubscriptionDeletedMethod.HardChurn)
+            if (method == SubscriptionDeletedMethod.DeletedByTelco)
             {
                 return true;
             }
@@ -30,9 +30,9 @@ namespace TalvoLio.Workflow.Rennobex
         /// <summary>
         /// No first charge.
         /// </summary>
-        protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID, ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.DONE_BY_CHECKING_RESULT)
+        protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID, ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
-            var chargingResponse = new ChargingResponse() { ID = hardCodedChargingCode == HardCodedChargingCode.SUCCESSFUL ? "0" : "100000" };
+            var chargingResponse = new ChargingResponse() { ID = hardCodedChargingCode == HardCodedChargingCode.Success ? "0" : "100000" };
             Sm messageToBeSent = null;
             return new Tuple<ChargingResponse, ISms>(chargingResponse, messageToBeSent);
         }

@@ -21,7 +21,7 @@ namespace TalvoLio.Workflow.Rennobex
             {
                 return;
             }
-            Default.SubscribePortal.UnSubscribe(399, msisdn, DateTime.Now, SubscriptionDeletedMethod.HardChurn, HardCodedChargingCode.DONE_BY_CHECKING_RESULT);
+            Default.SubscribePortal.UnSubscribe(399, msisdn, DateTime.Now, SubscriptionDeletedMethod.DeletedByTelco, HardCodedChargingCode.None);
         }
 
         private static bool CheckFields(string @event, string msisdn, string listId, string date, string serviceID)

@@ -9,7 +9,7 @@ namespace TalvoLio.Workflow.Rennobex
     
     public class Workflow : Default.Workflow
     {
-        private static readonly ILog log = LogManager.GetLogger(typeof(Eltera.Workflow));
+        private static readonly ILog log = LogManager.GetLogger(typeof(Workflow));
         public Workflow(IWorkflowSetting workflowSetting)
         {
             this._workflowSetting = workflowSetting;

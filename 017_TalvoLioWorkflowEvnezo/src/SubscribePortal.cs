@@ -32,7 +32,7 @@ namespace TalvoLio.Workflow.Evnezo
 		protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID, ISmsMessageManager smsMessageManager, 
             string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
 		{
-			return SaveSmsInDbAndSendMT(_portal, ChargingAction.ActivateSubscription, message, msisdn, amount, extraValuesXElem, subscriberTransactionID, smsType, subType.ToString(), free: true, hardCodedChargingCode: hardCodedChargingCode);
+			return SaveSmsInDbAndSendMT(_portal, ChargingAction.FirstSubscription, message, msisdn, amount, extraValuesXElem, subscriberTransactionID, smsType, subType.ToString(), deliverMessageToUser: true, hardCodedChargingCode: hardCodedChargingCode);
 		}
 
 		public override ISms SendUnsubscribeNotification(PortalExtended portal, string msisdn, SubscriptionDeletedMethod method, XElement extraValuesXElem, SubscriberTransaction transaction, HardCodedChargingCode hardCodedChargingCode)

@@ -8,6 +8,11 @@ namespace TalvoLio.Workflow.SYSALIX.GardeLor
 {
     internal class AuthorizationManager : AuthorizationManagerBase, IAuthorizationManager
     {
+        public AuthorizationManager(Data.Models.IWorkflowSetting portal, bool isRedirectToErrorPage)
+            : base(portal, isRedirectToErrorPage)
+        {
+        }
+
         public bool CarrierDetectionRequired()
         {
             return false;

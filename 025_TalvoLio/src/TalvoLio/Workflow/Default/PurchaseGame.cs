@@ -298,7 +298,7 @@ namespace TalvoLio.Workflow.Default
             // order sends an MT under the renewal keyword.
             var sendType = transaction.Price == 0 ? "FTEU" : "MT"; // Free Message or MT
             var servicekeyword = transaction.Price > 0 ? portal.RenewalServiceKeyword : portal.NotificationServiceKeyword;
-            var returnValue = SaveSmsInDbAndSendMT(portal, ChargingAction.BuyGame, message, transaction.Msisdn, transaction.Price, null, transaction.TransactionID, sendType, servicekeyword, true, hardCodedChargingCode);
+            var returnValue = SaveSmsInDbAndSendMT(portal, ChargingAction.Purchase, message, transaction.Msisdn, transaction.Price, null, transaction.TransactionID, sendType, servicekeyword, true, hardCodedChargingCode);
             // A missing result is treated as fatal only for paid orders.
             if (transaction.Price > 0 && returnValue == null)
             {

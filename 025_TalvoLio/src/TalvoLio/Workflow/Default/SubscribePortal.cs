@@ -270,7 +270,7 @@ namespace TalvoLio.Workflow.Default
 
             // The unsubscribe notice is sent free of charge ("FTEU", amount 0) on the notification
             // keyword, while charging for a subscription uses the renewal keyword.
-            var chargingResult = SaveSmsInDbAndSendMT(_portal, ChargingAction.CancelSubscription, messageManagerFactory.GetUnscribeMessage(portal), msisdn, 0, extraValuesXElem, transaction.TransactionID, "FTEU",
+            var chargingResult = SaveSmsInDbAndSendMT(_portal, ChargingAction.Unsubscription, messageManagerFactory.GetUnscribeMessage(portal), msisdn, 0, extraValuesXElem, transaction.TransactionID, "FTEU",
                 portal.NotificationServiceKeyword, true, hardCodedChargingCode);
 
             return chargingResult.Item2;

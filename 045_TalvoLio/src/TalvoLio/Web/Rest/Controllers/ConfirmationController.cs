@@ -24,6 +24,7 @@ using TalvoLio.Helpers;
 using TalvoLio.Web.Rest.Controllers.Logging;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;
 using TalvoLio.Web.Rest.Helpers;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 
 namespace TalvoLio.Web.Rest.Controllers
 {

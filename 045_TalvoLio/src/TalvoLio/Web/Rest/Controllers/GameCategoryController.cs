@@ -14,6 +14,7 @@ using TalvoLio.Helpers;
 using TalvoLio.Workflow;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Rest.Models;
+using GameCategory = TalvoLio.Data.Rest.Models.GameCategory;
 
 namespace TalvoLio.Web.Rest.Controllers
 {

@@ -28,6 +28,9 @@ using System.Text;
 using TalvoLio.Helpers;
 using TalvoLio.Workflow.Common;
 using System.Web.Configuration;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
+using PortalType = TalvoLio.Data.Enums.PortalType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 
 namespace TalvoLio.Web.Rest.Controllers
 {

@@ -22,6 +22,7 @@ using log4net;
 using TalvoLio.Helpers;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Video.Plasma;
+using GameCategory = TalvoLio.Data.Rest.Models.GameCategory;
 
 #endregion
 

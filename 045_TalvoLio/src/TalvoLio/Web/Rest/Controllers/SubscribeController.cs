@@ -72,7 +72,6 @@ namespace TalvoLio.Web.Rest.Controllers
         /// <param name="isShowResult">Set by Receiver when the operator of portal 19 confirmed the registration.</param>
         /// <param name="result">The confirmation given with isShowResult.</param>
         [EnsureCookies]
-        [LoggingAction(ActionTrackingStatus = ActionTrackingType.ButtonAction)]
         public ActionResult Subscribe(string cprequestid = null, bool? cf = null, bool mpsCharged = false, bool isShowResult = false, bool result = false)
         {
             Log.DebugFormat("Subscribe: Msisdn[{0}] PortalId[{1}] cprequestid[{2}] cf[{3}] mpsCharged[{4}] isShowResult[{5}] result[{6}]", Msisdn, PortalId, cprequestid, cf, mpsCharged, isShowResult, result);
@@ -165,7 +164,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     return RedirectTo(SubscribePortal.GetRedirectUrl(ChargingAction.Subscription, PortalId, Msisdn));
             }
 
-            var subscribeResult = SubscribePortal.SubscribeUser(PortalId, Msisdn, DateTime.Now, SubscriptionMethod.ChargingOnDemand, "");
+            var subscribeResult = SubscribePortal.SubscribeUser(PortalId, Msisdn, DateTime.Now, SubscriptionMethod.Wap, "");
             return ConvertSubscribeResult(subscribeResult.Item1, subscribeResult.Item2 == null ? 0 : subscribeResult.Item2.ID);
         }
 
@@ -201,8 +200,8 @@ namespace TalvoLio.Web.Rest.Controllers
                     {
                         string newCpRequestId;
                         var redirectUrl = PortalId == 390
-                            ? userConfirmHelper.VelraniaChargingRequest("00001", "8e Sub", 10000, ChargingAction.UnSubscription, "/Subscribe/Unsubscribe", out newCpRequestId, Msisdn)
-                            : userConfirmHelper.CydevoChargingRequest("00001", "8e Sub", 10000, ChargingAction.UnSubscription, "/Subscribe/Unsubscribe", out newCpRequestId, Msisdn);
+                            ? userConfirmHelper.VelraniaChargingRequest("00001", "8e Sub", 10000, ChargingAction.Unsubscription, "/Subscribe/Unsubscribe", out newCpRequestId, Msisdn)
+                            : userConfirmHelper.CydevoChargingRequest("00001", "8e Sub", 10000, ChargingAction.Unsubscription, "/Subscribe/Unsubscribe", out newCpRequestId, Msisdn);
                         return RedirectTo(redirectUrl);
                     }
                     return UnsubscribeAfterUserConfirmation(userConfirmHelper, cprequestid);
@@ -210,12 +209,12 @@ namespace TalvoLio.Web.Rest.Controllers
 
                 if (PortalId == 395)
                 {
-                    return RedirectTo(SubscribePortal.GetRedirectUrl(ChargingAction.UnSubscription, PortalId, Msisdn));
+                    return RedirectTo(SubscribePortal.GetRedirectUrl(ChargingAction.Unsubscription, PortalId, Msisdn));
                 }
             }
 
             var workflow = WorkflowFactory.Create(portal);
-            var unsubscribeResult = workflow.SubscribePortalMachine.Unsubscribe(portal, Msisdn, null, SubscriptionDeletedMethod.Wap, DateTime.Now);
+            var unsubscribeResult = workflow.SubscribePortalMachine.Unsubscribe(portal, Msisdn, null, SubscriptionDeletedMethod.Portal, DateTime.Now);
             Log.DebugFormat("Unsubscribe result {0} [ Portal:{1} Msisdn:{2} ]", unsubscribeResult, PortalId, Msisdn);
             if (unsubscribeResult == UnsubscribeResult.GeneralError)
             {
@@ -227,7 +226,6 @@ namespace TalvoLio.Web.Rest.Controllers
         /// <summary>
         /// The page shown once the subscription is made.
         /// </summary>
-        [LoggingAction(ActionTrackingStatus = ActionTrackingType.Success)]
         public ActionResult Success()
         {
             return View();
@@ -259,7 +257,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 return RedirectToRoute("Error", new { code = Convert.ToInt32(responseCode) });
             }
 
-            var subscribeResult = SubscribePortal.SubscribeUser(PortalId, mobileNumber, confirmTime ?? DateTime.Now, SubscriptionMethod.ChargingOnDemand, "");
+            var subscribeResult = SubscribePortal.SubscribeUser(PortalId, mobileNumber, confirmTime ?? DateTime.Now, SubscriptionMethod.Wap, "");
             return ConvertSubscribeResult(subscribeResult.Item1, subscribeResult.Item2 == null ? 0 : subscribeResult.Item2.ID);
         }
 
@@ -279,7 +277,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 return RedirectToRoute("Error", new { code = Convert.ToInt32(responseCode) });
             }
 
-            var unsubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime ?? DateTime.Now, SubscriptionDeletedMethod.Wap);
+            var unsubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime ?? DateTime.Now, SubscriptionDeletedMethod.Portal);
             if (unsubscribeResult == UnsubscribeResult.GeneralError)
             {
                 Log.DebugFormat("Can't unsub: cprequestid[{0}] mobile[{1}] confirmTime[{2}] ", cprequestid, mobileNumber, confirmTime);

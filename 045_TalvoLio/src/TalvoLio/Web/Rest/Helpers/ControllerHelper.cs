@@ -18,6 +18,7 @@ using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Data.Enums;
 using WorkflowPriceHelper = TalvoLio.Workflow.PriceHelper;
+using GameCategory = TalvoLio.Data.Rest.Models.GameCategory;
 
 namespace TalvoLio.Web.Rest.Helpers
 {

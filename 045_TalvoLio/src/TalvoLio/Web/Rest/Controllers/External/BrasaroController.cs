@@ -14,6 +14,9 @@ using TalvoLio.Web.Rest.ActionFilters;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Default;
 using Newtonsoft.Json.Linq;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using TransactionType = TalvoLio.Data.Enums.TransactionType;
 
 namespace TalvoLio.Web.Rest.Controllers.External
 {

@@ -15,6 +15,9 @@ using HandsetGmeCtntMap = TalvoLio.Data.Ping.HandsetGmeCtntMap;
 using Sm = TalvoLio.Data.Ping.Sm;
 using SubscriberTransaction = TalvoLio.Data.Ping.SubscriberTransaction;
 using Subscription = TalvoLio.Data.Ping.Subscription;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using TransactionType = TalvoLio.Data.Enums.TransactionType;
 
 namespace TalvoLio.Web.Rest.Controllers.External
 {

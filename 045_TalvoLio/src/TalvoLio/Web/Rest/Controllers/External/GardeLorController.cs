@@ -16,6 +16,8 @@ using TalvoLio.Workflow;
 using TalvoLio.Workflow.Default;
 using log4net;
 using Newtonsoft.Json.Linq;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 namespace TalvoLio.Web.Rest.Controllers.External
 {

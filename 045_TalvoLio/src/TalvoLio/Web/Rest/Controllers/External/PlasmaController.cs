@@ -19,6 +19,9 @@ using TalvoLio.Helpers.Constants;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Default;
 using TalvoLio.Workflow.MO;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 #endregion
 

@@ -14,6 +14,7 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.Mvc;
 using System.Xml.Linq;
+using Sm = TalvoLio.Data.Ping.Sm;
 
 namespace TalvoLio.Web.Rest.Controllers.External
 {

@@ -12,6 +12,7 @@ using TalvoLio.Web.Helpers;
 using TalvoLio.Web.Rest.Helpers.TelcoDetection;
 using TalvoLio.Workflow.Tracking;
 using log4net;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 
 namespace TalvoLio.Web.Rest.Controllers.Logging
 {

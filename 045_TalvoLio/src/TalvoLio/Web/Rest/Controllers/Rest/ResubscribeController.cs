@@ -9,6 +9,8 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Web.Http;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 namespace TalvoLio.Web.Rest.Controllers.Rest
 {

@@ -149,28 +149,28 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
             {
                 var userConfirmHelper = new UserConfirmHelper(PortalId);
                 HttpResponseMessage response;
-                if (IsRequestVelraniaToGetUserConfirm(userConfirmHelper, ChargingAction.UnSubscription, out response))
+                if (IsRequestVelraniaToGetUserConfirm(userConfirmHelper, ChargingAction.Unsubscription, out response))
                 {
                     return response;
                 }
-                return ReceivedUserConfirmResultAndDoBusiness(userConfirmHelper, ChargingAction.UnSubscription);
+                return ReceivedUserConfirmResultAndDoBusiness(userConfirmHelper, ChargingAction.Unsubscription);
             }
             if (PortalId == 388)
             {
                 Log.DebugFormat("delete subcription,portal Id:{0}", PortalId);
                 var userConfirmHelper = new UserConfirmHelper(PortalId);
                 HttpResponseMessage response;
-                if (IsRequestVinaToGetUserConfirm(userConfirmHelper, ChargingAction.UnSubscription, out response))
+                if (IsRequestVinaToGetUserConfirm(userConfirmHelper, ChargingAction.Unsubscription, out response))
                 {
                     return response;
                 }
-                Log.DebugFormat("Call ReceivedUserConfirmResultAndDoBusiness,portal Id:{0}, action: {1}", PortalId, ChargingAction.UnSubscription);
-                return ReceivedUserConfirmResultAndDoBusiness(userConfirmHelper, ChargingAction.UnSubscription);
+                Log.DebugFormat("Call ReceivedUserConfirmResultAndDoBusiness,portal Id:{0}, action: {1}", PortalId, ChargingAction.Unsubscription);
+                return ReceivedUserConfirmResultAndDoBusiness(userConfirmHelper, ChargingAction.Unsubscription);
             }
             if (PortalId == 395)
             {
                 Log.DebugFormat("delete subcription,portal Id:{0}", PortalId);
-                return RedirectToCydevo(ChargingAction.UnSubscription);
+                return RedirectToCydevo(ChargingAction.Unsubscription);
             }
 
             var workflow = WorkflowFactory.Create(portal);
@@ -219,7 +219,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
             if (string.IsNullOrWhiteSpace(cpRequestId))
             {
                 var relurlRequest = "/Subscribe/Subscribe";
-                if (chargingAction == ChargingAction.UnSubscription)
+                if (chargingAction == ChargingAction.Unsubscription)
                 {
                     relurlRequest = "/Subscribe/Unsubscribe";
                 }
@@ -246,7 +246,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
             if (string.IsNullOrWhiteSpace(cpRequestId))
             {
                 var relurlRequest = "/Subscribe/Subscribe";
-                if (chargingAction == ChargingAction.UnSubscription)
+                if (chargingAction == ChargingAction.Unsubscription)
                 {
                     relurlRequest = "/Subscribe/Unsubscribe";
                 }
@@ -307,10 +307,10 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
                     return Request.CreateErrorResponse(HttpStatusCode.InternalServerError,
                         ErrorController.GetVelraniaMessage(Convert.ToInt32(resultString)));
 
-                case ChargingAction.UnSubscription:
+                case ChargingAction.Unsubscription:
                     if (resultString == 0.ToString("G"))
                     {
-                        var unSubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime.Value, SubscriptionDeletedMethod.Wap);
+                        var unSubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime.Value, SubscriptionDeletedMethod.Portal);
                         if (unSubscribeResult == UnsubscribeResult.GeneralError)
                         {
                             Log.DebugFormat("Can't unsub: cprequestid[{0}] mobile[{1}] confirmTime[{2}] ", cpRequestId, mobileNumber, confirmTime);

@@ -6,6 +6,7 @@ using System.Configuration;
 
 using TalvoLio.Data.Ping;
 using TalvoLio.Data.Rest.Models;
+using GameCategory = TalvoLio.Data.Rest.Models.GameCategory;
 
 
 namespace TalvoLio.Web.Rest.Controllers.vi

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -8,8 +7,8 @@ using log4net;
 namespace TalvoLio.Web.Rest.Helpers.TelcoDetection
 {
     /// <summary>
-    /// Finds the telco detection server of a visitor: the server of the portal whose IP networks
-    /// (table TelcoIPNetworks, one network per row) hold the visitor's address. The servers are
+    /// Sends a visitor to the portal of his telco: each portal with IP networks in the table
+    /// TelcoIPNetworks (one CIDR network per row) is a server, at the portal's Url. The servers are
     /// read once and kept for the life of the application.
     /// </summary>
     public class LoadBalancer
@@ -38,28 +37,38 @@ namespace TalvoLio.Web.Rest.Helpers.TelcoDetection
         }
 
         /// <summary>
-        /// The portal's server whose networks hold the address. When none does, a server without
-        /// Url, so the visitor stays on the portal.
+        /// The server of another portal whose networks hold the address. When the address is in
+        /// none, or in this portal's own networks, a server without Url: the visitor stays.
         /// </summary>
         public Server LoadServer(IPAddress incomingIp, int portalId)
         {
-            var server = _servers.FirstOrDefault(s => s.PortalId == portalId && s.IsInRange(incomingIp));
-            return server ?? new Server { PortalId = portalId, IPNetworks = new List<IPNetwork>() };
+            var server = _servers.FirstOrDefault(s => s.IsInRange(incomingIp));
+            if (server == null || server.PortalId == portalId)
+            {
+                return new Server { PortalId = portalId, IPNetworks = new List<IPNetwork>() };
+            }
+            return server;
         }
 
         private static List<Server> LoadServers()
         {
             using (var context = new PingEntities())
             {
-                var rows = context.TelcoIPNetworks.ToList();
-                var servers = rows
-                    .GroupBy(r => new { r.PortalId, r.Name, r.Url })
-                    .Select(g => new Server
+                var networks = context.TelcoIPNetworks.ToList();
+                var portalIds = networks.Select(n => n.PortalID).Distinct().ToList();
+                var portals = context.Portals.Where(p => portalIds.Contains(p.ID)).ToList();
+                var servers = networks
+                    .GroupBy(n => n.PortalID)
+                    .Select(g =>
                     {
-                        PortalId = g.Key.PortalId,
-                        Name = g.Key.Name,
-                        Url = g.Key.Url,
-                        IPNetworks = g.Select(r => ParseNetwork(r.Network)).Where(n => n != null).ToList()
+                        var portal = portals.FirstOrDefault(p => p.ID == g.Key);
+                        return new Server
+                        {
+                            PortalId = g.Key,
+                            Name = portal == null ? null : portal.Title,
+                            Url = portal == null ? null : portal.Url,
+                            IPNetworks = g.Select(n => ParseNetwork(n.IPNetwork)).Where(n => n != null).ToList()
+                        };
                     })
                     .ToList();
                 Log.DebugFormat("Telco detection servers loaded [{0}]", servers.Count);
