@@ -4,7 +4,7 @@ using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Service.Sms;
-using TalvoLio.Service.Sms.Norrodor;
+using TalvoLio.Service.Sms.Viettel;
 using TalvoLio.Service.SubscriptionRenewal.Lorrolia;
 using TalvoLio.Workflow;
 
@@ -39,7 +39,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
             sm.Log();
             try
             {
-                NorrodorSMS.SendMT(portal, sm, false, 201, 10003); 
+                ViettelSMS.SendMT(portal, sm, false, 201, 10003); 
             }
             catch (Exception)
             {
@@ -49,7 +49,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
             ChargingResponseProcessor processor = new ChargingResponseProcessor();
             RenewSubscriberOutcome renewalStatus = processor.ProcessSuccessResponse(response, transactionLog, subscription, sm, creditIncrement, handleSms, moDateTime, renewalConfig, DateTime.Now);
 
-            return (renewalStatus == RenewSubscriberOutcome.SuccessfulRenewal ? ResponseCode.OK : ResponseCode.CreatedContent).ConvertToChargingResponse();
+            return (renewalStatus == RenewSubscriberOutcome.SuccessfulRenewal ? ResponseCode.Ok : ResponseCode.NoContent).ConvertToChargingResponse();
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
                 var renewalConfig = DataAccess.GetRenewalConfiguration(portal.ID);
                 ChargingResponseProcessor processor = new ChargingResponseProcessor();
                 processor.UpdateSubscriptionAndFailedTransactionAndLogTracking(portal, false, subscription, transactionLog, response, moDateTime, renewalConfig);
-                return ResponseCode.OK.ConvertToChargingResponse();
+                return ResponseCode.Ok.ConvertToChargingResponse();
             }
             if (!string.IsNullOrEmpty(msgBody))
             {

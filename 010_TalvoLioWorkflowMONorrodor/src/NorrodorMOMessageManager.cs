@@ -10,7 +10,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
     using TalvoLio.Helpers;
     using TalvoLio.Helpers.Cryptography;
     using TalvoLio.Service.Partner.Norrodor;
-    using TalvoLio.Service.Sms.Norrodor;
+    using TalvoLio.Service.Sms.Viettel;
     using log4net;
     using TalvoLio.Web.Rest.Helpers;
     using TalvoLio.Data.Ping;
@@ -115,7 +115,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
             }
 
             ChargingResponse response;
-            NorrodorGetMsisdn.SendRequestToNorrodorToGetMsisdnFromTransactionId(portal, moParameters.MoSeq, out response, out msisdn);
+            ViettelGetMsisdn.SendRequestToViettelToGetMsisdnFromTransactionId(portal, moParameters.MoSeq, out response, out msisdn);
             if (string.IsNullOrEmpty(msisdn))
             {
                 return new ChargingResponse { ID = "400", Description = "MSISDN Not detected. " + response.Description, HttpStatusCode = HttpStatusCode.BadRequest };

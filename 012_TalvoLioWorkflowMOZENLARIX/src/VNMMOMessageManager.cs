@@ -6,7 +6,7 @@ namespace TalvoLio.Workflow.MO.ZENLARIX
     using Data.Enums;
     using Data.Models;
     using Service.Sms;
-    using TalvoLio.Service.Sms.Norrodor;
+    using TalvoLio.Service.Sms.Viettel;
     using TalvoLio.Workflow.MO.Norrodor;
 
     using TalvoLio.Workflow;

@@ -28,12 +28,12 @@ namespace TalvoLio.Workflow.MO.Fendalio
 
             if (!reqParams.Username.Equals(portal.ChargingApiConfiguration.Username, StringComparison.OrdinalIgnoreCase))
             {
-                return MO.Extensions.ConvertToChargingResponse(MO.ResponseCode.InvalidAuthen);
+                return MO.Extensions.ConvertToChargingResponse(MO.ResponseCode.Forbidden);
             }
 
             if (!reqParams.Password.Equals(portal.ChargingApiConfiguration.Password, StringComparison.Ordinal))
             {
-                return MO.Extensions.ConvertToChargingResponse(MO.ResponseCode.InvalidAuthen);
+                return MO.Extensions.ConvertToChargingResponse(MO.ResponseCode.Forbidden);
             }
 
             if (!System.Text.RegularExpressions.Regex.IsMatch(reqParams.Mode, string.Format("^({0}|{1})$", RequestMode.Check, RequestMode.Real)))

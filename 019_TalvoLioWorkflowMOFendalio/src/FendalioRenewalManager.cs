@@ -83,7 +83,7 @@ namespace TalvoLio.Workflow.MO.Fendalio
                 Log.DebugFormat("Exception thrown (FendalioRenewalManager.ExecuteAction: {0}", e);
                 // Any failure during processing maps to RequiredParamEmpty, the same code Check
                 // uses for a missing or blocked subscriber.
-                return MO.Extensions.ConvertToChargingResponse(ResponseCode.RequiredParamEmpty);
+                return MO.Extensions.ConvertToChargingResponse(ResponseCode.NoContent);
             }
 
             return null;
@@ -97,7 +97,7 @@ namespace TalvoLio.Workflow.MO.Fendalio
             // A blocked number fails even when it has a subscription.
             if (!hasSubscription || isBlocked)
             {
-                return MO.Extensions.ConvertToChargingResponse(ResponseCode.RequiredParamEmpty);
+                return MO.Extensions.ConvertToChargingResponse(ResponseCode.NoContent);
             }
 
             return MO.Extensions.ConvertToChargingResponse(ResponseCode.Ok);

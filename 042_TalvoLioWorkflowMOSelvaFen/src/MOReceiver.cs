@@ -18,7 +18,7 @@ using System.Threading;
 
 namespace TalvoLio.Workflow.MO.SelvaFen
 {
-    public class MOReceiver
+    public class MOReceiver : IMOReceiver
     {
 
         #region attributes
@@ -169,11 +169,11 @@ namespace TalvoLio.Workflow.MO.SelvaFen
             var response = action.Execute();
             switch (response)
             {
-                case SPActionResult.Failed:
+                case SPActionResult.SpDisabled:
                     return CreateErrorResponse();
                 case SPActionResult.Success:
                     return CreateResponse("Anda telah menukarkan 25 poin dengan pulsa 20k. Kami akan mengirimkan pulsa Anda dalam waktu 2x24jam. CS:02155501000");
-                case SPActionResult.InsufficientPoint:
+                case SPActionResult.NotEnoughPoint:
                     return CreateResponse("Maaf, poin kamu belum cukup untuk menukarkan pulsa. Kumpulkan terus poinmu hingga 25 poin.");
                 default:
                     return CreateErrorResponse();
@@ -186,11 +186,11 @@ namespace TalvoLio.Workflow.MO.SelvaFen
             var response = action.Execute();
             switch (response)
             {
-                case SPActionResult.Failed:
+                case SPActionResult.SpDisabled:
                     return CreateErrorResponse();
                 case SPActionResult.Success:
                     return CreateResponse("Terima kasih, komen kamu sudah kami terima. Yuk kirim lagi komentar terbaikmu untuk bisa memenangkan hadiah jalan-jalan ke Malaysia.");
-                case SPActionResult.InsufficientPoint:
+                case SPActionResult.NotEnoughPoint:
                     return CreateResponse("Maaf, poin kamu belum cukup untuk mengirimkan komentar. Silahkan kumpulkan lagi poinmu untuk bisa mengirimkan komentar.");
                 default:
                     return CreateErrorResponse();

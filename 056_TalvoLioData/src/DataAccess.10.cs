@@ -111,7 +111,7 @@ namespace TalvoLio.Data
             }
         }
 
-        public static Price GetSubscriptionPrice(int portalId, int subscriptionTypeId, string msisdn, bool renewal, bool useTopToBottom)
+        public static Price GetSubscriptionPrice(int portalId, int subscriptionTypeId, string msisdn, bool renewal = false, bool useTopToBottom = false)
         {
             // The tiered amount applies only when the caller asks for it and the portal has it
             // activated, so either switch alone keeps the listed price.

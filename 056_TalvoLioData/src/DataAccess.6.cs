@@ -326,7 +326,7 @@ namespace TalvoLio.Data
         /// <param name="width">The width.</param>
         /// <param name="height">The height.</param>
         /// <returns></returns>
-        public static PortalPageImage GetImage(int portalId, string url, string key, string cultureName, bool isAllowFallback, double? width, double? height)
+        public static PortalPageImage GetImage(int portalId, string url, string key, string cultureName, bool isAllowFallback = true, double? width = null, double? height = null)
         {
             using (var db = new PingEntities())
             {

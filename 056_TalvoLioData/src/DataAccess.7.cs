@@ -140,7 +140,7 @@ namespace TalvoLio.Data
         /// <param name="cultureName">目前語系，null 或是 空字串代表使用 default</param>
         /// <param name="isAllowFallback">當找不勁目前 Url 時是否要 fallback</param>
         /// <returns>text 內容</returns>
-        public static string GetText(int portalId, string url, string key, string cultureName, bool isAllowFallback)
+        public static string GetText(int portalId, string url, string key, string cultureName, bool isAllowFallback = true)
         {
             using (var db = new PingEntities())
             {

@@ -369,7 +369,7 @@ namespace TalvoLio.Helpers
             }
           }
 
-        public static bool IsNumeric(object expression, out double retNum)
+        public static bool IsNumeric(this object expression, out double retNum)
         {
             bool isNum = double.TryParse(Convert.ToString(expression),
                 NumberStyles.Any, NumberFormatInfo.InvariantInfo,
@@ -377,7 +377,7 @@ namespace TalvoLio.Helpers
             return isNum;
 
         }
-        public static bool IsNumeric(object expression, out int retNum)
+        public static bool IsNumeric(this object expression, out int retNum)
         {
             bool isNum = int.TryParse(Convert.ToString(expression),
                 NumberStyles.Any, NumberFormatInfo.InvariantInfo,
@@ -385,7 +385,7 @@ namespace TalvoLio.Helpers
             return isNum;
 
         }
-        public static bool IsInRange(string strSuspiciousIpAddress, string[] strReservedNetworks)
+        public static bool IsInRange(this string strSuspiciousIpAddress, string[] strReservedNetworks)
         {
             try
             {

@@ -112,7 +112,7 @@ namespace TalvoLio.Helpers
             return args.Any(string.IsNullOrWhiteSpace);
         }
 
-        public static bool IsEmailValid(string email)
+        public static bool IsEmailValid(this string email)
         {
             if (String.IsNullOrWhiteSpace(email))
                 return false;

@@ -20,6 +20,33 @@ namespace TalvoLio.Data.Enums
     AcceptTerms = 30,
     // Partner and billing-page steps read by DataAccess.GetPartnerInfo; no code gives their numbers.
     RequestPartnerChargingDuration = 40,
-    ShowBilling6 = 41
+    ShowBilling6 = 41,
+    // Partner conversion events that the tracking parts post back; no code gives their numbers.
+    InstallCompleted = 50,
+    PartnerClickInstallCompleted = 51,
+    JsCallbackEvent = 52,
+    LoadCompletion = 53,
+    Sale = 54,
+    Lead = 55,
+    Action = 56,
+    InAppPurchase = 57,
+    PAIDSUCCESS = 58,
+    PAIDFAILURE = 59,
+    COMPLETE = 60,
+    Opened = 61,
+    Activated = 62,
+    AddToCartApproved = 63,
+    OfferApproved = 64,
+    Registration = 65,
+    Transaction = 66,
+    TransactionApproved = 67,
+    TransactionApprovedConfirmed = 68,
+    KonnektivSuccess = 69,
+    Possible = 70,
+    CommissionTracking = 71,
+    SalesTracking = 72,
+    SubscriptionActive = 73,
+    SubscriptionPending = 74,
+    SubscriptionUnsubscribed = 75
   }
 }

@@ -12,6 +12,9 @@ namespace TalvoLio.Data.Enums
     Error = 4,
     Pending = 5,
     // The name most callers use for "not hard-coded".
-    None = NotHardCoded
+    None = NotHardCoded,
+    Template5k = 6,
+    Template10k = 7,
+    Ussd = 8
   }
 }

@@ -8,6 +8,9 @@
 
 #region EDM Relationship Metadata
 
+// The assembly-level mark the designer writes once per assembly: it makes EF load the entity
+// classes of this assembly by their Edm attributes (by model namespace), not by class name alone.
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
 [assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "FK_ActionTracking_ActionTrackingType", "ActionTrackingType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::TalvoLio.Data.Ping.ActionTrackingType), "ActionTracking", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::TalvoLio.Data.Ping.ActionTracking), true)]
 [assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "FK_ChargingApiConfigurations_Portal", "Portal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::TalvoLio.Data.Ping.Portal), "ChargingApiConfiguration", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::TalvoLio.Data.Ping.ChargingApiConfiguration), true)]
 [assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PingModel", "FK_ContentFilesVersions_Content", "Content", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::TalvoLio.Data.Ping.Content), "ContentFilesVersion", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::TalvoLio.Data.Ping.ContentFilesVersion), true)]

@@ -87,22 +87,22 @@ namespace TalvoLio.Web.Rest.Controllers
                     color = "yellow";
                     message = string.Format(Strings.Point_PurchaseBundleSuccess, bundleName);
                     break;
-                case PurchaseGameBundleResult.ServiceNotEffected:
+                case PurchaseGameBundleResult.SpDisabled:
                     message = "Unfortunately, this services has been disabled.";
                     break;
-                case PurchaseGameBundleResult.PointNotEnough:
+                case PurchaseGameBundleResult.NotEnoughPoint:
                     message = Strings.Point_PurchaseBundleNotEnoughPoint;
                     break;
-                case PurchaseGameBundleResult.NotActiveSubscriber:
+                case PurchaseGameBundleResult.UserNotSubscribed:
                     message = Strings.MyAccount_NotSubscribed;
                     break;
                 case PurchaseGameBundleResult.InvalidBundleId:
                     message = "Invalid game bundle.";
                     break;
-                case PurchaseGameBundleResult.NotSupported:
+                case PurchaseGameBundleResult.UnsupportedHandset:
                     message = "Your device is not supported.";
                     break;
-                case PurchaseGameBundleResult.BundleAlreadyPurchased:
+                case PurchaseGameBundleResult.AlreadyPurchased:
                     message = "You have already purchase this game bundle.";
                     break;
                 default:

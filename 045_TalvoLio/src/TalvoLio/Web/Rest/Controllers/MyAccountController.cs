@@ -125,25 +125,25 @@ namespace TalvoLio.Web.Rest.Controllers
                     statusColor = "yellow";
                     statusMessage = string.Format(Resources.Strings.Point_UserGetPoint, 50);
                     break;
-                case ReferralResult.LimitReached:
+                case ReferralResult.SpDisabled:
                     statusMessage = "Unfortunately, this services has been disabled.";
                     break;
-                case ReferralResult.InvalidMsisdn:
+                case ReferralResult.InvalidReferrerMsisdn:
                     statusMessage = "Invalid MSISDN.";
                     break;
-                case ReferralResult.HaveAlreadyRegisteredReferrer:
+                case ReferralResult.AlreadyAddReferrer:
                     statusMessage = "You have registered a referrer before.";
                     break;
-                case ReferralResult.NotSubscribed:
+                case ReferralResult.UserNotSubscribed:
                     statusMessage = Resources.Strings.MyAccount_NotSubscribed;
                     break;
-                case ReferralResult.Resubscribed:
+                case ReferralResult.UserWasMember:
                     statusMessage = "You have previously subscribed.";
                     break;
-                case ReferralResult.Expired:
+                case ReferralResult.Timeout:
                     statusMessage = "You can only register a referrer within 24 hours after subscription.";
                     break;
-                case ReferralResult.ReferrerNotActive:
+                case ReferralResult.ReferrerNotSubscribed:
                     statusMessage = "Referrer doesn't have active subscription.";
                     break;
             }

@@ -111,11 +111,11 @@ namespace TalvoLio.Web.Rest.Controllers
                     message = Resources.Strings.Point_PurchaseCreditSuccess;
                     break;
 
-                case SPActionResult.Error:
+                case SPActionResult.SpDisabled:
                     message = "Unfortunately, this services has been disabled.";
                     break;
 
-                case SPActionResult.UserNotEnoughCredit:
+                case SPActionResult.NotEnoughPoint:
                     message = Resources.Strings.Point_PurchaseCreditNotEnoughPoint;
                     break;
 
@@ -138,11 +138,11 @@ namespace TalvoLio.Web.Rest.Controllers
                    message = Resources.Strings.Point_PurchaseSubscriptionSuccess;
                    break;
 
-               case SPActionResult.Error:
+               case SPActionResult.SpDisabled:
                    message = "Unfortunately, this services has been disabled.";
                    break;
 
-               case SPActionResult.UserNotEnoughCredit:
+               case SPActionResult.NotEnoughPoint:
                    message = Resources.Strings.Point_PurchaseSubscriptionNotEnoughPoint;
                    break;
 

@@ -12,7 +12,7 @@ namespace TalvoLio.Web.Rest.Controllers.Api
         {
 			try
 			{
-				using (var db = Data.Ping.PingEntities.Create())
+				using (var db = new Data.Ping.PingEntities())
 				{
 					Log.DebugFormat("User [{0}], Value [{1}], TransId [{2}], Status [{3}], PriceCode [{4}] Msisdn[{5}]", uid, amount, tid, stat, pcode, Msisdn);
 					if (stat)
@@ -28,7 +28,7 @@ namespace TalvoLio.Web.Rest.Controllers.Api
 								var subs = Data.DataAccess.CreateSubscription(419, msisdn, 0, Data.Enums.SubscriptionType.Undefined, Data.Enums.SubscriptionMethod.Portal, Data.Enums.SubscriptionStatus.PendingOnDispatch, DateTime.Now, uid);
 
 								//Get Price
-								var subsPrice = Data.DataAccess.GetSubscriptionPrice(419, (int)subs.SubspType, subs.Msisdn, isSenderPays: false, isAppend: false);
+								var subsPrice = Data.DataAccess.GetSubscriptionPrice(419, (int)subs.SubspType, subs.Msisdn, false, false);
 
 								//Create Subscription Transaction
 								var subsTrans = Data.DataAccess.CreateSubscriberTransaction(subs, subsPrice, 1, "TransID [" + tid + "]", 419, DateTime.Now);

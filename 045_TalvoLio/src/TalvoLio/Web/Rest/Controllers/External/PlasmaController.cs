@@ -265,7 +265,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 case SPActionResult.Success:
                     return Content(
                         "Anda telah menukarkan 25 poin dengan pulsa 20k. Kami akan mengirimkan pulsa Anda dalam waktu 2x24jam. CS:0210000000");
-                case SPActionResult.Fail:
+                case SPActionResult.NotEnoughPoint:
                     return
                         Content(
                             "Maaf, poin kamu belum cukup untuk menukarkan pulsa. Kumpulkan terus poinmu hingga 25 poin.");
@@ -292,7 +292,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                     return
                         Content(
                             "Terima kasih, komen kamu sudah kami terima. Yuk kirim lagi komentar terbaikmu untuk bisa memenangkan hadiah jalan-jalan ke Malaysia.");
-                case SPActionResult.Fail:
+                case SPActionResult.NotEnoughPoint:
                     return
                         Content(
                             "Maaf, poin kamu belum cukup untuk mengirimkan komentar. Silahkan kumpulkan lagi poinmu untuk bisa mengirimkan komentar.");
