@@ -2,6 +2,7 @@ namespace TalvoLio.Web.Helpers
 {
     using System;
     using System.Collections;
+    using System.Linq;
     using System.Web;
     using TalvoLio.Data.Enums;
     using TalvoLio.Data.Ping;
@@ -11,7 +12,7 @@ namespace TalvoLio.Web.Helpers
     public class ActionTrackingSession
     {
         /// <summary>
-        /// One bit per ActionTrackingType value, sized from the enum name count.
+        /// One bit per ActionTrackingType value, sized from the highest value (the values have gaps).
         /// </summary>
         private BitArray actionHasHappend;
 
@@ -20,7 +21,7 @@ namespace TalvoLio.Web.Helpers
             HasLoggedVisitWithMsisdn = false;
             HasLoggedVisitWithoutMsisdn = false;
 
-            int typesCount = Enum.GetNames(typeof(ActionTrackingType)).Length;
+            int typesCount = Enum.GetValues(typeof(ActionTrackingType)).Cast<int>().Max();
             actionHasHappend = new BitArray(typesCount, false);
 
             // Requires a live HttpContext; constructing this outside a request throws.

@@ -87,7 +87,7 @@ namespace TalvoLio.Service.Charging
             if (chargingAction == ChargingAction.Unsubscription)
             {
                 if (sub.Status == (int) SubscriptionStatus.Trial
-                    || (sub.Status == (int) SubscriptionStatus.GracePeriod && DateTime.Now < sub.ExpiryDate))
+                    || (sub.Status == (int) SubscriptionStatus.Grace && DateTime.Now < sub.ExpiryDate))
                 {
                     return true;
                 }

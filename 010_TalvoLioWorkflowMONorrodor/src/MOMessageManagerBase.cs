@@ -7,6 +7,7 @@ using TalvoLio.Service.Sms;
 using TalvoLio.Service.Sms.Viettel;
 using TalvoLio.Service.SubscriptionRenewal.Lorrolia;
 using TalvoLio.Workflow;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 namespace TalvoLio.Workflow.MO.Norrodor
 {
@@ -49,7 +50,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
             ChargingResponseProcessor processor = new ChargingResponseProcessor();
             RenewSubscriberOutcome renewalStatus = processor.ProcessSuccessResponse(response, transactionLog, subscription, sm, creditIncrement, handleSms, moDateTime, renewalConfig, DateTime.Now);
 
-            return (renewalStatus == RenewSubscriberOutcome.SuccessfulRenewal ? ResponseCode.Ok : ResponseCode.NoContent).ConvertToChargingResponse();
+            return (renewalStatus == RenewSubscriberOutcome.Success_Renew_Subscriber ? ResponseCode.Ok : ResponseCode.NoContent).ConvertToChargingResponse();
         }
 
         /// <summary>

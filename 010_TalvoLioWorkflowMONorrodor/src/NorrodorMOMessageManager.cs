@@ -15,6 +15,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
     using TalvoLio.Web.Rest.Helpers;
     using TalvoLio.Data.Ping;
     using TalvoLio.Data.Enums;
+    using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 
     /// <summary>
     /// Implement Norrodor preparing and sending MO messages to server.

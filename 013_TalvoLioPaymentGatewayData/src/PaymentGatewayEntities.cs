@@ -19,6 +19,15 @@ namespace TalvoLio.PaymentGateway.Data
     public class PaymentGatewayEntities : ObjectContext
     {
         /// <summary>
+        /// Makes EF's own resources reachable on Mono before this context reads its model (issue 10,
+        /// see TalvoLio.Data.EntityFrameworkResources).
+        /// </summary>
+        static PaymentGatewayEntities()
+        {
+            TalvoLio.Data.EntityFrameworkResources.Register();
+        }
+
+        /// <summary>
         /// Reads the connection string from the configuration entry named PaymentGatewayEntities.
         /// If that entry is missing, construction fails before any query runs.
         /// </summary>

@@ -17,7 +17,7 @@ namespace TalvoLio.Workflow.Evnezo
 
         protected override ChargingResponse ChargeAndSendMessage(PreDownloadOrder transaction, IWorkflowSetting portal, string message, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
-            if (transaction.Price == 0 || hardCodedChargingCode == HardCodedChargingCode.ForceUseGameCredit)
+            if (transaction.Price == 0 || hardCodedChargingCode == HardCodedChargingCode.UseGameCredit)
             {
                 Log.DebugFormat("Download with credit. Do not charge user (send MT)");
                 return new ChargingResponse { ID = "0", Description = "Download using game credit" };

@@ -161,11 +161,11 @@ namespace TalvoLio.Workflow.MO.Fendalio
             var result = SubscribePortal.SubscribeUser(portal.ID, reqParams.Msisdn, DateTime.Now, SubscriptionMethod.Ussd);
             switch (result.Item1)
             {
-                case SubscribeResult.Ok:
+                case SubscribeResult.SubscriptionCreated:
                     return GetResponse(ResponseCode.Ok, "Subscribe successfully");
                 case SubscribeResult.AlreadySubscribed:
                     return GetResponse(ResponseCode.Failed, "User already subscribed");
-                case SubscribeResult.Banned:
+                case SubscribeResult.BlockedMsisdn:
                     return GetResponse(ResponseCode.Failed, "Msisdn is banned");
                 default:
                     return GetResponse(ResponseCode.Failed, "Unknown error");
@@ -202,9 +202,9 @@ namespace TalvoLio.Workflow.MO.Fendalio
             var result = SubscribePortal.UnSubscribe(portalId, msisdn, DateTime.Now, SubscriptionDeletedMethod.USSD);
             switch (result)
             {
-                case UnsubscribeResult.Ok:
+                case UnsubscribeResult.UnsubscribedSuccessfully:
                     return GetResponse(ResponseCode.Ok, "Unsubscribe successfully");
-                case UnsubscribeResult.NotSubscribed:
+                case UnsubscribeResult.UserIsNotASubscriber:
                     return GetResponse(ResponseCode.Failed, "User is not subscribed");
                 default:
                     return GetResponse(ResponseCode.Failed, "Unknown error");
@@ -228,11 +228,11 @@ namespace TalvoLio.Workflow.MO.Fendalio
             var result = workflow.SubscribePortalMachine.RestoreSubscription(reqParams.Msisdn, portal.ID, DateTime.Now);
             switch (result)
             {
-                case Workflow.Enum.RestoreSubscriptionResult.Ok:
+                case Workflow.Enum.RestoreSubscriptionResult.SubscriptionRestored:
                     return GetResponse(ResponseCode.Ok, "Subscription restored");
-                case Workflow.Enum.RestoreSubscriptionResult.Banned:
+                case Workflow.Enum.RestoreSubscriptionResult.MsisdnIsBanned:
                     return GetResponse(ResponseCode.Failed, "Msisdn is banned");
-                case Workflow.Enum.RestoreSubscriptionResult.Expired:
+                case Workflow.Enum.RestoreSubscriptionResult.SubscriptionExpired:
                     return GetResponse(ResponseCode.Failed, "Cannot restore expired subscription");
                 default:
                     return GetResponse(ResponseCode.Failed, "Failed to restore subscription");

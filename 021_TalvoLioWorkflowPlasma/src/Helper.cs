@@ -374,7 +374,7 @@ namespace TalvoLio.Workflow.Plasma
                 {
                     subscription = DataAccess.GetSubscription(portal.ID, result.msisdn);
                     var price = DataAccess.GetSubscriptionPrice(portal.ID, (byte)102, result.msisdn, false, false);
-                    subscriberTransaction = DataAccess.CreateSubscriberTransaction(subscription, price, (byte)SubscriptionStatus.Subscribed, "Telkomsel Renewal", portal.ID, time);
+                    subscriberTransaction = DataAccess.CreateSubscriberTransaction(subscription, price, (byte)SubscriptionStatus.Active, "Telkomsel Renewal", portal.ID, time);
                     var renewSmsCreator = new RenewSmsCreator();
                     var smsManager = SmsMessageManagerFactory.Create(portal);
                     sms = renewSmsCreator.Create(smsManager, subscription, portal, price, subscriberTransaction.TransactionID, RenewalAttemptType.FIRST);
@@ -427,7 +427,7 @@ namespace TalvoLio.Workflow.Plasma
                                                                        result.msisdn, sms.MessageText, subscriberTransaction.TransactionID);
                 }
 
-                if ("adya".Equals(subscription.TrafficSource) && previousSubStatus == SubscriptionStatus.Unsubscribe)
+                if ("adya".Equals(subscription.TrafficSource) && previousSubStatus == SubscriptionStatus.NotSubscribed)
                 {
                     //Posback to ADYA
                     var prevSms = DataAccess.GetSmsLatest(portal.ID, result.msisdn, null, "MO");

@@ -20,7 +20,7 @@ namespace TalvoLio.Workflow.Plasma
         {
         }
 
-        public override int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NULL)
+        public override int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             if (hardCodedChargingCode == HardCodedChargingCode.MP109)
             {
@@ -32,7 +32,7 @@ namespace TalvoLio.Workflow.Plasma
             }
         }
 
-        public override Tuple<ChargingResponse, ISms> SaveSmsInDbAndSendMT(IWorkflowSetting portal, ChargingAction chargingAction, string message, string msisdn, decimal amount, XElement extraValuesXElem, int? transactionId, string smsType, string chargingServiceID, bool deliverMessageToUser = true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NULL)
+        public override Tuple<ChargingResponse, ISms> SaveSmsInDbAndSendMT(IWorkflowSetting portal, ChargingAction chargingAction, string message, string msisdn, decimal amount, XElement extraValuesXElem, int? transactionId, string smsType, string chargingServiceID, bool deliverMessageToUser = true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
 
             if (hardCodedChargingCode == HardCodedChargingCode.MP109)
@@ -66,7 +66,7 @@ namespace TalvoLio.Workflow.Plasma
                 }
             }
 
-            transactionId = Purchase(contentId, msisdn, handset, handsetGameMapId, HttpContext.Current.Request.UserHostAddress, true, hardCodedChargingCode: HardCodedChargingCode.NULL);
+            transactionId = Purchase(contentId, msisdn, handset, handsetGameMapId, HttpContext.Current.Request.UserHostAddress, true, hardCodedChargingCode: HardCodedChargingCode.None);
 
             if (!transactionId.HasValue)
                 return "Transaction Invalid";

@@ -18,10 +18,10 @@ namespace TalvoLio.Workflow.Plasma
         {
         }
 
-        protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID, ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NULL)
+        protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID, ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             //There's no charging in Plasma. So just save the sms in database and send mt to user
-            return SaveSmsInDbAndSendMT(_portal, ChargingAction.NONE, message, msisdn, amount, extraValuesXElem, subscriberTransactionID, smsType, subType.ToString().ToLower(), true, hardCodedChargingCode);
+            return SaveSmsInDbAndSendMT(_portal, ChargingAction.None, message, msisdn, amount, extraValuesXElem, subscriberTransactionID, smsType, subType.ToString().ToLower(), true, hardCodedChargingCode);
         }
 
         public override string GetRedirectSubscribeUrl(IWorkflowSetting portal, TalvoLio.Data.Ping.SubscriberTransaction transaction)

@@ -13,6 +13,8 @@ using TalvoLio.Helpers;
 using TalvoLio.Helpers.SP;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Default;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 
 using log4net;
 
@@ -95,7 +97,7 @@ namespace TalvoLio.Workflow.MO.SOLVEDEX
 
 		private ActionResult Subscribe(string msisdn, string carrier)
 		{
-			SubscribePortal.SubscribeUser(_portal.ID, msisdn, DateTime.Now, SubscriptionMethod.Sms, carrier, HardCodedChargingCode.Template5k, SubscriptionType.Default,"");
+			SubscribePortal.SubscribeUser(_portal.ID, msisdn, DateTime.Now, SubscriptionMethod.ShortCodeSms, carrier, HardCodedChargingCode.Template5k, SubscriptionType.NotDefined,"");
 			ISmsMessageManager smsMessageManager = SmsMessageManagerFactory.Create(_portal);
 			string reply = smsMessageManager.GetSubscriptionRegisterMessage(_portal, msisdn, DateTime.Now);
 			Log.DebugFormat("Reply message: {0}", reply);
@@ -104,7 +106,7 @@ namespace TalvoLio.Workflow.MO.SOLVEDEX
 
 		private ActionResult Unsubscribe(string msisdn)
 		{
-			SubscribePortal.UnSubscribe(_portal.ID, msisdn, DateTime.Now, SubscriptionDeletedMethod.Sms, HardCodedChargingCode.Template5k);
+			SubscribePortal.UnSubscribe(_portal.ID, msisdn, DateTime.Now, SubscriptionDeletedMethod.MOMessage, HardCodedChargingCode.Template5k);
 
 			// get back subscription status message
 			ISmsMessageManager smsMessageManager = SmsMessageManagerFactory.Create(_portal);

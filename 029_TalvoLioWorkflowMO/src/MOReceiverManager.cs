@@ -18,7 +18,7 @@ namespace TalvoLio.Workflow.MO
             string className;
             switch (portal.MsisdnManager)
             {
-                case "TalvoLio.Workflow.Viettel.MsisdnManager, TalvoLio.Workflow.Viettel":
+                case "TalvoLio.Workflow.Norrodor.MsisdnManager, TalvoLio.Workflow.Norrodor":
                     // Portal 393 is checked only inside the Viettel case, so it gets this receiver
                     // only when its MsisdnManager is the Viettel one.
                     if (portal.ID == 393)
@@ -26,7 +26,7 @@ namespace TalvoLio.Workflow.MO
                         className = "TalvoLio.Workflow.MO.Fendalio.MOReceiver, TalvoLio.Workflow.MO.Fendalio";
                         break;
                     }
-                    className = "TalvoLio.Workflow.MO.Viettel.MOReceiver, TalvoLio.Workflow.MO.Viettel";
+                    className = "TalvoLio.Workflow.MO.Norrodor.MOReceiver, TalvoLio.Workflow.MO.Norrodor";
                     break;
                 case "TalvoLio.Workflow.ZENLARIX.MsisdnManager, TalvoLio.Workflow.ZENLARIX":
                     className = "TalvoLio.Workflow.MO.ZENLARIX.MOReceiver, TalvoLio.Workflow.MO.ZENLARIX";

@@ -221,7 +221,7 @@ namespace TalvoLio.Service.Sms.Smart
                         return ConfigurationManager.AppSettings["Smart_ProductId_Content100"];
                     break;
 
-                case ChargingAction.Renewal:
+                case ChargingAction.Renew:
                     if (price == 5)
                         return ConfigurationManager.AppSettings["Smart_ProductId_Renewal5"];
                     if (price == 10)

@@ -95,8 +95,8 @@ namespace TalvoLio.Service.SubscriptionRenewal
 
                 var notifySmCreator = NotifySmsCreatorFactory.Create(context);
                 var smsMessageMgr = SmsMessageManagerFactory.Create(portal);
-                // NotificationType.Notify distinguishes the reminder from a renewal message.
-                var sm = notifySmCreator.Create(smsMessageMgr, subscription, portal, price, smsNotificationCode, NotificationType.Notify);
+                // NotificationType.NotificationBeforeRenew distinguishes the reminder from a renewal message.
+                var sm = notifySmCreator.Create(smsMessageMgr, subscription, portal, price, smsNotificationCode, NotificationType.NotificationBeforeRenew);
                 sm.Log();
 
                 #endregion

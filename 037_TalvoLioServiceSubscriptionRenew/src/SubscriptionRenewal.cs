@@ -17,6 +17,8 @@ using TalvoLio.Workflow;
 using TalvoLio.Workflow.Tracking;
 using TalvoLio.Workflow.ZENLARIX;
 using Quartz;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 
 namespace TalvoLio.Service.SubscriptionRenewal
 {
@@ -184,9 +186,9 @@ namespace TalvoLio.Service.SubscriptionRenewal
 
         private static void SetCheckedParameters(List<RenewSubscriberOutcome> subscriptionStatusList, out int nbOfTooLateSubscriptionToRenew, out int nbOfExecutionStoppedManuallyFromDB, out int nbOfRenewSuccessfully)
         {
-            nbOfTooLateSubscriptionToRenew = subscriptionStatusList.Count(n => n == RenewSubscriberOutcome.MaximumTimeReached);
+            nbOfTooLateSubscriptionToRenew = subscriptionStatusList.Count(n => n == RenewSubscriberOutcome.ExecutionStoppedBecauseTooLate);
             nbOfExecutionStoppedManuallyFromDB = subscriptionStatusList.Count(n => n == RenewSubscriberOutcome.ExecutionStoppedManuallyFromDB);
-            nbOfRenewSuccessfully = subscriptionStatusList.Count(n => n == RenewSubscriberOutcome.RenewSuccessfully);
+            nbOfRenewSuccessfully = subscriptionStatusList.Count(n => n == RenewSubscriberOutcome.Success_Renew_Subscriber);
         }
 
         /// <summary>
@@ -224,11 +226,11 @@ namespace TalvoLio.Service.SubscriptionRenewal
 
             var workflow = WorkflowFactory.Create(portal);
 
-            var subscriberTransaction = DataAccess.GetSubscriberTransactionsLastByMsisdn(portalId, msisdn, SubscriberTransactionType.Renew);
+            var subscriberTransaction = DataAccess.GetSubscriberTransactionsLastByMsisdn(portalId, msisdn, SubscriberTransactionType.RenewSubscription);
             if (subscriberTransaction == null)
                 throw new ApplicationException("SendMT2NotificationMessage - Subscriber Transaction not found");
 
-            workflow.SubscribePortalMachine.SaveSmsInDbAndSendMT(portal, ChargingAction.Sms, failureNotificationMessage, msisdn, 0, null, subscriberTransaction.TransactionID, "FTEU", portal.NotificationServiceKeyword, true);
+            workflow.SubscribePortalMachine.SaveSmsInDbAndSendMT(portal, ChargingAction.SendFreeMessage, failureNotificationMessage, msisdn, 0, null, subscriberTransaction.TransactionID, "FTEU", portal.NotificationServiceKeyword, true);
         }
 
         /// <summary>
@@ -262,12 +264,12 @@ namespace TalvoLio.Service.SubscriptionRenewal
                 // Every failure is recorded both as an exception, which drives the retry, and as a
                 // GenericExceptionThrown outcome.
                 exceptions.Enqueue(exception);
-                subscriptionStatusList.Enqueue(RenewSubscriberOutcome.GenericExceptionThrown);
+                subscriptionStatusList.Enqueue(RenewSubscriberOutcome.Error);
             }
             catch (Exception exception)
             {
                 exceptions.Enqueue(new SubscriptionRenewalException(subscription, exception));
-                subscriptionStatusList.Enqueue(RenewSubscriberOutcome.GenericExceptionThrown);
+                subscriptionStatusList.Enqueue(RenewSubscriberOutcome.Error);
             }
         }
 
@@ -294,7 +296,7 @@ namespace TalvoLio.Service.SubscriptionRenewal
 
             // On that portal a free-trial user is charged only if the subscription was not created
             // on the renewal date and no renewal has run yet that day.
-            if (subscription.PortalID == (int) PortalList.VivaLaVidaID && subscription.Status == (int) SubscriptionStatus.FirstThreeDaysFree)
+            if (subscription.PortalID == (int) PortalList.VivaLaVidaID && subscription.Status == (int) SubscriptionStatus.FirstWeekFree)
             {
                 if (!DataAccess.IsSubscriptionCreatedThisDate(subscription, renewalExecutionDate))
                 {
@@ -341,7 +343,7 @@ namespace TalvoLio.Service.SubscriptionRenewal
                 var startRenewUserBeforeCharging = DateTime.Now;
                 // DoNotProcessCharging is the value that lets charging go ahead; any other outcome
                 // stops here without charging.
-                if (renewSubscriberOutcome != RenewSubscriberOutcome.DoNotProcessCharging)
+                if (renewSubscriberOutcome != RenewSubscriberOutcome.NothingToDo)
                 {
                     return renewSubscriberOutcome;
                 }
@@ -440,7 +442,7 @@ namespace TalvoLio.Service.SubscriptionRenewal
             // too late.
             if (DateTime.Now.TimeOfDay > initialRenewHourMin)
             {
-                return RenewSubscriberOutcome.MaximumTimeReached;
+                return RenewSubscriberOutcome.ExecutionStoppedBecauseTooLate;
             }
 
             // Configuration is read again for each user, so setting the stop flag in the database
@@ -451,7 +453,7 @@ namespace TalvoLio.Service.SubscriptionRenewal
             }
 
             RenewSubscriberOutcome renewSubscriberOutcomeDoUserStillBeSubscribed = CheckUserStillSubscribedAndSubscriptionIsUnique(subscription);
-            if (renewSubscriberOutcomeDoUserStillBeSubscribed != RenewSubscriberOutcome.DoNotProcessCharging)
+            if (renewSubscriberOutcomeDoUserStillBeSubscribed != RenewSubscriberOutcome.NothingToDo)
             {
                 return renewSubscriberOutcomeDoUserStillBeSubscribed;
             }
@@ -470,7 +472,7 @@ namespace TalvoLio.Service.SubscriptionRenewal
 
             // A zero price only goes ahead for free-trial users, and for them the charger is
             // bypassed.
-            if ((price.Amount == 0) && (subscription.Status != (int)SubscriptionStatus.FirstThreeDaysFree))
+            if ((price.Amount == 0) && (subscription.Status != (int)SubscriptionStatus.FirstWeekFree))
             {
                 return RenewSubscriberOutcome.ShouldNotGiveValueDoNotRenew;
             }
@@ -481,7 +483,7 @@ namespace TalvoLio.Service.SubscriptionRenewal
             CheckUserHasNotAlreadyBeenChargedTodayForSubscription(subscription);
             LogHelper.LogTimeAction(renewalConfiguration, subscription.PortalID, subscription.Msisdn, "Duration for CheckUserHasNotAlreadyBeenChargedToday", startRenewDoumentWeHaveAlreadyChargeUser);
 
-            return RenewSubscriberOutcome.DoNotProcessCharging;
+            return RenewSubscriberOutcome.NothingToDo;
         }
 
         private static RenewSubscriberOutcome CheckUserStillSubscribedAndSubscriptionIsUnique(Subscription subscription)
@@ -510,10 +512,10 @@ namespace TalvoLio.Service.SubscriptionRenewal
             // outcome but is not queued for retry.
             if (!cannotGetUserFromDB)
             {
-                return RenewSubscriberOutcome.DoNotProcessCharging;
+                return RenewSubscriberOutcome.NothingToDo;
             }
 
-            return RenewSubscriberOutcome.GenericExceptionThrown;
+            return RenewSubscriberOutcome.Error;
         }
 
         private static void CheckUserHasNotAlreadyBeenChargedTodayForSubscription(Subscription subscription)
@@ -581,25 +583,25 @@ namespace TalvoLio.Service.SubscriptionRenewal
         {
             var renewSubscriberOutcome = RenewSubscriberOutcome.RenewalFailure;
 
-            if (subscription.Status == (int) SubscriptionStatus.Subscribed)
+            if (subscription.Status == (int) SubscriptionStatus.Active)
             {
-                renewSubscriberOutcome = RenewSubscriberOutcome.RenewSuccessfully;
+                renewSubscriberOutcome = RenewSubscriberOutcome.Success_Renew_Subscriber;
             }
-            else if (subscription.Status == (int) SubscriptionStatus.FirstThreeDaysFree || subscription.Status == (int) SubscriptionStatus.Pending)
+            else if (subscription.Status == (int) SubscriptionStatus.FirstWeekFree || subscription.Status == (int) SubscriptionStatus.Pending)
             {
-                var new_SubscriptionStatus = SubscriptionStatus.Subscribed;
+                var new_SubscriptionStatus = SubscriptionStatus.Active;
 
                 // Tracking is logged before the status changes, so it records the old status
                 // alongside the new one.
                 LogConversionTracking(subscription.PortalID, subscription.Msisdn, subscription.Status, new_SubscriptionStatus);
 
                 DataAccess.SetStatus(subscription, new_SubscriptionStatus);
-                renewSubscriberOutcome = RenewSubscriberOutcome.Success_firstChargeAndSubscribe;
+                renewSubscriberOutcome = RenewSubscriberOutcome.Success_New_Subscriber;
             }
             else
             {
-                DataAccess.SetStatus(subscription, SubscriptionStatus.Subscribed);
-                renewSubscriberOutcome = RenewSubscriberOutcome.RenewSuccessfully;
+                DataAccess.SetStatus(subscription, SubscriptionStatus.Active);
+                renewSubscriberOutcome = RenewSubscriberOutcome.Success_Renew_Subscriber;
             }
 
             DataAccess.Update(subscription);
@@ -652,7 +654,7 @@ namespace TalvoLio.Service.SubscriptionRenewal
             // send mt2 letting user know to change his balance
             // instead of sending a wap billing message
             if(portalId == (int)PortalList.VivaLaVidaID
-                && conversionType == ActionTrackingType.ConversionToPendingChargingPendingForAuth)
+                && conversionType == ActionTrackingType.FirstWeekFreeToPending)
             {
                 SendMT2NotificationMessage(portalId, msisdn);
             }
@@ -661,24 +663,24 @@ namespace TalvoLio.Service.SubscriptionRenewal
         private static ActionTrackingType GetActionTrackingType(byte originalSubscriptionStatus, byte newSubscriptionStatus)
         {
             log.InfoFormat("new{0} new{1} pend{2} pend{3} fwf{4} fwf{5} orig{6} orig{7}",
-                newSubscriptionStatus, (int)newSubscriptionStatus, SubscriptionStatus.Pending, (int)SubscriptionStatus.Pending, SubscriptionStatus.FirstThreeDaysFree, (int)SubscriptionStatus.FirstThreeDaysFree, originalSubscriptionStatus, (int) originalSubscriptionStatus);
+                newSubscriptionStatus, (int)newSubscriptionStatus, SubscriptionStatus.Pending, (int)SubscriptionStatus.Pending, SubscriptionStatus.FirstWeekFree, (int)SubscriptionStatus.FirstWeekFree, originalSubscriptionStatus, (int) originalSubscriptionStatus);
             // Status values are compared as bytes; any pair not listed maps to Error.
             switch (originalSubscriptionStatus)
             {
-                case (int)SubscriptionStatus.FirstThreeDaysFree:
+                case (int)SubscriptionStatus.FirstWeekFree:
                     switch (newSubscriptionStatus)
                     {
                         case (int)SubscriptionStatus.Pending:
-                            return ActionTrackingType.ConversionToPendingChargingPendingForAuth;
-                        case (int)SubscriptionStatus.Subscribed:
-                            return ActionTrackingType.ConversionSusbcribeSuccessful;
+                            return ActionTrackingType.FirstWeekFreeToPending;
+                        case (int)SubscriptionStatus.Active:
+                            return ActionTrackingType.FirstWeekFreeToActive;
                         case (int)SubscriptionStatus.LandingPageNotActive:
                             return ActionTrackingType.AuthenticationSoftNumberErrorKilledUser;
                     }
                     break;
 
                 case (int)SubscriptionStatus.Pending:
-                    return ActionTrackingType.ConversionFromPendingCharging;
+                    return ActionTrackingType.PendingToActive;
             }
             return ActionTrackingType.Error;
         }

@@ -9,7 +9,6 @@ using TalvoLio.Service.SubscriptionRenewal.Models;
 using TalvoLio.Workflow;
 using Portal = TalvoLio.Data.Ping.Portal;
 using Subscription = TalvoLio.Data.Ping.Subscription;
-using Subscriber = TalvoLio.Data.Ping.Subscriber;
 using Quartz;
 
 namespace TalvoLio.Service.SubscriptionRenewal

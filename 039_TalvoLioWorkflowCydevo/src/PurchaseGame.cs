@@ -29,7 +29,7 @@ namespace TalvoLio.Workflow.Cydevo
 
         #region "Override"
 
-        public override int? Purchase(int contentId, string msisdn,   Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.PortalDefault)
+        public override int? Purchase(int contentId, string msisdn,   Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             // Purchases always use the two-step flow, whatever the forceUsePpd value.
             return PurchaseIn2Steps(_portal, contentId, msisdn, handset, handsetGameMapId, userIP, forceUsePpd, hardCodedChargingCode);

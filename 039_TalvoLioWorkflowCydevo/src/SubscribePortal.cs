@@ -30,12 +30,12 @@ namespace TalvoLio.Workflow.Cydevo
 
         protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount,
             int subscriberTransactionID, ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod,
-            SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.PortalDefault)
+            SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
 
             // Only WAP subscriptions are charged through the base class; every other method takes
             // the record-only branch below.
-            if (subscriptionMethod == SubscriptionMethod.WAP)
+            if (subscriptionMethod == SubscriptionMethod.Wap)
             {
                 return base.ChargeUserToActivateSubscriptionIfChargeNeeded(msisdn, message,
                 amount, subscriberTransactionID, smsMessageManager, smsType, extraValuesXElem, subscriptionMethod,
@@ -46,7 +46,7 @@ namespace TalvoLio.Workflow.Cydevo
                 // The MT is saved with amount 0 because no charge is made from this side on this
                 // path.
                 SaveSmsInDbAndSendMT(_portal, ChargingAction.Charge, message, msisdn, 0, extraValuesXElem, subscriberTransactionID, smsType,
-                      _portal.RenewalServiceKeyword,true,HardCodedChargingCode.PortalDefault);
+                      _portal.RenewalServiceKeyword,true,HardCodedChargingCode.None);
 
                 // The carrier's charge outcome travels in the extra values XML. A missing element
                 // yields null and maps to Unknown, and Unknown is reported as a failed charge.

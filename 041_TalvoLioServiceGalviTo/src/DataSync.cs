@@ -128,7 +128,7 @@ namespace TalvoLio.Service.GalviTo
                 subscriptionMethod: SubscriptionMethod.Api,
                 subscriptionTid: "",
                 chargingCode: HardCodedChargingCode.Undefined,
-                subscriptionType: SubscriptionType.Undefined);
+                subscriptionType: SubscriptionType.NotDefined);
 
             switch (result.Item1)
             {

@@ -122,7 +122,7 @@ namespace TalvoLio.Workflow.FenraVia
         private Data.Ping.Subscription CreateSubscription(string msisdn, DateTime lastCharging)
         {
             DataAccess.GetSubscriberTransactionCount(WorkflowSetting.ID, msisdn, DateTime.Today, DateTime.Now, true);
-            var result = Default.SubscribePortal.SubscribeUser(WorkflowSetting.ID, msisdn, lastCharging, SubscriptionMethod.WAPOperation, "SI", HardCodedChargingCode.ForceSuccess);
+            var result = Default.SubscribePortal.SubscribeUser(WorkflowSetting.ID, msisdn, lastCharging, SubscriptionMethod.WAPOperation, "SI", HardCodedChargingCode.Success);
             return result.Item2;
         }
 

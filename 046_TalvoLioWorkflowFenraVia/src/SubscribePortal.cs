@@ -25,17 +25,17 @@ namespace TalvoLio.Workflow.FenraVia
         }
 
         protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID,
-             ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.UseAPI)
+             ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             switch (hardCodedChargingCode)
             {
-                case HardCodedChargingCode.ForceSuccess:
+                case HardCodedChargingCode.Success:
                     var successResponse = new ChargingResponse();
                     successResponse.ID = "0";
                     successResponse.Description = "Hardcoded success";
                     return Tuple.Create(successResponse, (ISms)null);
 
-                case HardCodedChargingCode.ForcePending:
+                case HardCodedChargingCode.Pending:
                     var pendingResponse = new ChargingResponse();
                     pendingResponse.ID = "100012";
                     pendingResponse.Description = "Hardcoded pending";
@@ -94,7 +94,7 @@ namespace TalvoLio.Workflow.FenraVia
         {
             switch (subType)
             {
-                case SubscriptionType.ISAT: return "SI";
+                case SubscriptionType.Indosat: return "SI";
                 case SubscriptionType.XL: return "XL";
                 default: throw new Exception("Unknown carrier");
             }
@@ -103,7 +103,7 @@ namespace TalvoLio.Workflow.FenraVia
         public override string GetRedirectUrl(ChargingAction action, IWorkflowSetting portal, string msisdn)
         {
             Log.Debug("Getting redirect url... ");
-            if (action == ChargingAction.Charging)
+            if (action == ChargingAction.Subscription)
             {
                 var shortCode = portal.ShortCode;
                 var subType = DAPortal.GetNewSubscriberSubscriptionType(portal.ID, msisdn, "ISAT");

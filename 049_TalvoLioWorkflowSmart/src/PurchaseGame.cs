@@ -20,7 +20,7 @@ namespace TalvoLio.Workflow.Smart
         }
 
          public override int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId,  string userIP, bool forceUsePpd,
-          HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotSet)
+          HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
          {
              if(DataAccess.UseSmartNewCharging(msisdn))
              {
@@ -34,7 +34,7 @@ namespace TalvoLio.Workflow.Smart
 
         public override Tuple<ChargingResponse, ISms> SaveSmsInDbAndSendMT(IWorkflowSetting portal, ChargingAction chargingAction,
             string message, string msisdn, decimal amount, XElement extraValuesXElem, int? transactionId, string smsType, 
-            string chargingServiceID, bool deliverMessageToUser=true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotSet)
+            string chargingServiceID, bool deliverMessageToUser=true, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             DataAccess.UseSmartNewCharging(msisdn);
             return base.SaveSmsInDbAndSendMT(portal, chargingAction, message, msisdn, amount, extraValuesXElem, transactionId, smsType, chargingServiceID, deliverMessageToUser, hardCodedChargingCode);

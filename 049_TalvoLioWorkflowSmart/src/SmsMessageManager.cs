@@ -26,7 +26,7 @@ namespace TalvoLio.Workflow.Smart
 
             switch (subscriptionType)
             {
-                case (byte)SubscriptionType.Daily:
+                case (byte)SubscriptionType.DailyMicroCharge:
                     if(isfreeSubscription){
                         return string.Format("Welcome to 8e Games Club! You are subscribed to the club at free charge and received {1} game credit{2}! " +
                         "Visit {0} now and choose your favorite titles! To unsubscribe reply 8G OFF for free.",
@@ -130,7 +130,7 @@ namespace TalvoLio.Workflow.Smart
         {
             if(subscription!=null){
                 var sub = subscription as TalvoLio.Data.Ping.Subscription;
-                if(sub.SubspType==(byte)SubscriptionType.Daily){
+                if(sub.SubspType==(byte)SubscriptionType.DailyMicroCharge){
                     return GetDailyMessage(portal,subscription);
                 }
             }

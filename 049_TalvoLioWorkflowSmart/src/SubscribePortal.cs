@@ -21,9 +21,9 @@ namespace TalvoLio.Workflow.Smart
 
         public override Tuple<SubscribeResult, Subscription, DateTime?> Subscribe(string msisdn, ISmsMessageManager smsMessageManager, bool DesactivateForbidUnsubscribeResubscribeWithinAWeek,
             SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate,
-            HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NotSet, string presetResponseMessage = "")
+            HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None, string presetResponseMessage = "")
         {
-            if (subscriptionMethod == SubscriptionMethod.SmsMo)
+            if (subscriptionMethod == SubscriptionMethod.ShortCodeSms)
             {
                 var sent = SmartSms.Subscribe(msisdn);
                 if (!sent)
@@ -87,7 +87,7 @@ namespace TalvoLio.Workflow.Smart
             log.DebugFormat("Subscribe charging status: BALANCE_NOT_ENOUGH [{0}]", transaction.Msisdn);
 
             //daily was never charged
-            if(subscriptionType==SubscriptionType.Daily){
+            if(subscriptionType==SubscriptionType.DailyMicroCharge){
                 SaveInSubscriptionDeleted(transaction,subscriptionDate,subscriptionMethod);
 
                 return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.FirstChargeFailedForInsufficientBalance, null, null);

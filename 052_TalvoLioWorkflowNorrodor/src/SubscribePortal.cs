@@ -55,7 +55,7 @@ namespace TalvoLio.Workflow.Norrodor
         {
             // A sign-up by SMS is treated as already accepted: a synthetic response with ID "0" is
             // returned and no charge or SMS is made.
-            if (subscriptionMethod == SubscriptionMethod.Sms)
+            if (subscriptionMethod == SubscriptionMethod.ShortCodeSms)
             {
                 var result = new ChargingResponse {ID = "0", Description = "Subscribe via MO message"};
                 return new Tuple<ChargingResponse, ISms>(result, null);
@@ -91,7 +91,7 @@ namespace TalvoLio.Workflow.Norrodor
             }
             // A restore is recorded as a zero-amount VND transaction.
             var price = new Price { Amount = 0, Currency = "VND" };
-            var transaction = DataAccess.CreateSubscriberTransaction(subscription, price, (int)TransactionType.Restore, "Restore subscription", portalId, restoreTime);
+            var transaction = DataAccess.CreateSubscriberTransaction(subscription, price, (int)SubscriberTransactionType.RestoreSubscription, "Restore subscription", portalId, restoreTime);
 
             // The subscription must be saved before its ID is copied to the transaction; a new
             // subscription has no ID until then.
@@ -164,7 +164,7 @@ namespace TalvoLio.Workflow.Norrodor
             var firstWeekFree = Settings.FirstWeekFree && price.Amount < 9000;
 
             var subscriberTransaction = DataAccess.CreateSubscriberTransaction(new Subscription { Msisdn = msisdn, SubspType = (byte)subscriptionType },
-                    price, firstWeekFree ? (int)TransactionType.FreePeriod : (int)TransactionType.TryingToSubscribe, "Try to Subscribe",
+                    price, firstWeekFree ? (int)SubscriberTransactionType.FirstWeekFree : (int)SubscriberTransactionType.NewSubscription, "Try to Subscribe",
                     portalId, createTime);
 
             // Free-week users get a FreeWeek subscription at once, and the transaction is marked
@@ -193,7 +193,7 @@ namespace TalvoLio.Workflow.Norrodor
         private Subscription CreatePaidSubscription(int portalId, string msisdn, bool firstWeekFree, SubscriptionType subscriptionType, 
             SubscriptionMethod subscriptionMethod, DateTime createTime)
         {
-            var status = firstWeekFree ? SubscriptionStatus.FreeWeek : SubscriptionStatus.Active;
+            var status = firstWeekFree ? SubscriptionStatus.FirstWeekFree : SubscriptionStatus.Active;
             var creditsForNewSub = DataAccess.GetNumberOfCreditForNewSub(portalId, msisdn, firstWeekFree, (byte) subscriptionType);
             // Passes true for a free week, and null otherwise, for that argument.
             DataAccess.InsertOrUpdateSubscriptionIndex(portalId, msisdn, firstWeekFree ? true : (bool?) null, true);

@@ -37,7 +37,7 @@ namespace TalvoLio.Workflow.GalviTo
                 case HardCodedChargingCode.Success:
                     result = new ChargingResponse() { ID = "0", Description = "Hardcoded success" };
                     return Tuple.Create(result, (ISms)null);
-                case HardCodedChargingCode.NotEnoughMoney:
+                case HardCodedChargingCode.BalanceNotEnough:
                     if (amount == 0)
                     {
                         result = new ChargingResponse() {ID = "0", Description = "Balance not enough (hardcoded) but price = 0"};
@@ -54,7 +54,7 @@ namespace TalvoLio.Workflow.GalviTo
                         case SubscriptionMethod.MobilePaymentService:
                             result = new ChargingResponse() {ID = "100020", Description = "Redirecting to MPS"};
                             return Tuple.Create(result, (ISms) null);
-                        case SubscriptionMethod.MobileOriginated:
+                        case SubscriptionMethod.ShortCodeSms:
                             result = new ChargingResponse() { ID = "0", Description = "Subscribe via MO message" };
                             return Tuple.Create(result, (ISms)null);
                         default:
@@ -102,7 +102,7 @@ namespace TalvoLio.Workflow.GalviTo
                 case ChargingAction.Subscribe:
                     cmd = ActionSubscribe;
                     break;
-                case ChargingAction.Unsubscribe:
+                case ChargingAction.Unsubscription:
                     cmd = ActionUnsubscribe;
                     break;
                 default:

@@ -11,6 +11,7 @@ using Quartz;
 using TalvoLio.Helpers;
 using log4net;
 using SubscriptionHelper=TalvoLio.Helpers.SubscriptionHelper;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
 {
@@ -163,7 +164,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
                 // The text reports the period plus one, e.g. a 6-day retry period is logged as
                 // "Within 7 Days".
                 var reason = String.Format("Renewal: Unable to Charge User Within {0} Days. Last failure [{1} - {2}]", portal.RenewalRetryPeriodInDays.Value + 1, chargingResponse.ID, chargingResponse.Description);
-                AutoCancelSubscription(portal, reason, SubscriptionDeletedMethod.UnsuccessfulCharge, renewalExecutionDate, renewalConfiguration, ref subscription, ref subscriberTransaction);
+                AutoCancelSubscription(portal, reason, SubscriptionDeletedMethod.SystemCancelAfterXDays, renewalExecutionDate, renewalConfiguration, ref subscription, ref subscriberTransaction);
                 SpecificUpateAfterFailureCharge(subscription, renewalExecutionDate);
                 LogHelper.LogTimeAction(renewalConfiguration, subscription.PortalID, subscription.Msisdn, "ProcessNoMoneyResponse", endTime);
                 // The cancel outcome comes from the code of the last failure.
@@ -188,14 +189,14 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
                 // Codes 100002 and 100003 get their own cancel outcomes. Every other code,
                 // including those routed here by the no-funds switch, maps to
                 // AutoCancelInsufficient.
-                case ChargingResponse.UnableToChargeMoneyCancellation_100002:
-                    return RenewSubscriberOutcome.AutoCancelInsufficientCancellation;
+                case ChargingResponse.ID_MSISDN_NOT_REGISTERED:
+                    return RenewSubscriberOutcome.SystemAutoCancelSubscription_MSISDN_not_registered;
 
-                case ChargingResponse.UnableToChargeMoneyOptin_100003:
-                    return RenewSubscriberOutcome.AutoCancelInsufficientOptin;
+                case ChargingResponse.ID_MSISDN_OWNER_CHANGED:
+                    return RenewSubscriberOutcome.SystemAutoCancelSubscription_OwnerChanged;
 
                 default:
-                    return RenewSubscriberOutcome.AutoCancelInsufficient;
+                    return RenewSubscriberOutcome.SystemAutoCancelSubscription_AfterXDays;
             }
         }
 
@@ -206,13 +207,13 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
                 // "100004" is not among the no-funds codes the dispatcher sends here, so only
                 // direct callers reach this case.
                 case "100004":
-                    return RenewSubscriberOutcome.FailureRetryLaterInsufficientX5;
+                    return RenewSubscriberOutcome.RescheduleSubscriptionForTomorrow_MsisdnNotAvailable;
 
                 case "100005":
-                    return RenewSubscriberOutcome.FailureRetryLaterServiceBarred;
+                    return RenewSubscriberOutcome.RescheduleSubscriptionForTomorrow_TwoWayBlocked;
 
                 default:
-                    return RenewSubscriberOutcome.FailureRetryLaterInsufficient;
+                    return RenewSubscriberOutcome.RescheduleSubscriptionForTomorrow_InsufficientFunds;
             }
         }
 
@@ -293,7 +294,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
         {
             switch (outcome)
             {
-                case RenewSubscriberOutcome.SuccessRenewed:
+                case RenewSubscriberOutcome.Success_Renew_Subscriber:
                     // Update subscription monthly rewards
                     var subscriptionRenewalReward = new SubscriptionRenewalReward(subscription.PortalID, subscription.Msisdn, rewardApplyDateTime, transactionId);
                     subscriptionRenewalReward.Execute();
@@ -303,7 +304,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
 
                     break;
 
-                case RenewSubscriberOutcome.SuccessFirstCharge:
+                case RenewSubscriberOutcome.Success_New_Subscriber:
                     // Update rewards
                     var newSubscriptionReward = new NewSubscriptionReward(subscription.PortalID, subscription.Msisdn, subscription.Status, rewardApplyDateTime, transactionId);
                     newSubscriptionReward.Execute();
@@ -359,7 +360,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
             // Notification SMS (Hey we could've charged you, but couldn't, do TO) should be sent to the user.
             if (DataAccess.GetSubscriptionStatus(subscription) == SubscriptionStatus.Active)
             {
-                subscriptionStatusAfterPaymentFailure = SubscriptionStatus.Suspend;
+                subscriptionStatusAfterPaymentFailure = SubscriptionStatus.Suspended;
                 // Need sms few lines later. We do it at the end to don't suspend the subscription before updating subscriptions.
                 if (subscription.SubspType != (int) SubscriptionType.Pilot)
                 {
@@ -374,7 +375,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
                 var localEndTime2 = DateTime.Now;
 
                 // Portal 19 suspends the first week free subscriber instead of setting it to pending
-                subscriptionStatusAfterPaymentFailure = (portal.ID == 19) ? SubscriptionStatus.Suspend : SubscriptionStatus.Pending;
+                subscriptionStatusAfterPaymentFailure = (portal.ID == 19) ? SubscriptionStatus.Suspended : SubscriptionStatus.Pending;
 
                 // Log Conversion Tracking
                 SubscriptionRenewal.LogConversionTracking(subscription.PortalID, subscription.Msisdn, subscription.Status, subscriptionStatusAfterPaymentFailure);

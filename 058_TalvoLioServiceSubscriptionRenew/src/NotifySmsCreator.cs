@@ -33,10 +33,10 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
         {
             switch (notificationType)
             {
-                case NotificationType.PurchaseCredits:
+                case NotificationType.NotificationToMotivateToTopUp:
                     return smsMessageManager.GetMotivateToTopUpNotificationMessage(portal, 1, 1);
 
-                case NotificationType.Welcome:
+                case NotificationType.NotificationBeforeRenew:
                     return smsMessageManager.GetSubscriptionNotificationMessage(portal, price);
 
                 default:

@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
-using TalvoLio.Data.Charging;
+using TalvoLio.Service.SubscriptionRenewal;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Service.SubscriptionRenewal.Factories;
 using TalvoLio.Data.Ping;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
 {
@@ -62,7 +63,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
             // Everyone who is not both on portal 331 and on the list ends up here. The standard
             // price comes from the subscription's own GetPrice over the supplied prices. Whatever
             // it returns, including for an empty prices sequence, is passed back unchanged.
-            return subscription.GetPrice(prices);
+            return SubscriptionRenewal.GetPrice(prices, subscription);
         }
 
         #region LorroliaGGC@RM2

@@ -2,6 +2,7 @@ using TalvoLio.Data;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Ping;
 using TalvoLio.Service.SubscriptionRenewal.Factories;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
 {
@@ -13,7 +14,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
             // renews normally.
             if (DataAccess.GetSubscriptionStatus(subscription) != SubscriptionStatus.Pending)
             { 
-                return SubscriberTransactionType.Renew;
+                return SubscriberTransactionType.RenewSubscription;
             }
             else
             {

@@ -90,7 +90,7 @@ namespace TalvoLio.Workflow.Eltera
 
 			// Only a subscription that exists and is neither Subscribed nor GracePeriod can be
 			// resubscribed.
-			if (subscription == null || subscription.Status == (byte)SubscriptionStatus.Subscribed || subscription.Status == (byte)SubscriptionStatus.GracePeriod) //Not subscribe or already subscribe Cannot resubscribed!
+			if (subscription == null || subscription.Status == (byte)SubscriptionStatus.Active || subscription.Status == (byte)SubscriptionStatus.Grace) //Not subscribe or already subscribe Cannot resubscribed!
 			{
 				log.DebugFormat("No Subscription or Active Subscription - Cannot Resubscribe- uid[{0}]", msisdn);
 				return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.NoSubscription, null, null);
@@ -134,7 +134,7 @@ namespace TalvoLio.Workflow.Eltera
 			//add transaction
 			SubscriberTransaction transaction = new SubscriberTransaction
 			{
-				SubscriptionTypeID = (byte) SubscriptionType.Day,
+				SubscriptionTypeID = (byte) SubscriptionType.DailyMicroCharge,
 				DateTime = subscriptionStartDate,
 				Msisdn = msisdn,
 				Amount = portalPriceForSubscribe.Amount,
@@ -156,12 +156,12 @@ namespace TalvoLio.Workflow.Eltera
 				{
 					// On failure the transaction keeps the carrier's description; the subscription
 					// passed here is never null, so no pending subscription is created.
-					HandleChargingErrorPendingSubscription(transaction, chargingResponse, _portal.ID, msisdn, subscriptionType, subscriptionMethod, SubscriptionStatus.SubscribePending, subscription, subscriptionDate);
+					HandleChargingErrorPendingSubscription(transaction, chargingResponse, _portal.ID, msisdn, subscriptionType, subscriptionMethod, SubscriptionStatus.Pending, subscription, subscriptionDate);
 					return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.Error, subscription, null);
 				}
 			}
 
-			SubscriptionStatus subscriptionStatus = isFirstWeekFreeToSubscribe ? SubscriptionStatus.GracePeriod : SubscriptionStatus.Subscribed;
+			SubscriptionStatus subscriptionStatus = isFirstWeekFreeToSubscribe ? SubscriptionStatus.Grace : SubscriptionStatus.Active;
 
 			// Adds one credit and moves the expiry date to the end of the new period.
 			subscription = UpdateSubscription(subscription, subscriptionType, subscriptionStatus);
@@ -204,7 +204,7 @@ namespace TalvoLio.Workflow.Eltera
 
 			if (subscription == null)
 			{
-				CreateSubscription(transaction.PortalID, transaction.Msisdn, subscriptionType, subscriptionMethod, SubscriptionStatus.SubscribePending, subscriptionDate);
+				CreateSubscription(transaction.PortalID, transaction.Msisdn, subscriptionType, subscriptionMethod, SubscriptionStatus.Pending, subscriptionDate);
 
 				DataAccess.SubscribeToNewsletter(transaction.PortalID, msisdn);
 			}
@@ -248,7 +248,7 @@ namespace TalvoLio.Workflow.Eltera
 		{
 			log.Debug("CreateSubscription");
 			// A pending subscription starts with no credits, since nothing has been charged yet.
-			int credits = subscriptionStatus == SubscriptionStatus.SubscribePending ? 0 : 1;
+			int credits = subscriptionStatus == SubscriptionStatus.Pending ? 0 : 1;
 
 			Subscription subscription = DataAccess.CreateSubscription(portalId, msisdn, credits, subscriptionType, subscriptionMethod, subscriptionStatus, subscriptionDate);
 
@@ -279,7 +279,7 @@ namespace TalvoLio.Workflow.Eltera
 			var subscriberTransaction = new SubscriberTransaction
 			{
 				SubscriptionID = subscription.ID,
-				SubscriptionTypeID = (byte)SubscriptionType.Day,
+				SubscriptionTypeID = (byte)SubscriptionType.DailyMicroCharge,
 				DateTime = DateTime.Now,
 				Amount = 0.0M,
 				Currency = portal.Currency,

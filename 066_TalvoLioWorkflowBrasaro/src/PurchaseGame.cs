@@ -19,7 +19,7 @@ namespace TalvoLio.Workflow.Brasaro
         {
         }
 
-        protected override ChargingResponse ChargeAndSendMessage(PreDownloadOrder transaction, IWorkflowSetting portal, string message, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.False)
+        protected override ChargingResponse ChargeAndSendMessage(PreDownloadOrder transaction, IWorkflowSetting portal, string message, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             if (transaction.Price == 0 || hardCodedChargingCode == HardCodedChargingCode.UseGameCredit)
             {

@@ -224,13 +224,13 @@ namespace TalvoLio.Workflow.Lorrolia
             return "";
         }
 
-        protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID, ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NoHardCodedChargingCode)
+        protected override Tuple<ChargingResponse, ISms> ChargeUserToActivateSubscriptionIfChargeNeeded(string msisdn, string message, decimal amount, int subscriberTransactionID, ISmsMessageManager smsMessageManager, string smsType, XElement extraValuesXElem, SubscriptionMethod subscriptionMethod, SubscriptionType subType, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             if (hardCodedChargingCode == HardCodedChargingCode.HardCodedCodeForXl8ForAzim650WeeklyForHybrisResubscribeAndPlayNow)
             {
                 amount = 0;
                 return base.ChargeUserToActivateSubscriptionIfChargeNeeded(msisdn, message, amount, subscriberTransactionID, smsMessageManager, smsType, extraValuesXElem,
-                                                                           subscriptionMethod, subType, HardCodedChargingCode.NoHardCodedChargingCode);
+                                                                           subscriptionMethod, subType, HardCodedChargingCode.None);
             }
             else
             {
@@ -315,7 +315,7 @@ namespace TalvoLio.Workflow.Lorrolia
         {
         }
 
-        public override int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.NoHardCodedChargingCode)
+        public override int? Purchase(int contentId, string msisdn, Handset handset, int? handsetGameMapId, string userIP, bool forceUsePpd, HardCodedChargingCode hardCodedChargingCode = HardCodedChargingCode.None)
         {
             return base.PurchaseIn2Steps(_portal, contentId, msisdn, handset, handsetGameMapId, userIP, forceUsePpd, hardCodedChargingCode);
         }

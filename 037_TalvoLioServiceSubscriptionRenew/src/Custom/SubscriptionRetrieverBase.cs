@@ -6,7 +6,6 @@ using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Service.SubscriptionRenewal.Factories;
 using Subscription = TalvoLio.Data.Ping.Subscription;
-using Subscriber = TalvoLio.Data.Ping.Subscriber;
 using Quartz;
 using System.Linq;
 

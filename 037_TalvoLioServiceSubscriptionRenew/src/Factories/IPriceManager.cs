@@ -2,6 +2,7 @@ using System;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Service.SubscriptionRenewal.Factories
 {

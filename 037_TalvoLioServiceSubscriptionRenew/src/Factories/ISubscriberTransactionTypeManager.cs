@@ -1,5 +1,6 @@
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Ping;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Service.SubscriptionRenewal.Factories
 {

@@ -47,6 +47,21 @@ namespace TalvoLio.Data.Enums
     SalesTracking = 72,
     SubscriptionActive = 73,
     SubscriptionPending = 74,
-    SubscriptionUnsubscribed = 75
+    SubscriptionUnsubscribed = 75,
+    // The incoming SMS logged by the Viettel MO receiver (010); no code gives its number.
+    MO = 76,
+    // Page and conversion steps logged by the web portal (045), renewal (037), Plasma (021) and Lorrolia (068); no code gives their numbers.
+    ButtonAction = 77,
+    Success = 78,
+    MyAccount = 79,
+    MobilePageView = 80,
+    AocToLorroliaForSubscription = 81,
+    AocToLorroliaForPurchase = 82,
+    Subscribe = 83,
+    ConversionToPendingChargingPendingForAuth = 84,
+    ConversionSusbcribeSuccessful = 85,
+    AuthenticationSoftNumberErrorKilledUser = 86,
+    ConversionFromPendingCharging = 87,
+    Error = 88
   }
 }

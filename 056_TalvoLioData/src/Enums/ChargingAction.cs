@@ -34,5 +34,13 @@ namespace TalvoLio.Data.Enums
     SendConfirmation = 25,
     Subscription = 26,
     Unsubscription = 27,
+    // Used by the web portal (045), renewal (037), workflows and the Smart SMS part (030); no code gives their numbers.
+    None = 28,
+    Charge = 29,
+    InitialConsent = 30,
+    OneTime = 31,
+    Play = 32,
+    ResendLogin = 33,
+    Reserve = 34
   }
 }

@@ -28,6 +28,20 @@ namespace TalvoLio.Data.Enums
     CockiesNotSupportedyBrowser = 6001,
     CookiesNotEnabled = 6002,
     InvalidUrl = 7000,    
-    DownloadFailedNotPaidYet = 8000
+    DownloadFailedNotPaidYet = 8000,
+    // Codes the web ErrorController shows; the numbers are those of their Error_NNNN resources (some share a number with a code above). Codes with no resource number follow 8000.
+    FailedToFetchOnboardingHandset = 1000,
+    IPAddressBlocked = 1001,
+    ReditectLogic = 1002,
+    MsisdnMustNotBeNull = 1003,
+    FailedToReadLayoutFromDb = 2223,
+    Msisdn4000Null = 4000,
+    ServiceNameNotRecognized = 4010,
+    UserSubscriptionExceededMaxAttempts = 4461,
+    InternalAppError = 5002,
+    SubscriptionIssue = 5577,
+    InvalidMsisdn = 8001,
+    InvalidMsisdnVelrania = 8002,
+    AnonymousUsePointData = 8003
   }
 }

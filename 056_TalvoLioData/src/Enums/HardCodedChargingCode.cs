@@ -15,6 +15,13 @@ namespace TalvoLio.Data.Enums
     None = NotHardCoded,
     Template5k = 6,
     Template10k = 7,
-    Ussd = 8
+    Ussd = 8,
+    // Partner codes read by the web portal (045) and workflows 021, 031, 066, 068; no code gives their numbers.
+    WEB = 9,
+    Free = 10,
+    ByPassCharging = 11,
+    MP109 = 12,
+    UseGameCredit = 13,
+    HardCodedCodeForXl8ForAzim650WeeklyForHybrisResubscribeAndPlayNow = 14
   }
 }

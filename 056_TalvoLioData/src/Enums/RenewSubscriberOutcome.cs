@@ -22,6 +22,15 @@ namespace TalvoLio.Data.Enums
     Undefined = 13,
     NothingToDo = 14,
     FWFcreditIncrement = 15,
-    ContinueToRunRenewal=16
+    ContinueToRunRenewal=16,
+    // Outcomes read by the renewal services (037, 058); no code gives their numbers.
+    RenewalFailure = 17,
+    ShouldNotGiveValueDoNotRenew = 18,
+    AutoCancelInsufficient = 19,
+    AutoCancelInsufficientCancellation = 20,
+    AutoCancelInsufficientOptin = 21,
+    FailureRetryLaterInsufficientX5 = 22,
+    FailureRetryLaterServiceBarred = 23,
+    OthersFWF = 24
   }
 }

@@ -14,7 +14,9 @@ namespace TalvoLio.Data.Enums
     FirstWeekFree,
     RedeemPoint,
     RestoreSubscription,
-    MO
+    MO,
+    // Read by the renewal service (058).
+    RenewFWF = 9
   } 
 
 }

@@ -15,6 +15,15 @@ namespace TalvoLio.Data.Enums
     ManuallyInDb,
     Other,
     UnitTest,
-    DeletedByTelco
+    DeletedByTelco,
+    USSD,
+    // Read by the web portal (045) and parts 021, 041, 046, 049, 058; they follow in declaration order.
+    User,
+    DeliveryNotificationStatusNotOk,
+    Api,
+    BalanceNotEnough,
+    PARTNER,
+    SivVerification,
+    UnsuccessfulCharge
   }
 }

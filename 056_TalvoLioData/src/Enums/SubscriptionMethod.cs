@@ -9,7 +9,18 @@ namespace TalvoLio.Data.Enums
     ShortCodeSms,
     UnitTest,
     EWallet,
-    Otp
+    Otp,
+    Ussd,
+    // Read by the web portal (045) and parts 021, 041, 046, 055; they follow in declaration order.
+    PUSHWap,
+    Portal,
+    WEB,
+    User,
+    ReceiveDeliveryNotification,
+    Api,
+    MobilePaymentService,
+    PARTNER_INITIATE,
+    WAPOperation
   }
   
 }

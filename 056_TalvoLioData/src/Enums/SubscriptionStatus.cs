@@ -16,6 +16,11 @@ namespace TalvoLio.Data.Enums
     Expired = 9,
     Success = 10,
     Trial = 11,
-    Bonus = 12
+    Bonus = 12,
+    // Read by the web portal (045), renewal (037) and Smart (049); no code gives their numbers.
+    PendingOnDispatch = 13,
+    Failed = 14,
+    LandingPageNotActive = 15,
+    PendingSync = 16
   }
 }

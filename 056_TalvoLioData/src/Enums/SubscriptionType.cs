@@ -18,6 +18,17 @@ namespace TalvoLio.Data.Enums
     // day packs read by SubscriptionHelper (2, 3 and 7 days); no code gives their numbers
     AL_P_2=103,
     AL_P_3=104,
-    AL_P_7=105
+    AL_P_7=105,
+    // MO subscriptions of the Viettel (010) and ZENLARIX (012) receivers; no code gives their numbers
+    Brand=106,
+    MobileSubscription=107,
+    // Plans read by the web portal (045) and parts 031, 052, 058, 066; no code gives their numbers.
+    Percobaan = 108,
+    Reguler = 109,
+    Subscription = 110,
+    PayPerGame = 111,
+    Pilot = 112,
+    DEFAULT = 113,
+    FTEU_EACLUB_DAILYGAME = 114
   }
 }

@@ -90,15 +90,15 @@ namespace TalvoLio.Web.Rest.Controllers
                     return Resources.Strings.Error_5002;
                 case ErrorCode.SubscriptionIssue:
                     return Resources.Strings.Error_5577;
-                case ErrorCode.FailedToSubscribe:
+                case ErrorCode.SubscriptionFailed:
                     return Resources.Strings.Error_FailedToSubscribe;
-                case ErrorCode.Error_6001:
+                case ErrorCode.CockiesNotSupportedyBrowser:
                     return Resources.Strings.Error_6001;
-                case ErrorCode.Error_6002:
+                case ErrorCode.CookiesNotEnabled:
                     return Resources.Strings.Error_6002;
-                case ErrorCode.Error_7000:
+                case ErrorCode.InvalidUrl:
                     return Resources.Strings.Error_7000;
-                case ErrorCode.Error_8000:
+                case ErrorCode.DownloadFailedNotPaidYet:
                     return Resources.Strings.Error_8000;
                 default:
                     return string.Empty;

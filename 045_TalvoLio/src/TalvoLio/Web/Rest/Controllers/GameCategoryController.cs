@@ -28,7 +28,7 @@ namespace TalvoLio.Web.Rest.Controllers
             ViewData["PageSize"] = itemCount;
             ViewData["CategoryId"] = categoryId;
 
-            if (DAPortal.GetPortalType(PortalId) == Data.Enums.PortalType.Wap)
+            if (DAPortal.GetPortalType(PortalId) == Data.Enums.PortalType.GamePortal)
             {
                 HandelFeaturePhone(categoryId, pageNumber, itemCount);
             }

@@ -43,7 +43,7 @@ namespace TalvoLio.Web.Rest.Controllers
         /// </summary>
         /// <returns></returns>
         [EnsureCookies]
-        [LoggingAction(ActionTrackingStatus = ActionTrackingType.Visit)]
+        [LoggingAction(ActionTrackingStatus = ActionTrackingType.Landing)]
         public ActionResult Index()
         {
             string decryptedCmd = null;
@@ -72,7 +72,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
             PortalType portalType = DAPortal.GetPortalType(PortalId);
 
-            if (portalType == PortalType.WebGame)
+            if (portalType == PortalType.WebGamePortal)
             {
                 HandleWebGamePortal();
                 return View("Index");
@@ -527,7 +527,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
 
 
-            var charge = new ChargeService(portal, HardCodedChargingCode.Undefinded);
+            var charge = new ChargeService(portal, HardCodedChargingCode.Undefined);
             var chargingResponse = new ChargingResponse { ID = "Not set" };
             try
             {
@@ -674,7 +674,7 @@ namespace TalvoLio.Web.Rest.Controllers
         {   
             if (DataAccess.GetSubscriptionIndexHasBeenFirstWeekFree(PortalId, PSession.Msisdn))
             {
-                if (PSession.User.SubscriptionStatus == (int)SubscriptionStatus.FreeTrial
+                if (PSession.User.SubscriptionStatus == (int)SubscriptionStatus.FirstWeekFree
                     || PSession.User.SubscriptionStatus == (int)SubscriptionStatus.Suspended)
                 {
                     string currentUrl = RequestHelper.GetUrlWithNoCulture(RequestHelper.GetUrl(), CultureInfo.CurrentCulture);
@@ -707,7 +707,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
                 case "REGISTER":
 
-                    var returnTuple = SubscribePortal.SubscribeUser(this.PortalId, this.Msisdn, DateTime.Now, SubscriptionMethod.PUSHWap, "", HardCodedChargingCode.Undefinded);
+                    var returnTuple = SubscribePortal.SubscribeUser(this.PortalId, this.Msisdn, DateTime.Now, SubscriptionMethod.PUSHWap, "", HardCodedChargingCode.Undefined);
                     SubscriberTransaction strans = DataAccess.GetLastSubscriberTransaction(returnTuple.Item2.ID, this.Msisdn, this.PortalId);
                     log.DebugFormat("Redirect back from MPS. Continue subscription process.");
 
@@ -753,7 +753,7 @@ namespace TalvoLio.Web.Rest.Controllers
                             DataAccess.SetStatus(sub, SubscriptionStatus.Active);
                             break;
                         case (int)SMSType.MT_FWF:
-                            DataAccess.SetStatus(sub, SubscriptionStatus.FreeTrial);
+                            DataAccess.SetStatus(sub, SubscriptionStatus.FirstWeekFree);
                             break;
                     }
 

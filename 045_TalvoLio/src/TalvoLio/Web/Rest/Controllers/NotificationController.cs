@@ -27,15 +27,15 @@ namespace TalvoLio.Web.Rest.Controllers
         {
             switch (code)
             {
-                case NotificationCode.Purchase:
+                case NotificationCode.PurchaseWait:
                     return Resources.Strings.Purchase_Notification;
-                case NotificationCode.Subscribe:
+                case NotificationCode.SubscribeWait:
                     return Resources.Strings.Notification_Subscribe;
-                case NotificationCode.ResubscribeWithin7Days:
+                case NotificationCode.SubscribedForLessThanAWeek:
                     return Resources.Strings.Subscribe_ResubscribeWithAWeek;
-                case NotificationCode.ResubscribeWithin15Days:
+                case NotificationCode.SubscribedForLessThan15Days:
                     return Resources.Strings.Subscribe_ResubscribeWith15Days;
-                case NotificationCode.BalanceNotEnough:
+                case NotificationCode.BalanceNotEnoughPendingNotAllowed:
                     {
                         var text = DataAccess.GetText(PortalId, "{controller}/{action}/{id}", "SubscribeBalanceNotEnough", CultureHelper.GetNeutralCultureName(CultureInfo.CurrentCulture), true);
                         if (string.IsNullOrEmpty(text))
@@ -48,7 +48,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 case NotificationCode.MsisdnBanned:
                     var supportEmail = WebConfigurationManager.AppSettings["SupportEmail"] ?? "support@portal.example";
                     return string.Format(Resources.Strings.Notification_MsisdnBanned, supportEmail);
-                case NotificationCode.WaitingUserConfirmation:
+                case NotificationCode.AwaitingUserConfirmation:
                     return Resources.Strings.Notification_WaitingUserConfirmation;
                 case NotificationCode.LoginMessageSent:
                     return Resources.Strings.Notification_LoginMessageSent;
@@ -58,7 +58,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     return Resources.Strings.Notification_RegistrationCompleted;
                 case NotificationCode.NewSubscriptionDisabled:
                     return Resources.Strings.Notification_NewSubscriptionDisabled;
-                case NotificationCode.IsIphoneUser:
+                case NotificationCode.CannotSubscribeIphoneUser:
                     return Resources.Strings.Notification_CannotSubscribeIphoneUser;
                 default:
                     return string.Empty;

@@ -25,7 +25,7 @@ namespace TalvoLio.Web.Rest.Controllers.Api
 							if (!Data.DataAccess.IsMsisdnBlocked(419, msisdn))
 							{
 								//Create Subscription
-								var subs = Data.DataAccess.CreateSubscription(419, msisdn, 0, Data.Enums.SubscriptionType.Undefined, Data.Enums.SubscriptionMethod.Portal, Data.Enums.SubscriptionStatus.PendingOnDispatch, DateTime.Now, uid);
+								var subs = Data.DataAccess.CreateSubscription(419, msisdn, 0, Data.Enums.SubscriptionType.NotDefined, Data.Enums.SubscriptionMethod.Portal, Data.Enums.SubscriptionStatus.PendingOnDispatch, DateTime.Now, uid);
 
 								//Get Price
 								var subsPrice = Data.DataAccess.GetSubscriptionPrice(419, (int)subs.SubspType, subs.Msisdn, false, false);

@@ -91,11 +91,11 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
                 switch (DataAccess.GetTransactionType(sms.TransactionID.Value))
                 {
-                        case TransactionType.Subscribe:
+                        case TransactionType.Subscription:
                         Log.Debug("Activating subscription");
                         ActivateSubscription(sms.TransactionID.Value, status);
                         break;
-                        case TransactionType.Download:
+                        case TransactionType.ContentDownload:
                         UpdateTransaction(sms.TransactionID.Value);
                         break;
                         default:
@@ -153,9 +153,9 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 portalId,
                 msisdn,
                 DateTime.Now,
-                SubscriptionMethod.WAP,
+                SubscriptionMethod.Wap,
                 null,
-                HardCodedChargingCode.No,
+                HardCodedChargingCode.None,
                 subscriptionType,
                 "");
 
@@ -168,8 +168,8 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 portalId,
                 msisdn,
                 DateTime.Now,
-                SubscriptionDeletedMethod.WAP,
-                HardCodedChargingCode.No);
+                SubscriptionDeletedMethod.Portal,
+                HardCodedChargingCode.None);
 
             switch (result)
             {
@@ -260,7 +260,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             }
 
             var w = WorkflowFactory.Create(portal);
-            w.PurchaseGameMachine.Purchase(contentId, msisdn, handset, handsetGameMap.ID, Request.UserHostAddress, true, HardCodedChargingCode.No);
+            w.PurchaseGameMachine.Purchase(contentId, msisdn, handset, handsetGameMap.ID, Request.UserHostAddress, true, HardCodedChargingCode.None);
 
             return Content("OK");
         }
@@ -326,14 +326,14 @@ namespace TalvoLio.Web.Rest.Controllers.External
             {
                 case "1":
                 case "XL":
-                    return SubscriptionType.Weekly_100;
+                    return SubscriptionType.XL;
 
                 case "2":
                 case "SI":
-                    return SubscriptionType.Weekly_101;
+                    return SubscriptionType.Indosat;
 
                 default:
-                    return SubscriptionType.Weekly_101;
+                    return SubscriptionType.Indosat;
             }
         }
 

@@ -81,7 +81,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                         Log.Debug("Activating subscription");
                         ActivateSubscription(sms.TransactionID.Value, carrier);
                         break;
-                    case TransactionType.Download:
+                    case TransactionType.ContentDownload:
                         UpdateTransaction(sms.TransactionID.Value);
                         break;
                     default:
@@ -108,14 +108,14 @@ namespace TalvoLio.Web.Rest.Controllers.External
         {
             var subscriptionType = getSubscriptionType(carrier);
             SubscribePortal.SubscribeUser(portalId, msisdn, DateTime.Now, SubscriptionMethod.User, null,
-                HardCodedChargingCode.No, subscriptionType, "");
+                HardCodedChargingCode.None, subscriptionType, "");
             return Content("OK");
         }
 
         private ActionResult CancelSubscription(int portalId, string msisdn)
         {
             UnsubscribeResult unsubscribeResult = SubscribePortal.UnSubscribe(portalId, msisdn, DateTime.Now,
-                SubscriptionDeletedMethod.User, HardCodedChargingCode.No);
+                SubscriptionDeletedMethod.User, HardCodedChargingCode.None);
             switch (unsubscribeResult)
             {
                 case UnsubscribeResult.Success:
@@ -192,7 +192,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 return Content("Handset not supported");
             }
             IWorkflow workflow = WorkflowFactory.Create(portal);
-            workflow.PurchaseGameMachine.Purchase(gameId, msisdn, handset, gameHandsetMap.ID, Request.UserHostAddress, true, HardCodedChargingCode.No);
+            workflow.PurchaseGameMachine.Purchase(gameId, msisdn, handset, gameHandsetMap.ID, Request.UserHostAddress, true, HardCodedChargingCode.None);
             return Content("OK");
         }
 

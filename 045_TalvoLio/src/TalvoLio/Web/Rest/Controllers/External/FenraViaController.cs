@@ -34,7 +34,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
 			try
 			{
-				SubscribePortal.SubscribeUser(portalId, msisdn, DateTime.Now, SubscriptionMethod.ActiveSMS, carrier, HardCodedChargingCode.Charged, SubscriptionType.DailyCharging, "");
+				SubscribePortal.SubscribeUser(portalId, msisdn, DateTime.Now, SubscriptionMethod.ShortCodeSms, carrier, HardCodedChargingCode.Success, SubscriptionType.DailyMicroCharge, "");
 			}
 			catch (Exception e)
 			{
@@ -52,7 +52,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
 			Log.DebugFormat("Unsubscribe request received [msisdn:{0}, service:{1}, provider:{2}]", msisdn, serviceId, carrier);
 			int portalId = Convert.ToInt32(WebConfigurationManager.AppSettings["PortalId"]);
-			UnsubscribeResult unsubscribeResult = SubscribePortal.UnSubscribe(portalId, msisdn, DateTime.Now, SubscriptionDeletedMethod.ActiveSMS, HardCodedChargingCode.Charged);
+			UnsubscribeResult unsubscribeResult = SubscribePortal.UnSubscribe(portalId, msisdn, DateTime.Now, SubscriptionDeletedMethod.MOMessage, HardCodedChargingCode.Success);
 
 			switch (unsubscribeResult)
 			{
@@ -87,7 +87,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 			if (mo.IsValid)
 			{
 				var portalId = Convert.ToInt32(WebConfigurationManager.AppSettings["PortalId"]);
-				SubscribePortal.SubscribeUser(portalId, mo.Msisdn, DateTime.Now, SubscriptionMethod.ActiveSMS, mo.Carrier, HardCodedChargingCode.Charged, SubscriptionType.DailyCharging, "");
+				SubscribePortal.SubscribeUser(portalId, mo.Msisdn, DateTime.Now, SubscriptionMethod.ShortCodeSms, mo.Carrier, HardCodedChargingCode.Success, SubscriptionType.DailyMicroCharge, "");
 			}
 
 			XElement response = new XElement("message", new XElement("status", "0"));
@@ -287,7 +287,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 				SubscriptionMethod.ReceiveDeliveryNotification, 
 				"SI", 
 				HardCodedChargingCode.Free, 
-				SubscriptionType.DailyCharging,
+				SubscriptionType.DailyMicroCharge,
 				"");
 		}
 		
@@ -343,7 +343,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 			if (subscription == null)
 				return;
 
-			SubscribePortal.UnSubscribe(portalId, msisdn, DateTime.Now, SubscriptionDeletedMethod.DeliveryNotificationStatusNotOk, HardCodedChargingCode.Charged);
+			SubscribePortal.UnSubscribe(portalId, msisdn, DateTime.Now, SubscriptionDeletedMethod.DeliveryNotificationStatusNotOk, HardCodedChargingCode.Success);
 			Log.Debug("Subscription deleted");
 		}
 

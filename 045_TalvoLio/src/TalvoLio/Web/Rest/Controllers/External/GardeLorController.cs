@@ -179,7 +179,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             {
                 Log.ErrorFormat("Purchase failed [msisdn:{0}, status:{1}, correlationId:{2}", msisdn, status,
                     correlationId);
-                return RedirectToRoute("Error", new {code = ErrorCode.UnknownError});
+                return RedirectToRoute("Error", new {code = ErrorCode.UndefinedError});
             }
 
             var transactionId = Convert.ToInt32(correlationId);
@@ -187,7 +187,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             if (transaction == null)
             {
                 Log.ErrorFormat("PreDownloadOrder not found [Msisdn: {0}, TransactionId:{1}]", msisdn, transactionId);
-                return RedirectToRoute("Error", new {code = ErrorCode.UnknownError});
+                return RedirectToRoute("Error", new {code = ErrorCode.UndefinedError});
             }
 
             transaction.IsPaid = true;
@@ -381,7 +381,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 portalId,
                 msisdn,
                 DateTime.Now,
-                SubscriptionDeletedMethod.DSP,
+                SubscriptionDeletedMethod.DeletedByTelco,
                 default(HardCodedChargingCode));
             return RedirectToAction("UnsubscribeThankYouPage", "MyAccount");
         }
@@ -414,7 +414,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 portalid,
                 msisdn,
                 DateTime.Now,
-                SubscriptionDeletedMethod.SMS,
+                SubscriptionDeletedMethod.MOMessage,
                 default(HardCodedChargingCode));
             Log.DebugFormat("MO received: [result: {0}]", result);
             switch (result)

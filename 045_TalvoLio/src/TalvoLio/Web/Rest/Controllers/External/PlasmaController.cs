@@ -66,7 +66,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
             try
             {
-                SubscribePortal.SubscribeUser(portalId, msisdn, DateTime.Now, SubscriptionMethod.WAP, provider);
+                SubscribePortal.SubscribeUser(portalId, msisdn, DateTime.Now, SubscriptionMethod.Wap, provider);
             }
             catch (Exception e)
             {
@@ -88,7 +88,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
             int portalId = Convert.ToInt32(WebConfigurationManager.AppSettings["PortalId"]);
             UnsubscribeResult status = SubscribePortal.UnSubscribe(portalId, msisdn, DateTime.Now,
-                SubscriptionDeletedMethod.WAP);
+                SubscriptionDeletedMethod.Portal);
 
             switch (status)
             {
@@ -490,7 +490,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 PortalId = portalId,
                 Remarks = partner
             };
-            int trackingId = DataAccess.LogTracking(trackingData, ActionTrackingType.WAP);
+            int trackingId = DataAccess.LogTracking(trackingData, ActionTrackingType.Landing);
 
             const string notificationLink = "http://203.0.113.20:11001/notify.php";
             var parameters = new NameValueCollection

@@ -74,7 +74,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 return RedirectToAction("Buy", "Purchase", new { contentId = order.ContentID, downloadReturn = true });
             }
 
-            return RedirectToRoute("Error", new { code = ErrorCode.ChargingFailed });
+            return RedirectToRoute("Error", new { code = ErrorCode.PaymentTransactionFailedDefaultError });
         }
 
         public ActionResult Notify(string msisdn, string transactionID, string serviceID, string status, string reason)

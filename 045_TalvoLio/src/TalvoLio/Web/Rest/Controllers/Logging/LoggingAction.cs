@@ -205,7 +205,7 @@ namespace TalvoLio.Web.Rest.Controllers.Logging
             Log.DebugFormat("Save Tracking In DB And Update Session [{0}] [{1}]", tracking.Msisdn, ActionTrackingStatus);
             tracking.Id = DataAccess.LogTracking(tracking, ActionTrackingStatus);
             touchPortalSession.Tracking.SetTracked(ActionTrackingStatus, true);
-            touchPortalSession.Tracking.ActionTracking = ActionTrackingStatus == ActionTrackingType.Wap ? tracking : null;
+            touchPortalSession.Tracking.ActionTracking = ActionTrackingStatus == ActionTrackingType.Landing ? tracking : null;
         }
     }
 }

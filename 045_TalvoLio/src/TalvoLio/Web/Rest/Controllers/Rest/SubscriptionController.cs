@@ -64,7 +64,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
                         Log.InfoFormat("msisdn[{0}] urlRequest[{1}]", uid, urlRequest);
                         return Request.CreateResponse(HttpStatusCode.OK, new {PortalId, urlRequest});
                     }
-                    var subscribeResult1 = SubscribePortal.SubscribeUser(PortalId, uid, DateTime.Now, SubscriptionMethod.ChargingOnDemand, "");
+                    var subscribeResult1 = SubscribePortal.SubscribeUser(PortalId, uid, DateTime.Now, SubscriptionMethod.Wap, "");
                     Log.DebugFormat("Subscribe result {0} [ Portal:{1} Msisdn:{2} ]", subscribeResult1.Item1, PortalId, uid);
                     Log.Debug("Exiting SubscriptionController");
                     return ConvertSubscribeResult(subscribeResult1.Item1, uid, contentId, PortalId);
@@ -117,7 +117,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
                 uproConfirm.UproAddUserConfirmRequestInDb(portal, "REGISTER", "-1", 20000, cpCode, "Subcribe/Subscribe", Msisdn);
             }
 
-            var subscribeResult = SubscribePortal.SubscribeUser(PortalId, uid, DateTime.Now, SubscriptionMethod.ChargingOnDemand, "");
+            var subscribeResult = SubscribePortal.SubscribeUser(PortalId, uid, DateTime.Now, SubscriptionMethod.Wap, "");
             Log.DebugFormat("Subscribe result {0} [ Portal:{1} Msisdn:{2} ]", subscribeResult.Item1, PortalId, uid);
             Log.Debug("Exiting SubscriptionController");
             return ConvertSubscribeResult(subscribeResult.Item1, uid, contentId, PortalId);
@@ -174,7 +174,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
             }
 
             var workflow = WorkflowFactory.Create(portal);
-            var unSubscribeResult = workflow.SubscribePortalMachine.Unsubscribe(portal, uid, null, SubscriptionDeletedMethod.Wap, DateTime.Now);
+            var unSubscribeResult = workflow.SubscribePortalMachine.Unsubscribe(portal, uid, null, SubscriptionDeletedMethod.Portal, DateTime.Now);
             if (unSubscribeResult == UnsubscribeResult.GeneralError)
             {
                 return Request.CreateErrorResponse(HttpStatusCode.InternalServerError, "GeneralError");
@@ -289,7 +289,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
                     if (resultString == 0.ToString("G"))
                     {
                         var subscribeResult =
-                            SubscribePortal.SubscribeUser(PortalId, mobileNumber, confirmTime.Value, SubscriptionMethod.ChargingOnDemand, "");
+                            SubscribePortal.SubscribeUser(PortalId, mobileNumber, confirmTime.Value, SubscriptionMethod.Wap, "");
                         return ConvertSubscribeResult(subscribeResult.Item1, mobileNumber, contentId, PortalId);
                     }
                     if ((resultString == 401.ToString("G")))
