@@ -348,7 +348,8 @@ namespace TalvoLio.Workflow.Plasma
 
             var requestLinkId = DataAccess.LogTracking(tracking, ActionTrackingType.MobilePageView);
 
-            const string url = "http://203.0.113.10:11001/eigel.php";
+            // URL format - [RAK_PostbackEndpoint]?{query}, e.g. http://203.0.113.10:11001/eigel.php
+            var url = WebConfigurationManager.AppSettings["RAK_PostbackEndpoint"];
             var nvc = new NameValueCollection
             {
                 {"TRXID", requestLinkId + ""},

@@ -40,6 +40,14 @@ namespace TalvoLio.Workflow.Dummy {
 
 		#endregion
 		/// <summary>
+		/// Not reached: CanUseRedirectionToAuthenticate returns false, so callers never ask this
+		/// manager for redirection data (as in TalvoLio.Workflow.Default.AuthorizationManagerBase).
+		/// </summary>
+		public AuthorizationData GetAuthorizationData() {
+			throw new System.NotSupportedException();
+		}
+
+		/// <summary>
 		/// Always sends the caller to the site root, whatever the request holds.
 		/// </summary>
 		public string ProcessAuthorizationCompletedRequest(HttpContext context) {

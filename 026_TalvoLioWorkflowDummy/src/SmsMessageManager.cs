@@ -77,6 +77,10 @@ namespace TalvoLio.Workflow.Dummy {
 			return "Dummy Register message.";
 		}
 
+		public string GetWelcomeMessage( IWorkflowSetting portal, string msisdn, byte subscriptionType ) {
+			return "Dummy Welcome message.";
+		}
+
 		/// <summary>
 		/// The TAN code is never placed in the text, so it cannot be read from this notification.
 		/// </summary>

@@ -34,7 +34,7 @@ namespace TalvoLio.Workflow.QUARETRA.Plasma
         public override string GetRedirectUrl(ChargingAction action, IWorkflowSetting portal, string msisdn)
         {
             string imageUrl = "http://games.example/rest/gameimage/20809?key=Tall0";
-            Price price = DataAccess.GetSubscriptionPrice(_portal.ID, SubscriptionType.Subscription, msisdn, false, false);
+            Price price = DataAccess.GetSubscriptionPrice(_portal.ID, (int)SubscriptionType.Subscription, msisdn, false, false);
             string parameter = CreateParameters(portal.ShortCode, portal.SubscribeCommand, portal.Url, string.Empty, imageUrl, price.Amount.ToString("0"), portal.Title);
             string endpoint = ConfigurationManager.AppSettings["Plasma_SubscribeEndpoint"];
             string url = string.Format("{0}/?{1}", endpoint, parameter);

@@ -212,7 +212,7 @@ namespace TalvoLio.Workflow.Cydevo
             {
                 return string.Empty;
             }
-            MsisdnDetectionResponseCode responseCodeEnum = responseCodeValue.ParseEnum<MsisdnDetectionResponseCode>();
+            MsisdnDetectionResponseCode responseCodeEnum = MelveLioHelper.ParseEnum<MsisdnDetectionResponseCode>(responseCodeValue);
             if (responseCodeEnum == MsisdnDetectionResponseCode.NotFoundMsisdn)
             {
                 msisdnInBrowser = string.Empty;

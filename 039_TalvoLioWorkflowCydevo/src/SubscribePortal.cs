@@ -52,7 +52,7 @@ namespace TalvoLio.Workflow.Cydevo
                 // yields null and maps to Unknown, and Unknown is reported as a failed charge.
                 string isSuccessfullyCharged = (string)extraValuesXElem.Element("IsSuccessfullyCharged");
 
-                var chargedStatus = isSuccessfullyCharged == null ? ChargedStatus.Unknown : isSuccessfullyCharged.ParseEnum<ChargedStatus>();
+                var chargedStatus = isSuccessfullyCharged == null ? ChargedStatus.Unknown : MelveLioHelper.ParseEnum<ChargedStatus>(isSuccessfullyCharged);
 
                 // Only an explicit Yes produces ID "0"; Unknown and every other status produce
                 // "100000".

@@ -126,20 +126,17 @@ namespace TalvoLio.Service.GalviTo
                 msisdn,
                 DateTime.Now,
                 subscriptionMethod: SubscriptionMethod.Api,
-                subscriptionTid: "",
-                chargingCode: HardCodedChargingCode.Undefined,
-                subscriptionType: SubscriptionType.NotDefined);
+                telecomId: "",
+                hardCodedChargingCode: HardCodedChargingCode.Undefined,
+                forcedSubscriptionType: SubscriptionType.NotDefined);
 
             switch (result.Item1)
             {
-                case SubscribeResult.Success:
+                case SubscribeResult.SubscriptionCreated:
                     return SyncOrderRelationResponseCode.Success;
 
-                case SubscribeResult.AlreadyExisted:
+                case SubscribeResult.AlreadySubscribed:
                     return SyncOrderRelationResponseCode.SubscriptionFound;
-
-                case SubscribeResult.InvalidParamaters:
-                    return SyncOrderRelationResponseCode.BadRequest;
 
                 default:
                     return SyncOrderRelationResponseCode.InternalError;
@@ -158,14 +155,15 @@ namespace TalvoLio.Service.GalviTo
                                                      msisdn,
                                                      DateTime.Now,
                                                      subscriptionDeletedMethod: SubscriptionDeletedMethod.Api,
-                                                     chargingCode: HardCodedChargingCode.Undefined);
+                                                     hardCodedChargingCode: HardCodedChargingCode.Undefined);
 
             switch (result)
             {
-                case UnsubscribeResult.Success:
+                case UnsubscribeResult.UnsubscribedSuccessfully:
+                case UnsubscribeResult.UnsubscribedSuccessfullyButSmsNotReceived:
                     return SyncOrderRelationResponseCode.Success;
 
-                case UnsubscribeResult.NotExisted:
+                case UnsubscribeResult.UserIsNotASubscriber:
                     return SyncOrderRelationResponseCode.SubscriptionNotFound;
 
                 default:

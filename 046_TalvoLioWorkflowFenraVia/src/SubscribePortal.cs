@@ -65,8 +65,9 @@ namespace TalvoLio.Workflow.FenraVia
                 { "message", message },
             };
 
+            // URL format - [FenraVia_SendMtUrl]?{query}, e.g. http://pgw.example/sendmt
             var url = string.Format(
-                "http://pgw.example/sendmt?{0}",
+                "{0}?{1}", WebConfigurationManager.AppSettings["FenraVia_SendMtUrl"],
                 StringHelper.ToQueryString(parameters)
             );
 

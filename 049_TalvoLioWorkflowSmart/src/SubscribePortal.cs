@@ -28,7 +28,7 @@ namespace TalvoLio.Workflow.Smart
                 var sent = SmartSms.Subscribe(msisdn);
                 if (!sent)
                 {
-                    return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.ErrorFromSubscriptionService, null, DateTime.Now);
+                    return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.ChargingError, null, DateTime.Now);
                 }
             }
 
@@ -52,7 +52,7 @@ namespace TalvoLio.Workflow.Smart
             }
             
             log.Error("ExecuteSubscribeSpecificPart not successful");
-            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.NewSubscribePendingFirstChargeFailedForErrorFromSubscriptionService, subscription, null);
+            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.ChargingError, subscription, null);
         }
 
         public override void ExecuteUnSubscribeSpecificPart(IWorkflowSetting portal, string msisdn, Subscription subscription, SubscriptionDeletedMethod subscriptionDeletedMethod, ref XElement extraValuesXElem)
@@ -90,7 +90,7 @@ namespace TalvoLio.Workflow.Smart
             if(subscriptionType==SubscriptionType.DailyMicroCharge){
                 SaveInSubscriptionDeleted(transaction,subscriptionDate,subscriptionMethod);
 
-                return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.FirstChargeFailedForInsufficientBalance, null, null);
+                return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.BalanceNotEnoughPendingNotAllowed, null, null);
             }
 
             //Create pending sub
@@ -109,7 +109,7 @@ namespace TalvoLio.Workflow.Smart
                 bool subscriptionStateSucceed = microChargeResponse.ID == "0";
                 if (subscriptionStateSucceed)
                 {
-                    return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.NewSubscribeSuccessToChargeSucces, subscription, null);
+                    return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.SubscriptionCreated, subscription, null);
                 }
 
                 string urlSMSAlreadySent = "";
@@ -119,7 +119,7 @@ namespace TalvoLio.Workflow.Smart
             DataAccess.SubscribeToNewsletter(portal.ID, msisdn);
 
             //Send New subscription with charging failed
-            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.NewSubscribePendingFirstChargeFailedForInsufficientBalance, subscription, null);
+            return new Tuple<SubscribeResult, Subscription, DateTime?>(SubscribeResult.SubscriptionCreatedButBalanceNotEnough, subscription, null);
         }
 
         void SaveInSubscriptionDeleted(SubscriberTransaction transaction, DateTime subscriptionDate, SubscriptionMethod subscriptionMethod)
@@ -141,7 +141,7 @@ namespace TalvoLio.Workflow.Smart
             microChargePrice = subscriptionPrice;
             microChargePrice.Amount = subscriptionType == (byte)SubscriptionType.Weekly ? 10 : 5;
             
-            microSubscriberTransaction = DataAccess.CreateSubscriberTransaction(subscription, subscriptionPrice, (byte)MessageType.MicroCharge, "Try Micro Charge", portal.ID, subscriptionDate);
+            microSubscriberTransaction = DataAccess.CreateSubscriberTransaction(subscription, subscriptionPrice, (byte)SubscriberTransactionType.MicroCharge, "Try Micro Charge", portal.ID, subscriptionDate);
 
             var microChargeBeginMessage = smsMessageManager.GetSubscribeMessage(microChargePrice, portal, microSubscriberTransaction.Msisdn, subscriptionDate, subscriptionType);
             var microSmsAndChargingResponse = SaveSmsInDbAndSendMT(portal, ChargingAction.Charge, microChargeBeginMessage, microSubscriberTransaction.Msisdn, microChargePrice.Amount, extraValuesXElem, microSubscriberTransaction.TransactionID, "MT",  "30");

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Web;
 using TalvoLio.Data.Models;
 using TalvoLio.Helpers;
-using TalvoLio.Service.Sms.Norrodor;
+using TalvoLio.Service.Sms.Viettel;
 using log4net;
 using TalvoLio.Helpers.Cryptography;
 using Uri = System.Uri;
@@ -48,7 +48,7 @@ namespace TalvoLio.Workflow.Norrodor
                 return string.Empty;
             var privateKey = ConfigurationManager.AppSettings["Msisdn_RSAPublicKeyPath"];
             var decryptedMsisdn = SimpleRSA.Decrypt(encryptedMsisdn, privateKey);
-            var msisdn = NorrodorGetMsisdn.getMsisdnInString(decryptedMsisdn);
+            var msisdn = ViettelGetMsisdn.getMsisdnInString(decryptedMsisdn);
             Log.Debug("decryptedMsisdn: " + msisdn);
             return msisdn;
         }

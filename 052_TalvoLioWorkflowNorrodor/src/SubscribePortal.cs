@@ -13,7 +13,7 @@ using System.Web;
 using TalvoLio.Workflow.Common;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.Cryptography;
-using TalvoLio.Service.Sms.Norrodor;
+using TalvoLio.Service.Sms.Viettel;
 
 namespace TalvoLio.Workflow.Norrodor
 {
@@ -72,14 +72,14 @@ namespace TalvoLio.Workflow.Norrodor
             if (DataAccess.IsMsisdnBlocked(portalId, msisdn))
             {
                 log.DebugFormat("Try to restore subscription but Msisdn is banned [ Msisdn:{0} Portal:{1} ]", msisdn, portalId);
-                return RestoreSubscriptionResult.MsisdnBlocked;
+                return RestoreSubscriptionResult.MsisdnIsBanned;
             }
 
             var deletedSubscription = DataAccess.GetLastDeletedSubscription(msisdn, portalId);
             if (deletedSubscription == null)
             {
                 log.ErrorFormat("Try to restore subscription but deleted subscription not found.[ Msisdn:{0} Portal:{1}]", msisdn, portalId);
-                return RestoreSubscriptionResult.DeletedSubscriptionNotFound;
+                return RestoreSubscriptionResult.Failed;
             }
 
             var subscription = GetSubscription(msisdn, portalId, deletedSubscription);
@@ -99,7 +99,7 @@ namespace TalvoLio.Workflow.Norrodor
             transaction.SubscriptionID = subscription.ID;
             DataAccess.Update(transaction);
             log.InfoFormat("Subscription restored [Msisdn:{0} Portal:{1}]", msisdn, portalId);
-            return RestoreSubscriptionResult.Success;
+            return RestoreSubscriptionResult.SubscriptionRestored;
         }
         
         /// <summary>
@@ -139,7 +139,7 @@ namespace TalvoLio.Workflow.Norrodor
             if (DataAccess.IsMsisdnBlocked(portalId, msisdn))
             {
                 log.DebugFormat("Try to restore subscription but Msisdn is banned [ Msisdn:{0} Portal:{1} ]", msisdn, portalId);
-                return SubscribeResult.MsisdnBlocked;
+                return SubscribeResult.BlockedMsisdn;
             }
 
             // Any existing subscription, whatever its status, blocks a new sign-up.
@@ -147,7 +147,7 @@ namespace TalvoLio.Workflow.Norrodor
             if (subscription != null) //User has subscribed before
             {
                 log.DebugFormat("Subscription already exists - [Msisdn:{0}]", msisdn);
-                return SubscribeResult.MsisdnAlreadyExists;
+                return SubscribeResult.AlreadySubscribed;
             }
             
             var subscriptionType = DAPortal.GetNewSubscriberSubscriptionType(portalId, "", "");
@@ -177,7 +177,7 @@ namespace TalvoLio.Workflow.Norrodor
                 subscriberTransaction.Remarks = "First week free";
                 DataAccess.Update(subscriberTransaction);
                 DataAccess.SubscribeToNewsletter(portalId, msisdn);
-                return SubscribeResult.Success;
+                return SubscribeResult.SubscriptionCreated;
             }
             
             DataAccess.SubscriptionIndex_TryChargeIncrement(_portal.ID, msisdn);
@@ -187,7 +187,7 @@ namespace TalvoLio.Workflow.Norrodor
             subscriberTransaction.SubscriptionID = subscription.ID;
             DataAccess.Update(subscriberTransaction);
             DataAccess.SubscribeToNewsletter(portalId, msisdn);
-            return SubscribeResult.SucessButSmsNotSent;
+            return SubscribeResult.PendingSubscriptionCreated;
         }
 
         private Subscription CreatePaidSubscription(int portalId, string msisdn, bool firstWeekFree, SubscriptionType subscriptionType, 

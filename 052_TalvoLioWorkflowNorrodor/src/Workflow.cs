@@ -5,7 +5,7 @@ namespace TalvoLio.Workflow.Norrodor
     using TalvoLio.Data.Models;
 
     using Default = TalvoLio.Workflow.Default;
-    using TalvoLio.Service.Sms.Norrodor;
+    using TalvoLio.Service.Sms.Viettel;
 
     /// <summary>
     /// Carrier workflow that keeps the default workflow's behaviour and only swaps in the default

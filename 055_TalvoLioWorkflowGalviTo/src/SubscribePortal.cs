@@ -15,6 +15,8 @@ using TalvoLio.Workflow.Enum;
 using log4net;
 using System.Web;
 using System.Web.Configuration;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 namespace TalvoLio.Workflow.GalviTo
 {
@@ -150,12 +152,12 @@ namespace TalvoLio.Workflow.GalviTo
 
             if (!isRequestSent)
             {
-                return RedirectResult.ServerMessageInvalid;
+                return RedirectResult.Ignored;
             }
             Log.DebugFormat("Processing data from Cydevo [Msisdn:{0} Result:{1}]", msisdn, result);
             if (!VerifySecureCode(secureCode, requestId, time))
             {
-                return RedirectResult.Fail;
+                return RedirectResult.Failed;
             }
             UpdateRedirectionResult(requestId, result);
             switch (result)
@@ -163,13 +165,13 @@ namespace TalvoLio.Workflow.GalviTo
                 case RedirectResponseCode.PackageExist:
                 case RedirectResponseCode.Failed:
                 case RedirectResponseCode.PackageNotExist:
-                    return RedirectResult.Fail;
+                    return RedirectResult.Failed;
                 case RedirectResponseCode.UnsubscribeSuccess:
-                    return RedirectResult.UnSub;
+                    return RedirectResult.UnsubscribeSuccess;
                 case RedirectResponseCode.SubscribeSuccess:
-                    return RedirectResult.Sub;
+                    return RedirectResult.SubscribeSuccess;
             }
-            return RedirectResult.Fail;
+            return RedirectResult.Failed;
         }
 
         private static void SaveRedirectionStatus(string cpCode, string requestId, string action, int portalId, string msisdn, DateTime requestTime)

@@ -1,7 +1,6 @@
 using log4net;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
-using TalvoLio.Data.Views;
 using TalvoLio.Data.Ping;
 
 namespace TalvoLio.Workflow.GalviTo

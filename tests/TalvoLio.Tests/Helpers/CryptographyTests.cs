@@ -17,7 +17,7 @@ namespace TalvoLio.Tests.Helpers
     public class CryptographyTests
     {
         private static readonly string KeyFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "talvolio-crypto-" + Guid.NewGuid().ToString("N"))).FullName;
-        private static readonly RSACryptoServiceProvider Rsa = new RSACryptoServiceProvider(1024) { PersistKeyInCsp = false };
+        private static readonly RSACryptoServiceProvider Rsa = new RSACryptoServiceProvider(2048) { PersistKeyInCsp = false };
         private static readonly string PublicKeyPath = WriteKey("pub.xml", Rsa.ToXmlString(false));
         private static readonly string PrivateKeyPath = WriteKey("priv.xml", Rsa.ToXmlString(true));
         // TripleDESKeyPath file: 48 hex digits of key, then 16 of IV.

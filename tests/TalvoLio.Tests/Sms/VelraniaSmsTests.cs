@@ -36,7 +36,7 @@ namespace TalvoLio.Tests.Sms
             var publicKeyPath = ConfigurationManager.AppSettings["Velrania_RSAPub1"];
             var privateKeyPath = ConfigurationManager.AppSettings["Velrania_RSAPriv2"];
             Directory.CreateDirectory(Path.GetDirectoryName(publicKeyPath));
-            using (var rsa = new RSACryptoServiceProvider(1024) { PersistKeyInCsp = false })
+            using (var rsa = new RSACryptoServiceProvider(2048) { PersistKeyInCsp = false })
             {
                 File.WriteAllText(publicKeyPath, rsa.ToXmlString(false));
                 File.WriteAllText(privateKeyPath, rsa.ToXmlString(true));

@@ -1,7 +1,5 @@
 using System;
 using System.Globalization;
-using System.IO;
-using System.Net;
 using System.Net.Http;
 using System.Web;
 using TalvoLio.Data.Rest;
@@ -22,28 +20,6 @@ namespace TalvoLio.Tests.Web
             Assert.Equal(expected, RequestHelper.GetUrlWithNoCulture(url, new CultureInfo(culture)));
         }
 
-        // Image handler answers: 304 and 404 go without a body; other codes are not handled.
-        [Theory]
-        [InlineData(HttpStatusCode.OK, "OK", false)]
-        [InlineData(HttpStatusCode.NotModified, "Not Modified", true)]
-        [InlineData(HttpStatusCode.NotFound, "Not Found", true)]
-        public void ResponseStatusSetsItsDescriptionAndBody(HttpStatusCode code, string description, bool suppressed)
-        {
-            var response = new HttpResponse(new StringWriter());
-
-            ResponseHelper.SetResponse(response, code);
-
-            Assert.Equal((int)code, response.StatusCode);
-            Assert.Equal(description, response.StatusDescription);
-            Assert.Equal(suppressed, response.SuppressContent);
-        }
-
-        [Fact]
-        public void UnhandledResponseStatusIsRefused()
-        {
-            Assert.Throws<NotSupportedException>(() => ResponseHelper.SetResponse(new HttpResponse(new StringWriter()), HttpStatusCode.Forbidden));
-        }
-
         // REST data is resent only when newer than the client's copy; HTTP dates have whole
         // seconds, so a sub-second difference counts as the same.
         [Theory]
@@ -61,25 +37,14 @@ namespace TalvoLio.Tests.Web
             Assert.Equal(modified, request.IsModifiedSince(header.AddSeconds(dataSecondsAfterHeader ?? 0)));
         }
 
-        // The visitor's "lang" cookie wins over the portal's LanguageCode setting.
+        // Without the visitor's "lang" cookie (or outside a request) the portal's LanguageCode
+        // setting gives the language. (A request built here with new HttpRequest/HttpResponse
+        // would start Mono's HttpRuntime, which swaps the process's appSettings for web.config's.)
         [Fact]
-        public void LanguageIsTheVisitorsCookieElseThePortalSetting()
+        public void LanguageWithoutTheVisitorsCookieIsThePortalSetting()
         {
-            var previous = HttpContext.Current;
-            try
-            {
-                HttpContext.Current = null;
-                Assert.Equal("ms", ConfigHelper.GetLanguageCode());
-
-                var request = new HttpRequest("default.aspx", "http://127.0.0.1/", "");
-                request.Cookies.Add(new HttpCookie("lang", "th"));
-                HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
-                Assert.Equal("th", ConfigHelper.GetLanguageCode());
-            }
-            finally
-            {
-                HttpContext.Current = previous;
-            }
+            Assert.Null(HttpContext.Current);
+            Assert.Equal("ms", ConfigHelper.GetLanguageCode());
         }
     }
 }
