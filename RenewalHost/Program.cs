@@ -2,11 +2,9 @@ using System;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Threading;
-using System.Threading.Tasks;
 using log4net;
 using Quartz;
 using Quartz.Impl;
-using Quartz.Listener;
 using TalvoLio.Service.SubscriptionRenewal;
 
 namespace TalvoLio.RenewalHost
@@ -36,7 +34,6 @@ namespace TalvoLio.RenewalHost
                 .WithCronSchedule(ConfigurationManager.AppSettings["RenewalCron"]).Build();
 
             var scheduler = new StdSchedulerFactory().GetScheduler().GetAwaiter().GetResult();
-            scheduler.ListenerManager.AddJobListener(new JobResultLogger());
             scheduler.ScheduleJob(job, cronTrigger).GetAwaiter().GetResult();
             if (bool.Parse(ConfigurationManager.AppSettings["RenewalRunAtStart"] ?? "true"))
                 scheduler.ScheduleJob(TriggerBuilder.Create().WithIdentity("SubscriptionRenewalAtStart").ForJob(job).StartNow().Build()).GetAwaiter().GetResult();
@@ -51,24 +48,6 @@ namespace TalvoLio.RenewalHost
             stop.WaitOne();
             log.Info("Stopping the renewal scheduler (waits for a running job).");
             scheduler.Shutdown(true).GetAwaiter().GetResult();
-        }
-
-        /// <summary>
-        /// Logs how each run ended; Quartz itself logs nothing unless given a logger factory, and the
-        /// job lets its exceptions reach Quartz.
-        /// </summary>
-        private class JobResultLogger : JobListenerSupport
-        {
-            public override string Name => "JobResultLogger";
-
-            public override Task JobWasExecuted(IJobExecutionContext context, JobExecutionException jobException, CancellationToken cancellationToken = default(CancellationToken))
-            {
-                if (jobException != null)
-                    log.Error(string.Format("Job [{0}] failed.", context.JobDetail.Key.Name), jobException.InnerException ?? jobException);
-                else
-                    log.InfoFormat("Job [{0}] ended after {1}.", context.JobDetail.Key.Name, context.JobRunTime);
-                return Task.CompletedTask;
-            }
         }
     }
 }

@@ -4,6 +4,8 @@ using TalvoLio.Data.Enums;
 using TalvoLio.Data.Ping;
 using TalvoLio.PaymentGateway.Data;
 using Subscription = TalvoLio.Data.Ping.Subscription;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using TelcoHelper = TalvoLio.Core.TelcoHelper;
 using TalvoLio.Service.Charging.Specific.WapCharging.Rennobex;
 using TalvoLio.Workflow.Default;
 using log4net;

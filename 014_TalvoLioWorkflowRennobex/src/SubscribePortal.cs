@@ -3,6 +3,8 @@ using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Service.Charging.Specific.WapCharging.Rennobex;
 using TalvoLio.Workflow.Default;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 using log4net;
 using System;
 using System.Xml.Linq;

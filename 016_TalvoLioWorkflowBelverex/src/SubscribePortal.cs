@@ -13,6 +13,8 @@ using TalvoLio.Data;
 using TalvoLio.Web.Helpers;
 using TalvoLio.Workflow.Default;
 using Subscription = TalvoLio.Data.Ping.Subscription;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 using System.Web.Configuration;
 
 namespace TalvoLio.Workflow.Belverex

@@ -11,6 +11,8 @@ using TalvoLio.Workflow;
 using TalvoLio.Workflow.Evnezo;
 using log4net;
 using System.Web.Configuration;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 namespace TalvoLio.Workflow.Evnezo
 {

@@ -28,6 +28,10 @@ namespace TalvoLio.Workflow.SYSALIX.GardeLor
             return "";
         }
 
+        public void VerifySubscription(string msisdn)
+        {
+        }
+
         public bool CanUseRedirectionToAuthenticate()
         {
             return true;

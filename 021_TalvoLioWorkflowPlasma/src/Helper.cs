@@ -10,6 +10,8 @@ using TalvoLio.Data;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
+using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.SP;
 using TalvoLio.Service.Charging;
@@ -490,7 +492,7 @@ namespace TalvoLio.Workflow.Plasma
         private static void SubscribeUser(PortalExtended portal, RegisterResult data, DateTime time, string referrer)
         {
             log.DebugFormat("Subscribing user [msisdn:{0}]", data.msisdn);
-            Default.SubscribePortal.SubscribeUser(portal.ID, data.msisdn, time, SubscriptionMethod.PARTNER_INITIATE, data.type, sms: "");
+            Default.SubscribePortal.SubscribeUser(portal.ID, data.msisdn, time, SubscriptionMethod.PARTNER_INITIATE, data.type, presetResponseMessage: "");
 
             if (referrer != null && referrer.Equals("adya"))
             {

@@ -170,7 +170,7 @@ namespace TalvoLio.Workflow.Plasma
             nvcSdk.Add("trans_id", parametersList["transactionId"]);
             var sdkQueryString = StringHelper.ToQueryString(nvcSdk);
             var tempHash = sdkQueryString.Replace("&", "") + System.Configuration.ConfigurationManager.AppSettings["SignKey"];
-            var hashed = EncryptionHelper.ToHex(EncryptionHelper.ComputeHashMD5(tempHash));
+            var hashed = EncryptionHelper.ToHex(EncryptionHelper.ComputeHashMD5(tempHash), false);
             sdkQueryString += "&sign=" + hashed;
             return sdkQueryString;
         }

@@ -42,7 +42,7 @@ namespace TalvoLio.Workflow.Plasma
         {
             //sign	MD5(secretKey)
             var secretKey = ConfigurationManager.AppSettings["SignKey"];
-            return EncryptionHelper.ToHex(EncryptionHelper.ComputeHashMD5(secretKey));
+            return EncryptionHelper.ToHex(EncryptionHelper.ComputeHashMD5(secretKey), false);
         }
     }
 }

@@ -5,6 +5,8 @@ namespace TalvoLio.Workflow.QUARETRA.Plasma
     using Data.Enums;
     using Data.Models;
     using Data.Ping;
+    using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+    using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
     using Helpers;
     using log4net;
     using System;

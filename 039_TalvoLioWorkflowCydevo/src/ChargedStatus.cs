@@ -1,11 +1,11 @@
-// Stand-in: ChargedStatus (imported from TalvoLio.Service.Sms.MO, not in the first commit). Whether
-// the carrier already charged the subscriber for an SMS (MO) subscription, as the MO side writes it,
-// by name, in the extra values element "IsSuccessfullyCharged"; SubscribePortal reads it back with
-// ParseEnum. Unknown stands for a missing element. It is kept in this part's own namespace: the MO
-// receiver 010 has a static class TalvoLio.Service.Sms.MO, which a namespace of that name would clash with.
-namespace TalvoLio.Workflow.Cydevo
+// Stand-in: ChargedStatus of TalvoLio.Service.Sms.MO (not in the first commit). Whether the carrier
+// already charged the subscriber for an SMS (MO) subscription, as the MO side writes it, by name, in
+// the extra values element "IsSuccessfullyCharged"; SubscribePortal reads it back with ParseEnum and
+// takes a missing element as Unknown. Note: the MO receiver 010 has a static class named
+// TalvoLio.Service.Sms.MO; a project that references both and names TalvoLio.Service.Sms.MO gets CS0434.
+namespace TalvoLio.Service.Sms.MO
 {
-    internal enum ChargedStatus
+    public enum ChargedStatus
     {
         Unknown,
         Yes,

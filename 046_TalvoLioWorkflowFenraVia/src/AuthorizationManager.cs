@@ -12,6 +12,7 @@ using System.IO;
 using TalvoLio.Data.Ping;
 using System.Text;
 using TalvoLio.Data.Enums;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 using TalvoLio.Workflow.Default;
 
 namespace TalvoLio.Workflow.FenraVia
@@ -108,13 +109,13 @@ namespace TalvoLio.Workflow.FenraVia
                 return;
             }
 
-            if (subscription.Status == DAPortal.Status.Active)
+            if (subscription.Status == (byte)SubscriptionStatus.Active)
             {
                 return;
             }
 
             subscription.LastUpdate = DateTime.Now;
-            subscription.Status = DAPortal.Status.Active;
+            subscription.Status = (byte)SubscriptionStatus.Active;
             subscription.ExpiryDate = lastCharging.AddDays(3);
             DataAccess.Update(subscription);
         }
@@ -134,7 +135,7 @@ namespace TalvoLio.Workflow.FenraVia
             }
 
             subscription.LastUpdate = DateTime.Now;
-            subscription.Status = DAPortal.Status.Suspended;
+            subscription.Status = (byte)SubscriptionStatus.Suspended;
 
             DataAccess.Update(subscription);
         }

@@ -4,6 +4,7 @@ namespace TalvoLio.Workflow.Smart
     using TalvoLio.Data.Models;
     using TalvoLio.Data.Ping;
     using TalvoLio.Data.Enums;
+    using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
     using System;
     using System.Linq;
     using System.Reflection;

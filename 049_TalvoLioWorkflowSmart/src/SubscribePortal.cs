@@ -5,6 +5,9 @@ namespace TalvoLio.Workflow.Smart
     using TalvoLio.Data.Enums;
     using TalvoLio.Data.Models;
     using TalvoLio.Data.Ping;
+    using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+    using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+    using MessageType = TalvoLio.Data.Enums.SubscriberTransactionType;
     using System;
     using System.Xml.Linq;
     using TalvoLio.Service.Charging.Smart;
@@ -141,7 +144,7 @@ namespace TalvoLio.Workflow.Smart
             microChargePrice = subscriptionPrice;
             microChargePrice.Amount = subscriptionType == (byte)SubscriptionType.Weekly ? 10 : 5;
             
-            microSubscriberTransaction = DataAccess.CreateSubscriberTransaction(subscription, subscriptionPrice, (byte)SubscriberTransactionType.MicroCharge, "Try Micro Charge", portal.ID, subscriptionDate);
+            microSubscriberTransaction = DataAccess.CreateSubscriberTransaction(subscription, subscriptionPrice, (byte)MessageType.MicroCharge, "Try Micro Charge", portal.ID, subscriptionDate);
 
             var microChargeBeginMessage = smsMessageManager.GetSubscribeMessage(microChargePrice, portal, microSubscriberTransaction.Msisdn, subscriptionDate, subscriptionType);
             var microSmsAndChargingResponse = SaveSmsInDbAndSendMT(portal, ChargingAction.Charge, microChargeBeginMessage, microSubscriberTransaction.Msisdn, microChargePrice.Amount, extraValuesXElem, microSubscriberTransaction.TransactionID, "MT",  "30");
@@ -172,6 +175,19 @@ namespace TalvoLio.Workflow.Smart
             }
             
             DataAccess.Update(microSubscriberTransaction);
+        }
+
+        /// <summary>
+        /// Sends the subscriber of the transaction the given message, pointing to the portal: saved in
+        /// the database, then sent free of charge as the default no-credit SMS is. Tells the portal
+        /// address and whether the message went through.
+        /// </summary>
+        void SaveAndRedirectTransactionToPortal(SubscriberTransaction transaction, IWorkflowSetting portal, string message, out string urlSMSAlreadySent, out bool redirectSucces)
+        {
+            log.DebugFormat("SaveAndRedirectTransactionToPortal [{0}]", transaction.Msisdn);
+            var result = SaveSmsInDbAndSendMT(portal, ChargingAction.SendFreeMessage, message, transaction.Msisdn, 0, null, transaction.TransactionID, "FTEU", portal.NotificationServiceKeyword);
+            urlSMSAlreadySent = portal.Url;
+            redirectSucces = result.Item1.ID == "0";
         }
     }
 }

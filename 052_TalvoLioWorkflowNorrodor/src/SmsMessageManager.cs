@@ -2,6 +2,7 @@ using System;
 
 using TalvoLio.Workflow.Default;
 using TalvoLio.Data;
+using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 
 namespace TalvoLio.Workflow.Norrodor

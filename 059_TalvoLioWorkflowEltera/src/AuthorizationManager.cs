@@ -49,7 +49,8 @@ namespace TalvoLio.Workflow.Eltera
 
 			// The session ID is passed through the redirect so the callback can be linked to its
 			// tracking row.
-			string url = String.Format("http://auth-redirect.example/ElteraRedirector/default.ashx?appId={0}&ref={1}&sessionId={2}", appId, landingPage, session.ID);
+			// URL format - [Eltera_RedirectorUrl]?appId=..., e.g. http://auth-redirect.example/ElteraRedirector/default.ashx
+			string url = String.Format("{0}?appId={1}&ref={2}&sessionId={3}", ConfigurationManager.AppSettings["Eltera_RedirectorUrl"], appId, landingPage, session.ID);
 
             log.InfoFormat("GetAuthorizationData url [{0}] {1}", url, RequestHelper.GetUAandIP());
 

@@ -7,6 +7,9 @@ using TalvoLio.Data.Ping;
 using TalvoLio.Service.Charging.Eltera;
 using TalvoLio.Workflow.Default;
 using log4net;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Workflow.Eltera
 {
@@ -21,7 +24,7 @@ namespace TalvoLio.Workflow.Eltera
 		public override Tuple<SubscribeResult, Subscription, DateTime?> ExecuteSubscribeSpecificPart(IWorkflowSetting portal, string msisdn, Subscription subscription, SubscriptionMethod method)
 		{
 			//Subscribe with unsubscribe
-			Charger.MiaSubscriptionStatus MIASubscriptionStatus = Charger.GetMIASubscriptionStatus(_portal, msisdn);
+			Charger.MiaSubscriptionStatus MIASubscriptionStatus = Charger.GetMIASubscriptionStatus(_portal, msisdn, 0);
 			// Any carrier status other than NotSubscribed means the carrier still holds a
 			// subscription that the local store does not, so it is cancelled at the carrier before
 			// the base class subscribes the user again.
@@ -51,12 +54,12 @@ namespace TalvoLio.Workflow.Eltera
 
 			log.DebugFormat("Workflow: Unsubscribe [{0}]", msisdn);
 
-			Charger.MiaSubscriptionStatus MIASubscriptionStatus = Charger.GetMIASubscriptionStatus(portal, msisdn);
+			Charger.MiaSubscriptionStatus MIASubscriptionStatus = Charger.GetMIASubscriptionStatus(portal, msisdn, 0);
 			Subscription subscription = DataAccess.GetSubscription(portal.ID, msisdn);
 
 			//Return when not subscribed in bradedor
 			if (IsNotSubscribed(subscription, MIASubscriptionStatus, msisdn))
-				return UnsubscribeResult.NotSubscribed;
+				return UnsubscribeResult.UserIsNotASubscriber;
 
 			var transaction = CreateUnsubscribeTransaction(portal, subscription, msisdn);
 			DataAccess.Add(transaction);
@@ -79,7 +82,7 @@ namespace TalvoLio.Workflow.Eltera
 
 			log.Debug("Workflow Unsubscribe before return UnsubscribedSuccessfully");
 
-			return UnsubscribeResult.UnsubscribedSuccessfuly;
+			return UnsubscribeResult.UnsubscribedSuccessfully;
 		}
 
 		public override Tuple<ResubscribeResult, Subscription, DateTime?> Resubscribe(string msisdn, ISmsMessageManager smsMessageManager, bool desactivateForbidUnsubscribeResubscribeWithinAWeek, SubscriptionType subscriptionType, SubscriptionMethod subscriptionMethod, XElement extraValuesXElem, DateTime subscriptionDate)
@@ -93,16 +96,16 @@ namespace TalvoLio.Workflow.Eltera
 			if (subscription == null || subscription.Status == (byte)SubscriptionStatus.Active || subscription.Status == (byte)SubscriptionStatus.Grace) //Not subscribe or already subscribe Cannot resubscribed!
 			{
 				log.DebugFormat("No Subscription or Active Subscription - Cannot Resubscribe- uid[{0}]", msisdn);
-				return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.NoSubscription, null, null);
+				return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.NoSubscriptionOrActiveSubscription, null, null);
 			}
 
-			Charger.MiaSubscriptionStatus MIASubscriptionStatus = Charger.GetMIASubscriptionStatus(_portal, msisdn);
+			Charger.MiaSubscriptionStatus MIASubscriptionStatus = Charger.GetMIASubscriptionStatus(_portal, msisdn, 0);
 			// The carrier must hold the user as SubscribedSuspended; any other carrier state is
 			// treated as an inconsistency and nothing is charged.
 			if (MIASubscriptionStatus != Charger.MiaSubscriptionStatus.SubscribedSuspended)
 			{
 				log.ErrorFormat("Subscriber [MSISDN:{0}] is not SubscribedSuspended in Eltera system", msisdn);
-				return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.Error, null, null);
+				return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.ChargingError, null, null);
 			}
 
 			else
@@ -139,7 +142,7 @@ namespace TalvoLio.Workflow.Eltera
 				Msisdn = msisdn,
 				Amount = portalPriceForSubscribe.Amount,
 				IsPaid = 0,
-				Type = isFirstWeekFreeToSubscribe ? Convert.ToByte(SubscriberTransaction.TransactionTypes.FirstWeekFree) : Convert.ToByte(SubscriberTransaction.TransactionTypes.Subscribe),
+				Type = isFirstWeekFreeToSubscribe ? Convert.ToByte(SubscriberTransactionType.FirstWeekFree) : Convert.ToByte(SubscriberTransactionType.NewSubscription),
 				Remarks = initialDescription,
 				Currency = portalPriceForSubscribe.Currency,
 				PortalID = _portal.ID
@@ -157,7 +160,7 @@ namespace TalvoLio.Workflow.Eltera
 					// On failure the transaction keeps the carrier's description; the subscription
 					// passed here is never null, so no pending subscription is created.
 					HandleChargingErrorPendingSubscription(transaction, chargingResponse, _portal.ID, msisdn, subscriptionType, subscriptionMethod, SubscriptionStatus.Pending, subscription, subscriptionDate);
-					return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.Error, subscription, null);
+					return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.ChargingError, subscription, null);
 				}
 			}
 
@@ -177,7 +180,7 @@ namespace TalvoLio.Workflow.Eltera
 			DataAccess.Update(transaction);
 
 			log.InfoFormat("Workflow: User is now resubscribed [{0}]", msisdn);
-			return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.ResubscribeSuccessfully, subscription, null);
+			return new Tuple<ResubscribeResult, Subscription, DateTime?>(ResubscribeResult.SubscriptionResubscribed, subscription, null);
 		}
 
 
@@ -285,7 +288,7 @@ namespace TalvoLio.Workflow.Eltera
 				Currency = portal.Currency,
 				Msisdn = msisdn,
 				PortalID = portal.ID,
-				Type = (byte)SubscriberTransaction.TransactionTypes.Unsubscribe,
+				Type = (byte)SubscriberTransactionType.CancelSubscription,
 				Remarks = "User Cancel",
 				IsPaid = 0
 			};

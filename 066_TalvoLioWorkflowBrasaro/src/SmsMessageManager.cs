@@ -4,6 +4,7 @@ using TalvoLio.Data.Models;
 using TalvoLio.Helpers;
 using TalvoLio.Workflow.Default;
 using log4net;
+using TalvoLio.Data.Enums;
 
 namespace TalvoLio.Workflow.Brasaro
 {

@@ -13,6 +13,7 @@ using TalvoLio.Helpers.Cryptography;
 using TalvoLio.Workflow.Default;
 using System.Collections.Specialized;
 using System.Threading;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 
 namespace TalvoLio.Workflow.Brasaro
 {

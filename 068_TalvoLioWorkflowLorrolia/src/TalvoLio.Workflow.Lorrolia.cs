@@ -8,7 +8,7 @@ using TalvoLio.Data.Ping;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.Cryptography;
 using log4net;
-using Helper = TalvoLio.Helpers.Helper;
+using Helper = TalvoLio.Workflow.Helper;
 using System.Web;
 using System.Web.Configuration;
 
@@ -174,6 +174,9 @@ namespace TalvoLio.Workflow.Lorrolia
     using TalvoLio.Helpers.Cryptography;
     using Helpers;
     using TalvoLio.Data.Ping;
+    using SubscriptionType = global::TalvoLio.Data.Enums.SubscriptionType;
+    using SubscriptionMethod = global::TalvoLio.Data.Enums.SubscriptionMethod;
+    using ActionTrackingType = global::TalvoLio.Data.Enums.ActionTrackingType;
     
     public class SubscribePortal : Default.SubscribePortal
     {
@@ -307,6 +310,7 @@ namespace TalvoLio.Workflow.Lorrolia
     using global::TalvoLio.Helpers.Cryptography;
     using global::TalvoLio.Data;
     using global::TalvoLio.Data.Ping;
+    using ActionTrackingType = global::TalvoLio.Data.Enums.ActionTrackingType;
 
     internal class PurchaseGame : Default.PurchaseGame
     {

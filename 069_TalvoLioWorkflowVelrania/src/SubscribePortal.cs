@@ -49,7 +49,7 @@ namespace TalvoLio.Workflow.Velrania
                 subscriberTransactionID,
                 smsType,
                 _portal.RenewalServiceKeyword,
-                cancelSubscriptionIfChargingFails: true,
+                deliverMessageToUser: true,
                 hardCodedChargingCode: HardCodedChargingCode.None);
 
             var sms = tuple.Item2;
