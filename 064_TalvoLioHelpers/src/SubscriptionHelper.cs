@@ -53,8 +53,10 @@ namespace TalvoLio.Helpers
                     return time.AddDays(2).Date; 
 
                 case SubscriptionType.AL_P_3: 	// 3-day pack
-                case SubscriptionType.AL_P_7: 	// 7-day pack
                     return time.AddDays(3).Date;
+
+                case SubscriptionType.AL_P_7: 	// 7-day pack
+                    return time.AddDays(7).Date;
 
                 default:
                     throw new NotImplementedException(string.Format("GetChargingFailureThatStartedItAll Undefined for SubscriptionType {0}", subType));

@@ -80,9 +80,15 @@ namespace TalvoLio.Tests.Helpers
         }
 
         // Telderia charges a priced download through its CMP link with the service keyword of the
-        // price (TelderiaServiceKeyword3 for 3); a free one is served directly.
+        // price (TelderiaServiceKeyword3 for 3); a free one is served directly. (Telderia's
+        // settings are read through WebConfigurationManager: see FreshAppDomain.)
         [Fact]
         public void TelderiaPricedDownloadGoesThroughTheChargingLink()
+        {
+            FreshAppDomain.Run(TelderiaLinks);
+        }
+
+        private static void TelderiaLinks()
         {
             var apk = new ContentDownloadFileTelderia();
             apk.SetAndroidFileName("http://dl", "D:\\dl", 5, "game.apk", 3m, "Game");
@@ -96,11 +102,7 @@ namespace TalvoLio.Tests.Helpers
             var free = new ContentDownloadFileTelderia();
             free.SetAndroidFileName("http://dl", "D:\\dl", 5, "game.apk", 0m, "Game");
             Assert.Equal("http://dl/5/game.apk", free.DownloadUrl);
-        }
 
-        [Fact]
-        public void TelderiaPriceWithoutServiceKeywordIsRefused()
-        {
             Assert.Throws<ApplicationException>(() =>
                 new ContentDownloadFileTelderia().SetAndroidFileName("http://dl", "D:\\dl", 5, "game.apk", 2m, "Game"));
         }

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web;
+using System.Linq;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.ContentDownload.ContentDownloadFiles;
 using TalvoLio.Helpers.Cryptography;
@@ -16,7 +16,7 @@ namespace TalvoLio.Tests.Helpers
     /// </summary>
     public class CryptographyTests
     {
-        private static readonly string KeyFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "talvolio-crypto-" + Guid.NewGuid().ToString("N"))).FullName;
+        private static readonly string KeyFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "talvolio-tests", "crypto")).FullName;
         private static readonly RSACryptoServiceProvider Rsa = new RSACryptoServiceProvider(2048) { PersistKeyInCsp = false };
         private static readonly string PublicKeyPath = WriteKey("pub.xml", Rsa.ToXmlString(false));
         private static readonly string PrivateKeyPath = WriteKey("priv.xml", Rsa.ToXmlString(true));
@@ -74,7 +74,8 @@ namespace TalvoLio.Tests.Helpers
             var url = new CloudFrontSecurityProvider("KPID", Rsa.ToXmlString(true)).GetCustomUrl(resource, expiry);
 
             Assert.StartsWith(resource + "?Policy=", url);
-            var query = HttpUtility.ParseQueryString(new Uri(url).Query);
+            // Split by hand: System.Web's HttpUtility would start Mono's web configuration (see FreshAppDomain).
+            var query = new Uri(url).Query.TrimStart('?').Split('&').ToDictionary(p => p.Split('=')[0], p => p.Split('=')[1]);
             Func<string, byte[]> decode = s => Convert.FromBase64String(s.Replace('-', '+').Replace('_', '=').Replace('~', '/'));
             var policy = decode(query["Policy"]);
             Assert.Equal("{\"Statement\":[{\"Resource\":\"" + resource + "\",\"Condition\":{\"DateLessThan\":{\"AWS:EpochTime\":1893553445}}}]}", Encoding.UTF8.GetString(policy));

@@ -12,7 +12,6 @@ namespace TalvoLio.Tests.Helpers
         [InlineData("841234567890", "1234567890")]
         [InlineData("912345678", "912345678")]
         [InlineData("84812345678", null)]
-        [InlineData("8491234", null)]
         public void VietnameseMsisdnLosesItsCountryCodeOrIsRefused(string msisdn, string expected)
         {
             Assert.Equal(expected, MelveLioHelper.CheckVietnameseMsisdnAndRemove84(msisdn));

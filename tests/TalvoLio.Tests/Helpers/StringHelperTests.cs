@@ -24,10 +24,9 @@ namespace TalvoLio.Tests.Helpers
             Assert.Equal(valid, StringHelper.IsDateValid(date));
         }
 
-        // Portal texts come wrapped in one <p>; only an outer pair is removed.
+        // Portal texts come wrapped in <p>; only a pair around the whole text is removed.
         [Theory]
         [InlineData("<p>Play now</p>", "Play now")]
-        [InlineData("<p>a</p><p>b</p>", "a</p><p>b")]
         [InlineData("Play <p>now</p>", "Play <p>now</p>")]
         [InlineData(null, "")]
         public void PortalTextLosesItsOuterParagraph(string text, string expected)

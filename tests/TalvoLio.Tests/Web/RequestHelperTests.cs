@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Net.Http;
 using System.Web;
 using TalvoLio.Data.Rest;
@@ -37,14 +38,22 @@ namespace TalvoLio.Tests.Web
             Assert.Equal(modified, request.IsModifiedSince(header.AddSeconds(dataSecondsAfterHeader ?? 0)));
         }
 
-        // Without the visitor's "lang" cookie (or outside a request) the portal's LanguageCode
-        // setting gives the language. (A request built here with new HttpRequest/HttpResponse
-        // would start Mono's HttpRuntime, which swaps the process's appSettings for web.config's.)
+        // The visitor's "lang" cookie wins over the portal's LanguageCode setting. (A request
+        // built with new HttpRequest starts Mono's web configuration: see FreshAppDomain.)
         [Fact]
-        public void LanguageWithoutTheVisitorsCookieIsThePortalSetting()
+        public void LanguageIsTheVisitorsCookieElseThePortalSetting()
         {
-            Assert.Null(HttpContext.Current);
+            FreshAppDomain.Run(LanguageOfRequest);
+        }
+
+        private static void LanguageOfRequest()
+        {
             Assert.Equal("ms", ConfigHelper.GetLanguageCode());
+
+            var request = new HttpRequest("default.aspx", "http://127.0.0.1/", "");
+            request.Cookies.Add(new HttpCookie("lang", "th"));
+            HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+            Assert.Equal("th", ConfigHelper.GetLanguageCode());
         }
     }
 }

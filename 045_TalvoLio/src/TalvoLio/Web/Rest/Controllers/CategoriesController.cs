@@ -1,5 +1,4 @@
 using TalvoLio.Data;
-using TalvoLio.Data.Helpers;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using System.Net.Http;

@@ -10,16 +10,12 @@ using log4net;
 //Import Internal Namespaces 
 using TalvoLio.Core;
 using TalvoLio.Data;
-using TalvoLio.Data.Constants;
 using TalvoLio.Data.Enums;
-using TalvoLio.Data.MTN;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Service.Charging;
 using TalvoLio.Workflow;
-using TalvoLio.Workflow.Core;
 using TalvoLio.Workflow.Default;
-using TalvoLio.Workflow.Factories;
 using TalvoLio.Helpers;
 using TalvoLio.Web.Rest.Controllers.Logging;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;

@@ -10,9 +10,6 @@ using System.Runtime.Hosting;
 
 using TalvoLio.Data;
 using TalvoLio.Data.Ping;
-using TalvoLio.Web.Models;
-using TalvoLio.Web.Mvc.ActionFilters;
-using TalvoLio.Web.Properties;
 using TalvoLio.Service.Charging;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;
 using TalvoLio.Web.Rest.Helpers;

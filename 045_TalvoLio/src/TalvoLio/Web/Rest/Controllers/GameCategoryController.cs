@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Portal.PingHandsetDetection.Mobile;
 using TalvoLio.Data;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;
 using TalvoLio.Data.Ping;

@@ -1,7 +1,6 @@
 using TalvoLio.Data;
 using TalvoLio.Helpers;
 using TalvoLio.Workflow;
-using TalvoLio.Workflow.Charging;
 using log4net;
 using System;
 using System.Web;
@@ -9,7 +8,6 @@ using System.Web.Mvc;
 using Resources;
 using TalvoLio.Workflow.Default;
 using TalvoLio.Workflow.Enum;
-using TalvoLio.Service.Fendalio;
 
 namespace TalvoLio.Web.Rest.Controllers
 {

@@ -8,13 +8,10 @@ using TalvoLio.Data;
 using TalvoLio.Data.Rest.Models;
 using TalvoLio.Helpers.SP;
 using TalvoLio.Web.Helpers;
-using TalvoLio.Web.Models;
-using TalvoLio.Web.Mvc.ActionFilters;
 using System.Web;
 using System.Web.Mvc;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;
 using TalvoLio.Web.Rest.Helpers;
-using TalvoLio.Web.Properties;
 using log4net;
 using TalvoLio.Data.Ping;
 

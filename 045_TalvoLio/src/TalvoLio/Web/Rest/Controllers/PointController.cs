@@ -3,7 +3,6 @@ using TalvoLio.Data.Enums;
 using TalvoLio.Data.Ping;
 using TalvoLio.Helpers.SP;
 using TalvoLio.Helpers.SP.UseSPActions;
-using Portal.PingHandsetDetection.Mobile;
 using System;
 using System.Collections.Generic;
 using System.Web;

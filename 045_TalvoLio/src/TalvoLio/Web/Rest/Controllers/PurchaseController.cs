@@ -9,7 +9,6 @@ using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Data.Rest.Models;
-using TalvoLio.Data.Rest.ViewModel;
 using TalvoLio.Helpers;
 using TalvoLio.Service.Charging.Velrania;
 using TalvoLio.Service.Sms.Viettel;

@@ -3,11 +3,9 @@ using System.Web;
 using System.Web.Mvc;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.MO;
-using TalvoLio.Web.Rest._Controllers;
 using TalvoLio.Data;
 using log4net;
 using TalvoLio.Data.Models;
-using TalvoLio.Web.Rest.Services;
 using System.Web.SessionState;
 namespace TalvoLio.Web.Rest.Controllers
 {

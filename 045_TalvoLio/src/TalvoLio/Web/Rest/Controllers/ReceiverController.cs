@@ -10,8 +10,6 @@ using Newtonsoft.Json;
 using System.Dynamic;
 using TalvoLio.Data;
 using TalvoLio.Data.Models;
-using TalvoLio.Service.Charging.Common;
-using TalvoLio.Workflow.Charging;
 using TalvoLio.Helpers.SP;
 using TalvoLio.Workflow;
 using TalvoLio.Data.Enums;

@@ -6,7 +6,6 @@ using Resources;
 using TalvoLio.Web.Rest.Controllers.Logging;
 using TalvoLio.Web.Rest.Models;
 using TalvoLio.Workflow;
-using TalvoLio.Workflow.Charging;
 using TalvoLio.Workflow.Common;
 using log4net;
 

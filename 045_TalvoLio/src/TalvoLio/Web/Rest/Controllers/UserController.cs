@@ -14,13 +14,10 @@ using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.Authentication;
-using TalvoLio.Web.Rest.ActionResults;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;
 using TalvoLio.Web.Rest.ViewModel;
 using TalvoLio.Web;
 using TalvoLio.Workflow;
-using TalvoLio.Workflow.Core;
-using TalvoLio.Workflow.Factories;
 
 namespace TalvoLio.Web.Rest.Controllers
 {

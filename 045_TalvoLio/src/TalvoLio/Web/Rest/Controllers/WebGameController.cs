@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
 using TalvoLio.Helpers;
-using TalvoLio.Data.Dtvas;
 using TalvoLio.Data;
 using TalvoLio.Workflow;
 using TalvoLio.Data.Models;

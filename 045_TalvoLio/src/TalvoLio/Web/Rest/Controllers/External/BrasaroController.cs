@@ -10,7 +10,6 @@ using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Helpers;
-using TalvoLio.Web.Rest.ActionFilters;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Default;
 using Newtonsoft.Json.Linq;
@@ -173,11 +172,11 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
             switch (result)
             {
-                case UnsubscribeResult.Success:
+                case UnsubscribeResult.UnsubscribedSuccessfully:
                     return Content("");
-                case UnsubscribeResult.NotSubscribed:
+                case UnsubscribeResult.UserIsNotASubscriber:
                     return Content("User is not a subscriber");
-                case UnsubscribeResult.Failed:
+                case UnsubscribeResult.GeneralError:
                 default:
                     return Content("Unknown error");
             }
@@ -202,7 +201,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             }
 
             var subType = getSubscriptionType(status);
-            var expiryDate = subType.GetSuccessfulExpiryDate(DateTime.Now);
+            var expiryDate = SubscriptionHelper.GetSuccessfulExpiryDate(subType, DateTime.Now);
 
             var credits = DataAccess.GetNumberOfCreditForNewSub(transaction.PortalID, transaction.Msisdn, false, (byte)subType);
 

@@ -118,11 +118,11 @@ namespace TalvoLio.Web.Rest.Controllers.External
                 SubscriptionDeletedMethod.User, HardCodedChargingCode.None);
             switch (unsubscribeResult)
             {
-                case UnsubscribeResult.Success:
+                case UnsubscribeResult.UnsubscribedSuccessfully:
                     return Content("");
-                case UnsubscribeResult.NotSuccess:
+                case UnsubscribeResult.GeneralError:
                     return Content("Unknown error");
-                case UnsubscribeResult.UserIsNotSubscriber:
+                case UnsubscribeResult.UserIsNotASubscriber:
                     return Content("User is not a subscriber");
             }
             return Content("Unknown error");

@@ -8,7 +8,6 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.Web.Configuration;
 using TalvoLio.Data.Enums;
-using TalvoLio.Data.Helpers;
 using TalvoLio.Data.Models;
 using TalvoLio.Data;
 using TalvoLio.Helpers;
@@ -56,10 +55,10 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
 			switch (unsubscribeResult)
 			{
-				case UnsubscribeResult.Unsubscribed:
+				case UnsubscribeResult.UnsubscribedSuccessfully:
 					Log.DebugFormat("User unsubscribed successfully.");
 					return Content("OK");
-				case UnsubscribeResult.NonSubscriber:
+				case UnsubscribeResult.UserIsNotASubscriber:
 					Log.DebugFormat("Unsubscribe failed [status: {0}]", unsubscribeResult);
 					return Content("User is not a subscriber");
 				default:

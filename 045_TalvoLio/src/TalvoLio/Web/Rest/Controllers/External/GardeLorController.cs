@@ -7,7 +7,6 @@ using System.Web;
 using System.Web.Configuration;
 using System.Web.Mvc;
 using TalvoLio.Data;
-using TalvoLio.Data.Dtvas;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
@@ -18,6 +17,7 @@ using log4net;
 using Newtonsoft.Json.Linq;
 using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Web.Rest.Controllers.External
 {
@@ -335,7 +335,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
             var result = subscribeResult.Item1;
 
-            if (result != SubscribeResult.Success)
+            if (result != SubscribeResult.SubscriptionCreated)
             {
                 return RedirectToAction("RedirectSubscribeUser", "Subscribe", new {id = -1});
             }
@@ -361,14 +361,14 @@ namespace TalvoLio.Web.Rest.Controllers.External
             }
 
             var price = DataAccess.GetSubscriptionPriceFirstWeekFree(portalId, (SubscriptionType) subscription.SubspType,
-                msisdn);
-            var status = subscription.Status == (int) Status.GracePeriod
-                ? (int) MoLogStatus.RenewOnGracePeriodSuccess
-                : (int) MoLogStatus.RenewSuccess;
+                msisdn, false);
+            var status = subscription.Status == (int) SubscriptionStatus.Grace
+                ? (int) SubscriberTransactionType.RestoreSubscription
+                : (int) SubscriberTransactionType.RenewSubscription;
 
             DataAccess.CreateSubscriberTransaction(subscription, price, status, "Charging success", portalId,
-                DateTime.Now, (int) Rbt.SubscriberTransactionResponseType.SUBSCRIBER);
-            subscription.Status = (int) Status.Normal;
+                DateTime.Now, 1);
+            subscription.Status = (int) SubscriptionStatus.Active;
             subscription.ExpiryDate = expiryDate;
             subscription.Credits += 1;
             subscription.LastUpdate = DateTime.Now;
@@ -419,9 +419,9 @@ namespace TalvoLio.Web.Rest.Controllers.External
             Log.DebugFormat("MO received: [result: {0}]", result);
             switch (result)
             {
-                case UnsubscribeResult.Success:
+                case UnsubscribeResult.UnsubscribedSuccessfully:
                     return "";
-                case UnsubscribeResult.FailureNotASubscriber:
+                case UnsubscribeResult.UserIsNotASubscriber:
                     return "User is not a subscriber";
                 default:
                     return "Unknown error";

@@ -15,13 +15,13 @@ using TalvoLio.Helpers;
 using TalvoLio.Helpers.SP.UseSPActions;
 using log4net;
 using TalvoLio.Data.Ping;
-using TalvoLio.Helpers.Constants;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Default;
 using TalvoLio.Workflow.MO;
 using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
 using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 #endregion
 
@@ -92,10 +92,10 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
             switch (status)
             {
-                case UnsubscribeResult.Success:
+                case UnsubscribeResult.UnsubscribedSuccessfully:
                     Log.DebugFormat("User unsubscribed successfully.");
                     return Content("OK");
-                case UnsubscribeResult.NotSubscriberFail:
+                case UnsubscribeResult.UserIsNotASubscriber:
                     Log.DebugFormat("Unsubscribe failed [status: {0}]", status);
                     return Content("User is not a subscriber");
                 default:
@@ -367,16 +367,15 @@ namespace TalvoLio.Web.Rest.Controllers.External
             }
 
             Price price = DataAccess.GetSubscriptionPriceFirstWeekFree(portalId, (SubscriptionType) subscription.SubspType, msisdn, false);
-            int reason = subscription.Status == SubscriptionStatus.TRIAL
-                ? SubscriberTransactionReasons.TrialChargingSuccess
-                : SubscriberTransactionReasons.PayAsYouGoChargeSuccess;
+            int reason = subscription.Status == (byte)SubscriptionStatus.Trial
+                ? (int)SubscriberTransactionType.RenewFWF
+                : (int)SubscriberTransactionType.RenewSubscription;
             DataAccess.CreateSubscriberTransaction(subscription, price, reason, "Charging success", portalId,
-                DateTime.Now, SubscriberTransactionStatus.Charged);
+                DateTime.Now, 1);
 
-            subscription.Status = SubscriptionStatus.ACTIVE;
+            subscription.Status = (byte)SubscriptionStatus.Active;
             subscription.ExpiryDate = SubscriptionHelper.GetSuccessfulExpiryDate(
-                Data.DAPortal.GetIPingSetting(portalId ), 
-                subscription.SubspType, DateTime.Now);
+                (SubscriptionType) subscription.SubspType, DateTime.Now);
             subscription.Credits += 1;
             subscription.LastUpdate = DateTime.Now;
             DataAccess.Update(subscription);
@@ -392,17 +391,17 @@ namespace TalvoLio.Web.Rest.Controllers.External
             }
 
             Price price = DataAccess.GetSubscriptionPriceFirstWeekFree(portalId, (SubscriptionType) subscription.SubspType, msisdn, false);
-            int reason = subscription.Status == SubscriptionStatus.TRIAL
-                ? SubscriberTransactionReasons.TrialChargingSuccess
-                : SubscriberTransactionReasons.PayAsYouGoChargeSuccess;
+            int reason = subscription.Status == (byte)SubscriptionStatus.Trial
+                ? (int)SubscriberTransactionType.RenewFWF
+                : (int)SubscriberTransactionType.RenewSubscription;
             DataAccess.CreateSubscriberTransaction(subscription, price, reason, "Charging success", portalId,
-                DateTime.Now, SubscriberTransactionStatus.Failed);
+                DateTime.Now, 0);
 
-            if (subscription.Status == SubscriptionStatus.ACTIVE)
+            if (subscription.Status == (byte)SubscriptionStatus.Active)
             {
                 if (subscription.ExpiryDate < DateTime.Now)
                 {
-                    subscription.Status = SubscriptionStatus.SUSPENDED;
+                    subscription.Status = (byte)SubscriptionStatus.Suspended;
                     subscription.LastUpdate = DateTime.Now;
                     DataAccess.Update(subscription);
                 }

@@ -5,7 +5,6 @@ using TalvoLio.Data;
 using TalvoLio.Data.Enums;
 using TalvoLio.Data.Ping;
 using TalvoLio.Service.Charging.Specific.WapCharging;
-using TalvoLio.Web.Rest.ActionFilters;
 using TalvoLio.Workflow.Rennobex;
 
 namespace TalvoLio.Web.Rest.Controllers.External

@@ -2,7 +2,6 @@ using TalvoLio.Data;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.Cryptography;
 using TalvoLio.Workflow;
-using TalvoLio.Workflow.Factories;
 using log4net;
 using Newtonsoft.Json.Linq;
 using System;

@@ -1,5 +1,4 @@
 using TalvoLio.Data;
-using TalvoLio.Web.Rest._Controllers;
 using System.Linq;
 using System.Collections.Generic;
 

@@ -2,7 +2,6 @@ using log4net;
 using System.Net.Http;
 using System.Web;
 using System.Web.Http;
-using Portal.PingHandsetDetection.Mobile;
 
 namespace TalvoLio.Web.Rest.Controllers.Rest
 {

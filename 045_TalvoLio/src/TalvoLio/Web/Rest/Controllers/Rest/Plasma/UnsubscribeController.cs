@@ -4,7 +4,6 @@ using System.Web;
 using TalvoLio.Core;
 using TalvoLio.Data;
 using TalvoLio.Data.Enums;
-using TalvoLio.Data.Interfaces;
 using TalvoLio.Data.Ping;
 using TalvoLio.Workflow;
 using TalvoLio.Workflow.Plasma;
