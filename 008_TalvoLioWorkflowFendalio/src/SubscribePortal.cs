@@ -5,6 +5,8 @@ using TalvoLio.Data.Enums;
 using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Workflow.Enum;
+using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriptionType = TalvoLio.Data.Enums.SubscriptionType;
 using log4net;
 
 namespace TalvoLio.Workflow.Fendalio
@@ -154,7 +156,7 @@ namespace TalvoLio.Workflow.Fendalio
             }
             // Restores are logged as zero-value VND transactions.
             var price = new Data.Models.Price() { Amount = 0, Currency = "VND" };
-            var transaction = DataAccess.CreateSubscriberTransaction(subscription, price, (int)SubscriberTransactionType.RestoreSubscription, "Restore subscription", portalId, restoreTime);
+            var transaction = DataAccess.CreateSubscriberTransaction(subscription, price, (int)Data.Enums.SubscriberTransactionType.RestoreSubscription, "Restore subscription", portalId, restoreTime);
             
             //Save subscription
             DataAccess.SaveSubscription(subscription);

@@ -1,7 +1,7 @@
 // Stand-in: the strongly-typed resource class of this part (Resource.resx and its designer file
 // are not in the first commit). Written from its users in SmsMessageManager.cs, in the form Visual
-// Studio generates. It reads the resource TalvoLio.Workflow.Plasma.Resource; the .resx with the
-// texts is missing too, so until it is added ResourceManager throws MissingManifestResourceException.
+// Studio generates. It reads the resource TalvoLio.Workflow.Plasma.Resource, built from the
+// stand-in Resource.resx beside it.
 namespace TalvoLio.Workflow.Plasma {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.

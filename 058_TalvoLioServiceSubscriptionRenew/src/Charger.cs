@@ -87,7 +87,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Lorrolia
         /// </summary>
         private string SendRequest(Subscription subscription, SubscriberTransaction transaction, PortalExtended portal)
         {
-            const string url = "http://aoc.operator.example/WAPAOCPUSH/Renewal?";
+            var url = System.Configuration.ConfigurationManager.AppSettings["Lorrolia_RenewalUrl"];
             var webRequest = WebRequest.Create(url);
             webRequest.Method = "POST";
             webRequest.ContentType = "application/x-www-form-urlencoded";

@@ -1,8 +1,8 @@
 // Stand-in: the project resources class of this part (Properties/Resources.resx and its designer
 // file are not in the first commit). Written from its users in SmsMessageManager.cs (which imports
 // it as "Resource"), in the form Visual Studio generates. It reads the resource
-// TalvoLio.Workflow.QUARETRA.Plasma.Properties.Resources; the .resx with the texts is missing too,
-// so until it is added ResourceManager throws MissingManifestResourceException.
+// TalvoLio.Workflow.QUARETRA.Plasma.Properties.Resources, built from the stand-in Resources.resx
+// beside it.
 namespace TalvoLio.Workflow.QUARETRA.Plasma.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.

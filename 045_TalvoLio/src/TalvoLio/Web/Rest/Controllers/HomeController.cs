@@ -10,7 +10,8 @@ using TalvoLio.Data.Models;
 using TalvoLio.Data.Ping;
 using TalvoLio.Data.Rest.Models;
 using TalvoLio.Service.Charging.Velrania;
-//TEMPDIAG using TalvoLio.Service.Fendalio;
+using TalvoLio.Service.Fendalio;
+using TalvoLio.Service.Sms.Viettel;
 using TalvoLio.Web.Helpers;
 using TalvoLio.Web.Rest.Controllers.ActionFilters;
 using TalvoLio.Web.Rest.Controllers.Logging;
@@ -30,6 +31,7 @@ using System.Web.Configuration;
 using ActionTrackingType = TalvoLio.Data.Enums.ActionTrackingType;
 using PortalType = TalvoLio.Data.Enums.PortalType;
 using SubscriptionMethod = TalvoLio.Data.Enums.SubscriptionMethod;
+using SubscriberTransactionType = TalvoLio.Data.Enums.SubscriberTransactionType;
 
 namespace TalvoLio.Web.Rest.Controllers
 {
@@ -208,7 +210,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     returnCode = "";
                     decryptedMessage = "";
 
-                    WapTransaction.TransactionResponse(data, signature, ref decryptedCmd, ref decryptedTransactionId, ref decryptedPrice, ref decryptedMessage, ref returnCode);
+                    WapTransaction.TransactionResponse(data, signature, out decryptedCmd, out decryptedTransactionId, out decryptedPrice, out decryptedMessage, out returnCode);
                     
                     log.DebugFormat("CMD [{0}] TRX [{1}] DATA [{2}] SIG [{3}]", decryptedCmd, decryptedTransactionId, data, signature);
 
@@ -253,7 +255,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     decryptedDesc = "";
                     decryptedReturnCode = "";
 
-                    uproConfirm.TransactionResponse(data, signature, ref decryptedCommandCode, ref decryptedGameId, ref decryptedPrice, ref decryptedDesc, ref decryptedReturnCode);
+                    uproConfirm.TransactionResponse(data, signature, out decryptedCommandCode, out decryptedGameId, out decryptedPrice, out decryptedDesc, out decryptedReturnCode);
 
                     log.DebugFormat("Decrypted: cmd[{0}]-gameId[{1}]-price[{2}]-desc[{3}]-returnCode[{4}]", decryptedCommandCode, decryptedGameId, decryptedPrice, decryptedDesc, decryptedReturnCode);
 
@@ -281,7 +283,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
                             switch (res)
                             {
-                                case RestoreSubscriptionResult.RedirectToWapIntro:
+                                case RestoreSubscriptionResult.SubscriptionRestored:
                                     return RedirectToAction("Success", "Subscribe");
                                 default:
                                     return RedirectToRoute("Error", new { returnCode = -1 });
@@ -710,7 +712,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     SubscriberTransaction strans = DataAccess.GetLastSubscriberTransaction(returnTuple.Item2.ID, this.Msisdn, this.PortalId);
                     log.DebugFormat("Redirect back from MPS. Continue subscription process.");
 
-                    if (decimal.Parse(price) == 0 && strans.Type == (int)SMSType.subscribe)
+                    if (decimal.Parse(price) == 0 && strans.Type == (int)SubscriberTransactionType.NewSubscription)
                     {
 
                         log.Debug("Try to restore subscription");
@@ -721,7 +723,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
                         switch (res)
                         {
-                            case RestoreSubscriptionResult.RedirectToWapIntro:
+                            case RestoreSubscriptionResult.SubscriptionRestored:
                                 return RedirectToAction("Success", "Subscribe");
                             default:
                                 return RedirectToRoute("Error", new { returnCode = -1 });
@@ -733,7 +735,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     DataAccess.Update(strans);
                     log.DebugFormat("SubscriberTransaction updated");
 
-                    bool isFirstWeekFree = strans.Type == (int)SMSType.MT_FWF;
+                    bool isFirstWeekFree = strans.Type == (int)SubscriberTransactionType.FirstWeekFree;
                     if (isFirstWeekFree)
                     {
                         DataAccess.InsertOrUpdateSubscriptionIndex(PortalId, Msisdn, isFirstWeekFree, true);
@@ -748,10 +750,10 @@ namespace TalvoLio.Web.Rest.Controllers
 
                     switch (strans.Type)
                     {
-                        case (int)SMSType.subscribe:
+                        case (int)SubscriberTransactionType.NewSubscription:
                             DataAccess.SetStatus(sub, SubscriptionStatus.Active);
                             break;
-                        case (int)SMSType.MT_FWF:
+                        case (int)SubscriberTransactionType.FirstWeekFree:
                             DataAccess.SetStatus(sub, SubscriptionStatus.FirstWeekFree);
                             break;
                     }

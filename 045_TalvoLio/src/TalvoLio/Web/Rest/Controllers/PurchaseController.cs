@@ -138,7 +138,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
                             var uproConfirm = new UproConfirm();
                             string redirectUri = uproConfirm.GetRedirectPPDUrl(portal, Msisdn, contentId, gamePrice, 
-                                handset.ID, ref errorCode);
+                                handset.ID, out errorCode);
                             Log.DebugFormat("UPRO Confirm WAP - urlRequest[{0}]", redirectUri);
 
                             Log.DebugFormat(

@@ -32,7 +32,7 @@ namespace TalvoLio.Web.Rest.Controllers
             if (!string.IsNullOrWhiteSpace(strData) && !string.IsNullOrWhiteSpace(strSig))
             {
                 string commandCode = null, errorCode = null, responseMsisdn = null, requestIdStr = "", transactionStr = "";
-                uproConfirm.TransactionResponse(strData, signature, ref commandCode, ref errorCode, ref responseMsisdn, ref requestIdStr, ref transactionStr);
+                uproConfirm.TransactionResponse(strData, signature, out commandCode, out errorCode, out responseMsisdn, out requestIdStr, out transactionStr);
                 if (!string.IsNullOrWhiteSpace(transactionStr) && commandCode == "REGISTER" && transactionStr != "12")
                 {
                     return RedirectToAction("Subscribe", "Subscribe", new { isShowResult = true, result = true });
@@ -44,7 +44,7 @@ namespace TalvoLio.Web.Rest.Controllers
             }
 
             string errorCodeValue = "1"; string mobile = null, ecValue = null;
-            string result = uproConfirm.DecryptAndGetConfirm(value, ref errorCodeValue, ref ecValue, ref mobile);
+            string result = uproConfirm.DecryptAndGetConfirm(value, out errorCodeValue, out ecValue, out mobile);
             if (result.ToLower() == "yes" && errorCodeValue == "1")
             {
                 Log.DebugFormat("mobile[{1}],ec[{0}]", ecValue, mobile);
@@ -59,11 +59,10 @@ namespace TalvoLio.Web.Rest.Controllers
                     var wfResult = workflowService.SubscribePortalMachine.RestoreSubscription(mobile, portalSetting.ID, DateTime.Now);
                     switch (wfResult)
                     {
-                        case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.Ok:
+                        case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.SubscriptionRestored:
                             return RedirectToAction("Success", "Subscribe");
-                        case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.Invalid:
-                        case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.InvalidMsisdn:
-                        case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.InvalidChargingMethod:
+                        case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.Failed:
+                        case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.MsisdnIsBanned:
                         default:
                             return RedirectToRoute("Error", new { id = -1 });
                     }

@@ -112,7 +112,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 Currency = CurrentPortal.Currency,
                 Msisdn = request.msisdn,
                 FileSize = 0,
-                UserIP = HttpContext.Current.Request.UserHostAddress,
+                UserIP = System.Web.HttpContext.Current.Request.UserHostAddress,
                 Remarks = remarks,
                 PortalID = CurrentPortal.ID,
                 CallerSource = "WAP",
@@ -149,7 +149,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 log.ErrorFormat("GetContent: Transaction not found [id:{0}]", orderId);
                 return new RedirectResult(RootUrl + "/Error/8765");
             }
-            order.UserIP = HttpContext.Current.Request.UserHostAddress;
+            order.UserIP = System.Web.HttpContext.Current.Request.UserHostAddress;
 
             // for repeat request, in most cases CPs do that quite often
             if (order.DnldLink != null)
@@ -160,7 +160,7 @@ namespace TalvoLio.Web.Rest.Controllers
             }
 
             int handsetId = -1;
-            string info = ControllerHelper.GetHandsetAndHandSetMapId(HttpContext.Current.Request.UserAgent, order.ContentID, PSession.Phone.HandsetId, out Handset handset, out int? handSetMapID);
+            string info = ControllerHelper.GetHandsetAndHandSetMapId(System.Web.HttpContext.Current.Request.UserAgent, order.ContentID, PSession.Phone.HandsetId, out Handset handset, out int? handSetMapID);
             if (handset != null)
                 order.HandsetID = handset.ID;
 
@@ -172,14 +172,14 @@ namespace TalvoLio.Web.Rest.Controllers
                 if (contentId == 0)
                 {
                     handsetId = defaultHandsetId;
-                    info = ControllerHelper.GetHandsetAndHandSetMapId(HttpContext.Current.Request.UserAgent, order.ContentID, handsetId, out handset, out handSetMapID);
+                    info = ControllerHelper.GetHandsetAndHandSetMapId(System.Web.HttpContext.Current.Request.UserAgent, order.ContentID, handsetId, out handset, out handSetMapID);
                     if (info != "ok")
                     {
                         contentId = DataAccess.GetGamesByRandom(PortalId, "T", handsetId, true);
                     }
                 }
 
-                info = ControllerHelper.GetHandsetAndHandSetMapId(HttpContext.Current.Request.UserAgent, contentId, handsetId, out handset, out handSetMapID);
+                info = ControllerHelper.GetHandsetAndHandSetMapId(System.Web.HttpContext.Current.Request.UserAgent, contentId, handsetId, out handset, out handSetMapID);
                 order.ContentID = contentId;
 
                 if (info != "ok")

@@ -92,7 +92,7 @@ namespace TalvoLio.Web.Rest.Controllers
             }
 
             var result = PurchaseVideo.Purchase(PortalId, Msisdn, contentId, ppd);
-            if (result == PurchaseResult.Success)
+            if (result == PurchaseResult.OK)
             {
                 return RedirectToAction("Watch", new { contentId });
             }
@@ -122,7 +122,7 @@ namespace TalvoLio.Web.Rest.Controllers
             ViewBag.Title = VideoRepository.GetVideoTitle(contentId, languageCode);
             ViewBag.Resolution = size;
             ViewBag.ImageUrl = VideoRepository.GetImageUrl(contentId);
-            ViewBag.VideoUrl = VideoDownloader.DownloadVideo(PortalId, Msisdn, contentId, (VideoResolution)size);
+            ViewBag.VideoUrl = VideoRepository.GetVideoUrl(contentId, (VideoResolution)size, out _);
             ViewBag.MimeType = VideoRepository.GetMimeType(ViewBag.VideoUrl);
             return View();
         }
