@@ -11,11 +11,12 @@ namespace TalvoLio.WcfHost
 {
     /// <summary>
     /// Start of the operators' WCF services (written for the build; the first commit has the services
-    /// but no host). Each operator runs in its own application domain with its own configuration,
-    /// &lt;Operator&gt;.config beside this program, because the services read their portal from the one
-    /// setting "PortalID" (Fendalio 393, GalviTo 395). Every &lt;service&gt; of that configuration is
-    /// opened on the base address it gives.
-    /// Usage: WcfHost.exe [Operator ...]   (no argument: every operator)
+    /// but no host). The services read their portal from the one setting "PortalID" (Fendalio 393,
+    /// GalviTo 395), so each operator has its own configuration, &lt;Operator&gt;.config beside this
+    /// program, and runs in its own process, in an application domain set up with that configuration
+    /// (Mono runs socket callbacks of a second domain in the wrong one, so one operator a process).
+    /// Every &lt;service&gt; of the configuration is opened on the base address it gives.
+    /// Usage: WcfHost.exe Fendalio|GalviTo
     /// </summary>
     public static class Program
     {
@@ -24,20 +25,24 @@ namespace TalvoLio.WcfHost
         // Keeps the hosts of this domain open for the life of the program.
         private static readonly List<ServiceHost> Hosts = new List<ServiceHost>();
 
-        public static void Main(string[] args)
+        public static int Main(string[] args)
         {
-            string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string name in args.Length > 0 ? args : Operators)
+            if (args.Length != 1 || Array.IndexOf(Operators, args[0]) < 0)
             {
-                var setup = new AppDomainSetup
-                {
-                    ApplicationBase = baseDirectory,
-                    ConfigurationFile = Path.Combine(baseDirectory, name + ".config")
-                };
-                AppDomain.CreateDomain(name, null, setup).DoCallBack(OpenServices);
+                Console.Error.WriteLine("Usage: WcfHost.exe {0}", string.Join("|", Operators));
+                return 1;
             }
-            Console.WriteLine("Operator services started; stop with Ctrl+C.");
+            string name = args[0];
+            string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            var setup = new AppDomainSetup
+            {
+                ApplicationBase = baseDirectory,
+                ConfigurationFile = Path.Combine(baseDirectory, name + ".config")
+            };
+            AppDomain.CreateDomain(name, null, setup).DoCallBack(OpenServices);
+            Console.WriteLine("{0} services started; stop with Ctrl+C.", name);
             Thread.Sleep(Timeout.Infinite);
+            return 0;
         }
 
         /// <summary>

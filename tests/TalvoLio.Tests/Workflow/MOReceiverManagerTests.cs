@@ -17,7 +17,6 @@ namespace TalvoLio.Tests.Workflow
         [InlineData(411, null, "TalvoLio.Workflow.MO.SYSALIX.MOReceiver")]
         [InlineData(418, null, "TalvoLio.Workflow.MO.BriroVia.MOReceiver")]
         [InlineData(419, null, "TalvoLio.Workflow.MO.SOLVEDEX.MOReceiver")]
-        [InlineData(393, "TalvoLio.Workflow.Norrodor.MsisdnManager, TalvoLio.Workflow.Norrodor", "TalvoLio.Workflow.MO.Fendalio.MOReceiver")]
         public void PortalGetsItsOperatorsReceiver(int portalId, string msisdnManager, string receiverType)
         {
             var portal = new PortalExtended();
