@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace TalvoLio.Tests
 {
@@ -13,7 +16,7 @@ namespace TalvoLio.Tests
     {
         public static void Run(CrossAppDomainDelegate body)
         {
-            var domain = AppDomain.CreateDomain("fresh-" + Guid.NewGuid().ToString("N"), null, AppDomain.CurrentDomain.SetupInformation);
+            var domain = Create();
             try
             {
                 var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
@@ -25,6 +28,28 @@ namespace TalvoLio.Tests
             {
                 AppDomain.Unload(domain);
             }
+        }
+
+        /// <summary>
+        /// A fresh domain as Run uses, for a test class fixture that keeps it (and unloads it);
+        /// appSettings, given as key, value pairs, are laid over a copy of the test's config file.
+        /// </summary>
+        public static AppDomain Create(params string[] appSettings)
+        {
+            var setup = AppDomain.CurrentDomain.SetupInformation;
+            if (appSettings.Length > 0)
+            {
+                var config = XDocument.Load(setup.ConfigurationFile);
+                var settings = config.Root.Element("appSettings");
+                for (var i = 0; i < appSettings.Length; i += 2)
+                {
+                    settings.Elements("add").Where(e => (string)e.Attribute("key") == appSettings[i]).Remove();
+                    settings.Add(new XElement("add", new XAttribute("key", appSettings[i]), new XAttribute("value", appSettings[i + 1])));
+                }
+                setup.ConfigurationFile = Path.Combine(Path.GetTempPath(), "talvolio-tests-" + (uint)string.Join("\n", appSettings).GetHashCode() + ".config");
+                config.Save(setup.ConfigurationFile);
+            }
+            return AppDomain.CreateDomain("fresh-" + Guid.NewGuid().ToString("N"), null, setup);
         }
 
         private sealed class Runner : MarshalByRefObject

@@ -37,6 +37,8 @@ namespace TalvoLio.Tests
                 Tuple<int, string> answer = handler(context.Request, body);
                 byte[] bytes = Encoding.UTF8.GetBytes(answer.Item2);
                 context.Response.StatusCode = answer.Item1;
+                // No keep-alive: a client must not reuse a connection to a server a previous test closed.
+                context.Response.KeepAlive = false;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }

@@ -10,6 +10,7 @@ namespace TalvoLio.Tests.Charging
     /// Eltera's billing SOAP service, answered on 127.0.0.1:18942 (the ElteraMia.billingSoap client
     /// endpoint of App.config).
     /// </summary>
+    [Collection("WCF clients")]
     public class ElteraChargerTests
     {
         private const int Port = 18942;

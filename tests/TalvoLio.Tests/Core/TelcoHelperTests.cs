@@ -21,13 +21,15 @@ namespace TalvoLio.Tests.Core
             using (var server = new LocalHttpServer(18931, (req, body) =>
                 Tuple.Create(200, "{\"status\":\"" + status + "\",\"accessToken\":\"tok\"}")))
             {
-                Assert.Equal("tok", BelverexUtils.GetChargingToken());
+                // BelverexUtils reads WebConfigurationManager, which on Mono hides App.config from
+                // later tests of the same domain.
+                FreshAppDomain.Run(() => Assert.Equal("tok", BelverexUtils.GetChargingToken()));
                 // Basic "a:b" and the purchase credentials in the form body.
                 Assert.Equal("Basic YTpi", server.LastAuthorization);
                 Assert.Equal("client_id=a&client_secret=b&grant_type=client_credentials", server.LastBody);
 
                 status = "declined";
-                Assert.Null(BelverexUtils.GetChargingToken());
+                FreshAppDomain.Run(() => Assert.Null(BelverexUtils.GetChargingToken()));
             }
         }
 
@@ -37,15 +39,15 @@ namespace TalvoLio.Tests.Core
             using (new LocalHttpServer(18931, (req, body) =>
                 Tuple.Create(400, "{\"code\":\"1\",\"error\":\"bad\",\"message\":\"no\"}")))
             {
-                Assert.Null(BelverexUtils.GetToken("abc"));
+                FreshAppDomain.Run(() => Assert.Null(BelverexUtils.GetToken("abc")));
             }
         }
 
         [Fact]
         public void BelverexAuthorizationUrlCarriesClientAndRedirect()
         {
-            Assert.Equal("http://127.0.0.1:18931/authorize?client_id=portal&redirect_uri=http://127.0.0.1/back&response_type=code",
-                BelverexUtils.GetAuthorizationUrl());
+            FreshAppDomain.Run(() => Assert.Equal("http://127.0.0.1:18931/authorize?client_id=portal&redirect_uri=http://127.0.0.1/back&response_type=code",
+                BelverexUtils.GetAuthorizationUrl()));
         }
     }
 }

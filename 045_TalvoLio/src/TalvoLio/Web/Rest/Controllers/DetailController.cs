@@ -36,7 +36,7 @@ namespace TalvoLio.Web.Rest.Controllers
             if (!DataAccess.IsGameActiveOrInMasterList(contentId,
                 DAPortal.GetDefaultPortalId(this.PortalId)))
             {
-                return RedirectToRoute("Error", new {errorcode = 5002});
+                return RedirectToRoute("Error", new { code = 5002});
             }
 
             ViewData["ContentId"] = contentId;

@@ -36,13 +36,13 @@ namespace TalvoLio.Web.Rest.Controllers
                     if (string.IsNullOrEmpty(redirectTo))
                     {
                         Log.Error("DownloadController - DownloadLink is null. To check. Maybe a bug here");
-                        return RedirectToRoute("Error", new { statusCode = 7000 });
+                        return RedirectToRoute("Error", new { code = 7000 });
                     }
                     Log.DebugFormat("DownloadController redirectTo [{0}]", redirectTo);
                     return Redirect(redirectTo);
                 default:
                     Log.DebugFormat("DownloadController redirectTo Error page code [{0}]", downloadFileUrlResult.Item1);
-                    return RedirectToRoute("Error", new { statusCode = downloadFileUrlResult.Item1 });
+                    return RedirectToRoute("Error", new { code = downloadFileUrlResult.Item1 });
             }
         }
 
@@ -63,7 +63,7 @@ namespace TalvoLio.Web.Rest.Controllers
             {
                 return this.Check(contentId, transactionId, Msisdn, handsetId);
             }
-            return RedirectToRoute("Error", new {statusCode = 5001});
+            return RedirectToRoute("Error", new { code = 5001});
         }
 
         public ActionResult MobiPpd(string reqId)
@@ -79,7 +79,7 @@ namespace TalvoLio.Web.Rest.Controllers
             if (bolExist) { 
             return this.Check(contentId, transactionId, Msisdn, handsetId);
 }
-            return RedirectToRoute("Error", new { statusCode = 1000 });
+            return RedirectToRoute("Error", new { code = 1000 });
         }
 
     }

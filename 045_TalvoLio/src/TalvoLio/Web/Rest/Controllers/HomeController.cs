@@ -224,7 +224,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     }
                     if (returnCode != "0" && decryptedCmd ==  "DOWNLOAD")
                     {
-                        return RedirectToAction("Index", "Error", new { returnCode = 1 });
+                        return RedirectToAction("Index", "Error", new { code = 1 });
                     }
                     return FendalioTransactionAction(decryptedCmd, decryptedTransactionId, decryptedPrice, decryptedMessage);
                 }
@@ -286,7 +286,7 @@ namespace TalvoLio.Web.Rest.Controllers
                                 case RestoreSubscriptionResult.SubscriptionRestored:
                                     return RedirectToAction("Success", "Subscribe");
                                 default:
-                                    return RedirectToRoute("Error", new { returnCode = -1 });
+                                    return RedirectToRoute("Error", new { code = -1 });
                             }
                         }
                     }
@@ -726,7 +726,7 @@ namespace TalvoLio.Web.Rest.Controllers
                             case RestoreSubscriptionResult.SubscriptionRestored:
                                 return RedirectToAction("Success", "Subscribe");
                             default:
-                                return RedirectToRoute("Error", new { returnCode = -1 });
+                                return RedirectToRoute("Error", new { code = -1 });
                         }
                     }
 
@@ -766,7 +766,7 @@ namespace TalvoLio.Web.Rest.Controllers
                     return RedirectToAction("Unsubscribe", "Subscribe", new { SendRequest = false });
 
                 case "ERROR":
-                    return RedirectToAction("Index", "Error", new { returnCode = transactionId, description = desc });
+                    return RedirectToAction("Index", "Error", new { code = transactionId, description = desc });
             }
 
             return View();

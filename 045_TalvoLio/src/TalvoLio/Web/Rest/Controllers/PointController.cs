@@ -47,7 +47,7 @@ namespace TalvoLio.Web.Rest.Controllers
         {
             if (String.IsNullOrEmpty(Msisdn) || Msisdn == "Guest")
             {
-                return RedirectToRoute("Error", new { errorCode = Data.Enums.ErrorCode.AnonymousUsePointData });
+                return RedirectToRoute("Error", new { code = Data.Enums.ErrorCode.AnonymousUsePointData });
             }
 
             PurchaseCredit action = new PurchaseCredit(PortalId, Msisdn);

@@ -68,14 +68,14 @@ namespace TalvoLio.Web.Rest.Controllers
                 if (PortalId != (int)Portal.dtacSharing && PortalId != (int)Portal.TimwesempPH
                     && PortalId != (int)Portal.sunrise && PortalId != (int)Portal.AceBook && PortalId != (int)Portal.Claro)
                 {
-                    return RedirectToRoute("Error", new { errorCode = (int)ErrorCodes.E2023 });
+                    return RedirectToRoute("Error", new { code = (int)ErrorCodes.E2023 });
                 }
             }
             if (PortalId == (int) Portal.indosat)
             {
                 if (ppd && !DataAccess.UseSmartNewCharging(Msisdn))
                 {
-                    return RedirectToRoute("Error", new {errorCode = (int) ErrorCodes.E1000});
+                    return RedirectToRoute("Error", new { code = (int) ErrorCodes.E1000});
                 }
             }
 
@@ -94,7 +94,7 @@ namespace TalvoLio.Web.Rest.Controllers
             //Check has available download
             if (!ppd && PSession.User.NbCredits <= 0)
             {
-                return RedirectToRoute("Error", new { errorCode = (int)ErrorCodes.E1004 });
+                return RedirectToRoute("Error", new { code = (int)ErrorCodes.E1004 });
             }
 
             // check game support handset - do it here or in next function
@@ -104,7 +104,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
             if (isValidHandset != "ok")
             {
-                return RedirectToRoute("Error", new { errorCode = (int)ErrorCodes.E4461 });
+                return RedirectToRoute("Error", new { code = (int)ErrorCodes.E4461 });
             }
 
             var portal = DataAccess.GetPortal(PortalId);
@@ -159,7 +159,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
             if (!predownloadOrderTransactionId.HasValue)
             {
-                return RedirectToRoute("Error", new { errorCode = (int)ErrorCodes.E1000 });
+                return RedirectToRoute("Error", new { code = (int)ErrorCodes.E1000 });
             }
 
             var urlRequest = TransactionHelper.GetRedirectUrl(portal, predownloadOrderTransactionId.Value, reDownload);
@@ -476,7 +476,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 Log.DebugFormat("cprequestid[{5}] responsecode[{0}], mobile[{1}], chargetype[{2}], gameid[{3}], cmd[{4}]", responsecode, mobile, chargetype, gameid, cmd, cprequestid);
                 Log.Debug("User hadn't confirmed");
 
-                return RedirectToRoute("Error", new {errorCode = (int) ErrorCodes.E5001});
+                return RedirectToRoute("Error", new { code = (int) ErrorCodes.E5001});
             }
 
             Log.DebugFormat("cprequestid[{5}] responsecode[{0}], mobile[{1}], chargetype[{2}], gameid[{3}], cmd[{4}]", responsecode, mobile, chargetype, gameid, cmd, cprequestid);
@@ -486,7 +486,7 @@ namespace TalvoLio.Web.Rest.Controllers
                 Log.Debug("DoGetGameAfterReceivedUserConfirmYesSuccess responsecode not successful");
 
                 return
-                    RedirectToRoute("Error", new {errorCode = responsecode});
+                    RedirectToRoute("Error", new { code = responsecode});
             }
             Log.DebugFormat("Xhtt- Tracking GetOrCreatePredownloadOrderTransactionId");
 
@@ -500,7 +500,7 @@ namespace TalvoLio.Web.Rest.Controllers
 
             if (!predownloadOrderTransactionId.HasValue)
             {
-                return RedirectToRoute("Error", new {errorCode = (int) ErrorCodes.E1005});
+                return RedirectToRoute("Error", new { code = (int) ErrorCodes.E1005});
             }
 
             var urlRequest = TransactionHelper.GetRedirectUrl(portal, predownloadOrderTransactionId.Value, reDownload);

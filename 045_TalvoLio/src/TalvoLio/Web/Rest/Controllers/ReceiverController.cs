@@ -64,7 +64,7 @@ namespace TalvoLio.Web.Rest.Controllers
                         case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.Failed:
                         case TalvoLio.Workflow.Enum.RestoreSubscriptionResult.MsisdnIsBanned:
                         default:
-                            return RedirectToRoute("Error", new { id = -1 });
+                            return RedirectToRoute("Error", new { code = -1 });
                     }
                 }
                 else
