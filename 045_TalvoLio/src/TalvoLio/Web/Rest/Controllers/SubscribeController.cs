@@ -243,18 +243,12 @@ namespace TalvoLio.Web.Rest.Controllers
 
         private ActionResult SubscribeAfterUserConfirmation(UserConfirmHelper userConfirmHelper, string cprequestid)
         {
-            string responseCode, mobileNumber, chargeType, gameId, cmd;
-            decimal? price;
+            string mobileNumber;
             DateTime? confirmTime;
-            if (!userConfirmHelper.IsConfirmed(cprequestid, out responseCode, out mobileNumber, out chargeType, out price, out confirmTime, out gameId, out cmd)
-                || Msisdn != mobileNumber.Trim())
+            ActionResult notConfirmed = CheckUserConfirmation(userConfirmHelper, cprequestid, out mobileNumber, out confirmTime);
+            if (notConfirmed != null)
             {
-                Log.DebugFormat("User hadn't confirmed cprequestid[{0}] msisdn[{1}]", cprequestid, Msisdn);
-                return Notification(NotificationWaitingUserConfirmation);
-            }
-            if (responseCode != 0.ToString("G"))
-            {
-                return RedirectToRoute("Error", new { code = Convert.ToInt32(responseCode) });
+                return notConfirmed;
             }
 
             var subscribeResult = SubscribePortal.SubscribeUser(PortalId, mobileNumber, confirmTime ?? DateTime.Now, SubscriptionMethod.Wap, "");
@@ -263,9 +257,30 @@ namespace TalvoLio.Web.Rest.Controllers
 
         private ActionResult UnsubscribeAfterUserConfirmation(UserConfirmHelper userConfirmHelper, string cprequestid)
         {
-            string responseCode, mobileNumber, chargeType, gameId, cmd;
-            decimal? price;
+            string mobileNumber;
             DateTime? confirmTime;
+            ActionResult notConfirmed = CheckUserConfirmation(userConfirmHelper, cprequestid, out mobileNumber, out confirmTime);
+            if (notConfirmed != null)
+            {
+                return notConfirmed;
+            }
+
+            var unsubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime ?? DateTime.Now, SubscriptionDeletedMethod.Portal);
+            if (unsubscribeResult == UnsubscribeResult.GeneralError)
+            {
+                Log.DebugFormat("Can't unsub: cprequestid[{0}] mobile[{1}] confirmTime[{2}] ", cprequestid, mobileNumber, confirmTime);
+            }
+            return RedirectToAction("UnsubscribeThankYouPage", "MyAccount");
+        }
+
+        /// <summary>
+        /// Null when the operator confirmed the request for this visitor's number with code 0;
+        /// otherwise the page to show instead.
+        /// </summary>
+        private ActionResult CheckUserConfirmation(UserConfirmHelper userConfirmHelper, string cprequestid, out string mobileNumber, out DateTime? confirmTime)
+        {
+            string responseCode, chargeType, gameId, cmd;
+            decimal? price;
             if (!userConfirmHelper.IsConfirmed(cprequestid, out responseCode, out mobileNumber, out chargeType, out price, out confirmTime, out gameId, out cmd)
                 || Msisdn != mobileNumber.Trim())
             {
@@ -276,13 +291,7 @@ namespace TalvoLio.Web.Rest.Controllers
             {
                 return RedirectToRoute("Error", new { code = Convert.ToInt32(responseCode) });
             }
-
-            var unsubscribeResult = SubscribePortal.UnSubscribe(PortalId, mobileNumber, confirmTime ?? DateTime.Now, SubscriptionDeletedMethod.Portal);
-            if (unsubscribeResult == UnsubscribeResult.GeneralError)
-            {
-                Log.DebugFormat("Can't unsub: cprequestid[{0}] mobile[{1}] confirmTime[{2}] ", cprequestid, mobileNumber, confirmTime);
-            }
-            return RedirectToAction("UnsubscribeThankYouPage", "MyAccount");
+            return null;
         }
 
         private ActionResult ConvertSubscribeResult(SubscribeResult subscribeResult, int subscriptionId)
