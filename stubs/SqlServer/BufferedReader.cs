@@ -1,5 +1,5 @@
 // Stand-in for SQL Server; not the real server. The rows of every result read to the end, each
-// value in the CLR type that EF reads it as where the command tree tells it (PostgreSQL answers
+// value under the name and in the CLR type that EF reads it as where the command tree tells it (PostgreSQL answers
 // COUNT as bigint and has no tinyint, where SQL Server answers int and byte).
 using System;
 using System.Collections;
@@ -31,8 +31,9 @@ namespace SqlServerStandIn
                 var current = new Result { Names = new string[reader.FieldCount], Types = new Type[reader.FieldCount] };
                 for (var i = 0; i < reader.FieldCount; i++)
                 {
-                    current.Names[i] = reader.GetName(i);
-                    current.Types[i] = Expected(resultTypes, current.Names[i], i, reader.FieldCount) ?? reader.GetFieldType(i);
+                    var expected = Expected(resultTypes, reader.GetName(i), i, reader.FieldCount);
+                    current.Names[i] = expected.Key ?? reader.GetName(i);
+                    current.Types[i] = expected.Value ?? reader.GetFieldType(i);
                 }
                 while (reader.Read())
                 {
@@ -48,12 +49,13 @@ namespace SqlServerStandIn
             recordsAffected = reader.RecordsAffected;
         }
 
-        private static Type Expected(IList<KeyValuePair<string, Type>> types, string name, int ordinal, int count)
+        /// <summary>The column's name (as EF spells it, PostgreSQL answering in lower case) and CLR type.</summary>
+        private static KeyValuePair<string, Type> Expected(IList<KeyValuePair<string, Type>> types, string name, int ordinal, int count)
         {
-            if (types == null) return null;
+            if (types == null) return default(KeyValuePair<string, Type>);
             var named = types.FirstOrDefault(t => string.Equals(t.Key, name, StringComparison.OrdinalIgnoreCase));
-            if (named.Key != null) return named.Value;
-            return types.Count == count ? types[ordinal].Value : null;
+            if (named.Key != null) return named;
+            return types.Count == count ? new KeyValuePair<string, Type>(null, types[ordinal].Value) : default(KeyValuePair<string, Type>);
         }
 
         private static object ConvertTo(object value, Type type)

@@ -42,7 +42,12 @@ namespace SqlServerStandIn
 
         public override int ExecuteNonQuery()
         {
-            using (var reader = Run()) return reader.RecordsAffected;
+            using (var reader = Run())
+            {
+                // A procedure without output parameters gives its rows-affected count as its one value.
+                var count = CommandType == CommandType.StoredProcedure && reader.FieldCount == 1 && reader.Read() ? reader.GetValue(0) : null;
+                return count is int && !parameters.Items.Any(p => p.Direction != ParameterDirection.Input) ? (int)count : reader.RecordsAffected;
+            }
         }
 
         public override object ExecuteScalar()
