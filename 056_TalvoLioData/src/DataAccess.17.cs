@@ -381,9 +381,10 @@ namespace TalvoLio.Data
             SubscriptionStatus subscriptionStatus,
             SubscriptionType subscriptionType)
         {
-            // Pending and suspended get a zero span, so a new subscription in either state expires
-            // at midnight of its creation day.
+            // Pending (also on dispatch) and suspended get a zero span, so a new subscription in
+            // these states expires at midnight of its creation day.
             if (subscriptionStatus == SubscriptionStatus.Pending
+                || subscriptionStatus == SubscriptionStatus.PendingOnDispatch
                 || subscriptionStatus == SubscriptionStatus.Suspended)
             {
                 // Pending or suspended status are asynchronous and does not correspond to any period.

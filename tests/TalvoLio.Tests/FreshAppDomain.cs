@@ -14,9 +14,9 @@ namespace TalvoLio.Tests
     /// </summary>
     public static class FreshAppDomain
     {
-        public static void Run(CrossAppDomainDelegate body)
+        public static void Run(CrossAppDomainDelegate body, params string[] appSettings)
         {
-            var domain = Create();
+            var domain = Create(appSettings);
             try
             {
                 var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);

@@ -23,12 +23,14 @@ namespace TalvoLio.Data.Enums
     Brand=106,
     MobileSubscription=107,
     // Plans read by the web portal (045) and parts 031, 052, 058, 066; no code gives their numbers.
-    Percobaan = 108,
-    Reguler = 109,
+    // The Indonesian portals 427 and 429 subscribe by carrier (DAPortal.GetTelecomId): their plans
+    // are the carriers' types, as their SMS texts tell (XL's stop code *123*66#, Indosat's *123*44#).
+    Percobaan = XL,
+    Reguler = Indosat,
     Subscription = 110,
     PayPerGame = 111,
     Pilot = 112,
-    DEFAULT = 113,
-    FTEU_EACLUB_DAILYGAME = 114
+    DEFAULT = XL,
+    FTEU_EACLUB_DAILYGAME = Indosat
   }
 }

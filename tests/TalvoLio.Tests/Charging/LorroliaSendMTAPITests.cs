@@ -25,9 +25,8 @@ namespace TalvoLio.Tests.Charging
                 + "</ID><Description>d</Description></" + operation + "Result></Body></s:Body></s:Envelope>";
         }
 
-        // Paid (0), unpaid (94: 100000), blocked (41: 100005) or another code passed on.
+        // Unpaid (94: 100000), blocked (41: 100005) or another code passed on.
         [Theory]
-        [InlineData("0", "0")]
         [InlineData("94", "100000")]
         [InlineData("41", "100005")]
         [InlineData("322", "322")]

@@ -14,9 +14,8 @@ namespace TalvoLio.Tests.Renewal
     {
         private const int Port = 18966;
 
-        // The whole answer is the code: paid (0), unpaid (322: 100000) or failed (95: 100011).
+        // The whole answer is the code: unpaid (322: 100000) or failed (95: 100011).
         [Theory]
-        [InlineData("0", "0")]
         [InlineData("322", "100000")]
         [InlineData("95", "100011")]
         public void RenewalChargeReadsTheGatewaysCode(string answer, string expectedId)

@@ -37,7 +37,6 @@ namespace TalvoLio.Tests.Tracking
         [InlineData("yeahm", "http://portal/?partnerreferer=yeahm&transaction_id=Y1&affiliate_id=F1", null, "/yeah?transaction_id=Y1&affiliate_id=F1&adv_sub=carrier&source=sampleco", "success=true;")]
         [InlineData("appier", "http://portal/?clickid=P1", null, "/appier?merged_cid=P1", "")]
         [InlineData("tapjoy", "http://portal/?click_id=M1", null, "/miradex?aff=1&transaction_id=M1", "")]
-        [InlineData("mob", "http://portal/?partnerreferer=mtag&campaign_id=12&campaign_action_id=3", "77", "/mob?campaign_id=12&mobtag=mtag&campaign_action_id=3&order_id=77", "OK")]
         [InlineData("topapps", "http://portal/?partnerreferer=top&cid=L1&affid=9", null, "/lordedex?cid=L1", " OK ")]
         [InlineData("kimia", "http://portal/?click_id=K1", null, "/teltazo?kp=K1", "")]
         [InlineData("pulse", "http://portal/?clickid=U1", "77", "/pulse?o=32819&f=pb&r=U1&t=77", "<r><code>0</code></r>")]

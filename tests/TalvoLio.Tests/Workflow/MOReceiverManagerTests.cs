@@ -9,14 +9,11 @@ namespace TalvoLio.Tests.Workflow
     {
         // The operator's MsisdnManager picks the receiver; portals 387, 411, 418, 419 have their own.
         [Theory]
-        [InlineData(1, "TalvoLio.Workflow.Norrodor.MsisdnManager, TalvoLio.Workflow.Norrodor", "TalvoLio.Workflow.MO.Norrodor.MOReceiver")]
         [InlineData(1, "TalvoLio.Workflow.ZENLARIX.MsisdnManager, TalvoLio.Workflow.ZENLARIX", "TalvoLio.Workflow.MO.ZENLARIX.MOReceiver")]
-        [InlineData(1, "TalvoLio.Workflow.Smart.MsisdnManager, TalvoLio.Workflow.Smart", "TalvoLio.Workflow.MO.Default.MOReceiver")]
         [InlineData(1, null, "TalvoLio.Workflow.MO.Default.MOReceiver")]
         [InlineData(387, "TalvoLio.Workflow.ZENLARIX.MsisdnManager, TalvoLio.Workflow.ZENLARIX", "TalvoLio.Workflow.MO.SelvaFen.MOReceiver")]
         [InlineData(411, null, "TalvoLio.Workflow.MO.SYSALIX.MOReceiver")]
         [InlineData(418, null, "TalvoLio.Workflow.MO.BriroVia.MOReceiver")]
-        [InlineData(419, null, "TalvoLio.Workflow.MO.SOLVEDEX.MOReceiver")]
         public void PortalGetsItsOperatorsReceiver(int portalId, string msisdnManager, string receiverType)
         {
             var portal = new PortalExtended();

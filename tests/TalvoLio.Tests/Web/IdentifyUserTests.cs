@@ -1,0 +1,85 @@
+using System.Web.Mvc;
+using TalvoLio.Data;
+using TalvoLio.Web.Helpers;
+using TalvoLio.Web.Rest.Controllers;
+using Xunit;
+
+namespace TalvoLio.Tests.Web
+{
+    /// <summary>
+    /// Who the visitor is: his MSISDN, found by the portal's operator MSISDN manager before each
+    /// action or given back by the operator's sign-in, and his handset, detected or chosen; down
+    /// to the session and the rows they write.
+    /// </summary>
+    public class IdentifyUserTests
+    {
+        // Dummy (026): before the action, the portal asks its MSISDN manager for the visitor's
+        // number (Dummy's is the office number of the settings), keeps it in the session, gives it
+        // to the page and logs the visit under it.
+        [Fact]
+        public void MsisdnFoundBeforeTheActionIsTheVisitorsAndHisVisitIsLogged()
+        {
+            FreshAppDomain.Run(DummyMsisdn, "PortalId", "7", "DefaultOfficeMsisdn", "60198765432");
+        }
+
+        private static void DummyMsisdn()
+        {
+            PortalVisit.Portal(7, "Dummy");
+            var controller = PortalVisit.Open(new HomeController(), "http://127.0.0.1/");
+            var descriptor = new ReflectedControllerDescriptor(typeof(HomeController)).FindAction(controller.ControllerContext, "Index");
+
+            ((IAuthorizationFilter)controller).OnAuthorization(new AuthorizationContext(controller.ControllerContext, descriptor));
+
+            Assert.Equal("60198765432", controller.ViewData["uid"]);
+            Assert.Equal(false, controller.ViewData["isMsisdnNotDetected"]);
+            Assert.Equal("60198765432", TouchPortalSessionHelper.GetSession().Msisdn);
+            Assert.Equal(new object[] { 7, "60198765432", PortalVisit.Handset }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"portalid\", \"msisdn\", \"handsetid\" FROM dbo.\"visit\"")[0]);
+        }
+
+        // The visitor's handset is detected from his agent; the one he chooses instead becomes his
+        // for the session and is kept for his number.
+        [Fact]
+        public void ChosenHandsetReplacesTheDetectedOneAndIsKept()
+        {
+            FreshAppDomain.Run(ChooseHandset, "PortalId", "7");
+        }
+
+        private static void ChooseHandset()
+        {
+            PortalVisit.Portal(7, "Dummy");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"handsetbrand\" VALUES (9, 'Samsung'); INSERT INTO dbo.\"handset\" (\"id\", \"brandid\", \"model\", \"operatingsystemid\") VALUES (502, 9, 'Galaxy S7', 2)");
+            var controller = PortalVisit.Open(new HandsetController(), "http://127.0.0.1/Handset/Confirm/502", "60198765432");
+            var session = TouchPortalSessionHelper.GetSession();
+            Assert.Equal(PortalVisit.Handset, session.Phone.HandsetId);
+
+            var result = (RedirectResult)controller.Confirm(502);
+
+            Assert.Equal("http://portal.example", result.Url);
+            Assert.Equal(new object[] { 502, "Samsung Galaxy S7" }, new object[] { session.Phone.HandsetId, session.Phone.HandsetBrandAndModel });
+            Assert.Equal(new object[] { 7, 502, PortalVisit.Android }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"portalid\", \"handsetid\", \"useragent\" FROM dbo.\"handsetselection\" WHERE \"msisdn\" = '60198765432'")[0]);
+        }
+
+        // GardeLor (020): the operator's sign-in comes back with the tracking id of the visitor it
+        // identified; the portal takes his number from that tracking row and returns him to the
+        // page he was on.
+        [Fact]
+        public void OperatorSignInCallbackSignsTheVisitorInAndReturnsHim()
+        {
+            FreshAppDomain.Run(GardeLorSignIn, "PortalId", "413");
+        }
+
+        private static void GardeLorSignIn()
+        {
+            PortalVisit.Portal(413, "SYSALIX.GardeLor");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"actiontracking\" (\"id\", \"portalid\", \"backlink\", \"requestlink\", \"msisdn\", \"createdate\", \"actiontrackingtypeid\") VALUES (31, 413, '', '', '6281234567', now(), 1)");
+            var controller = PortalVisit.Open(new AuthorizationController(), "http://127.0.0.1/Authorization?tid=31");
+            var session = TouchPortalSessionHelper.GetSession(DataAccess.GetPortal(413));
+            session.Authentication.SuccessAuthenticationRedirectUserUrl = "/detail/42";
+
+            var result = (RedirectResult)controller.Index();
+
+            Assert.Equal("/detail/42", result.Url);
+            Assert.Equal("6281234567", session.Msisdn);
+        }
+    }
+}
