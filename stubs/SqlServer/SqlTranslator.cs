@@ -145,7 +145,7 @@ namespace SqlServerStandIn
             for (var i = 0; i + 4 < t.Count; i++)
             {
                 if ((t[i].Kind == Kind.Name || t[i].Kind == Kind.Word) && t[i + 1].Is(".") && (t[i + 2].Kind == Kind.Name || t[i + 2].Kind == Kind.Word)
-                    && t[i + 2].Value.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3].Is(".") && i + 4 < t.Count)
+                    && t[i + 2].Value.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[i + 3].Is("."))
                 {
                     t[i + 2].Space = t[i].Space;
                     t.RemoveRange(i, 2);

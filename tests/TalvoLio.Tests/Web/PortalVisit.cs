@@ -49,10 +49,10 @@ namespace TalvoLio.Tests.Web
         }
 
         /// <summary>
-        /// Makes url the current request (from an Android browser) in a new session of the portal of
+        /// Makes url the current request (from an Android browser that keeps cookies) in a new session of the portal of
         /// the PortalId setting, signed in as msisdn when one is given.
         /// </summary>
-        public static HttpContext Visit(string url, string msisdn = null)
+        public static HttpContext Visit(string url, string msisdn = null, string userAgent = Android)
         {
             // Mono's web configuration: a hosted application at "/" whose web.config is the test's config.
             Directory.CreateDirectory(AppPath);
@@ -60,7 +60,7 @@ namespace TalvoLio.Tests.Web
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             AppDomain.CurrentDomain.SetData(".appPath", AppPath);
             AppDomain.CurrentDomain.SetData(ApplicationHost_MonoHostedDataKey, "yes");
-            var context = new HttpContext(new WorkerRequest(new Uri(url)));
+            var context = new HttpContext(new WorkerRequest(new Uri(url), userAgent));
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
             // A server's culture (Mono's here is the invariant one, without a language name).
@@ -85,17 +85,19 @@ namespace TalvoLio.Tests.Web
         private sealed class WorkerRequest : SimpleWorkerRequest
         {
             private readonly Uri url;
+            private readonly string userAgent;
 
-            public WorkerRequest(Uri url) : base("/", AppPath, url.AbsolutePath.TrimStart('/'), url.Query.TrimStart('?'), TextWriter.Null)
+            public WorkerRequest(Uri url, string userAgent) : base("/", AppPath, url.AbsolutePath.TrimStart('/'), url.Query.TrimStart('?'), TextWriter.Null)
             {
                 this.url = url;
+                this.userAgent = userAgent;
             }
 
             public override string GetServerName() { return url.Host; }
             public override int GetLocalPort() { return url.Port; }
             public override string GetRemoteAddress() { return "127.0.0.1"; }
             public override string MapPath(string path) { return AppPath + path.TrimStart('/'); }
-            public override string GetKnownRequestHeader(int index) { return index == HeaderUserAgent ? Android : index == HeaderHost ? url.Authority : null; }
+            public override string GetKnownRequestHeader(int index) { return index == HeaderUserAgent ? userAgent : index == HeaderHost ? url.Authority : index == HeaderCookie ? "cookies-enabled=1" : null; }
         }
     }
 }

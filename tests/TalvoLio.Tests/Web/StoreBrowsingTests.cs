@@ -27,7 +27,6 @@ namespace TalvoLio.Tests.Web
     /// </summary>
     public class StoreBrowsingTests
     {
-        private static readonly string Site = Path.Combine(Path.GetTempPath(), "talvolio-tests", "site");
         private static readonly string[] Settings = { "LanguageCode", "en", "PortalCurrency", "PHP", "DefaultOfficeIPAddress", "10.0.0.1", "NumberOfItemsPerPage", "10", "NumberOfItemsPerGroup", "4" };
 
         // Home: the portal's categories and its top games, each with its name, category and buy
@@ -201,16 +200,8 @@ namespace TalvoLio.Tests.Web
         /// </summary>
         private static ActionResult Get(Controller controller, string path)
         {
-            // Mono's web configuration reads the site's Web.config (here the test's config file).
-            Directory.CreateDirectory(Site);
-            File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, Path.Combine(Site, "Web.config"), true);
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            AppDomain.CurrentDomain.SetData(".appPath", Site);
-            AppDomain.CurrentDomain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
             AppDomain.CurrentDomain.AssemblyResolve += GlobalResources;
-            var context = new HttpContext(new Request(new Uri("http://127.0.0.1" + path)));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            HttpContext.Current = context;
+            var context = PortalVisit.Visit("http://127.0.0.1" + path, userAgent: "Nokia6300/2.0 (05.00) Profile/MIDP-2.0");
             var routes = new RouteCollection();
             RouteConfig.RegisterRoutes(routes);
             var http = new HttpContextWrapper(context);
@@ -250,16 +241,6 @@ namespace TalvoLio.Tests.Web
             {
                 Result = actionResult;
             }
-        }
-
-        private sealed class Request : SimpleWorkerRequest
-        {
-            public Request(Uri url) : base("/", Site, url.AbsolutePath.TrimStart('/'), url.Query.TrimStart('?'), TextWriter.Null)
-            {
-            }
-
-            public override string MapPath(string path) { return Site + path; }
-            public override string GetKnownRequestHeader(int index) { return index == HeaderUserAgent ? "Nokia6300/2.0 (05.00) Profile/MIDP-2.0" : index == HeaderCookie ? "cookies-enabled=1" : null; }
         }
     }
 }
