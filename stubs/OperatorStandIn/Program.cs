@@ -14,7 +14,7 @@ namespace TalvoLio.OperatorStandIn
     /// called before: then the next charging call answers paid (for tests only). MT SMS and partner
     /// postbacks answer success. Anything else answers 404.
     /// </summary>
-    internal static class Program
+    internal static partial class Program
     {
         private static readonly List<string> received = new List<string>();
         private static bool nextChargePaid;
@@ -54,6 +54,11 @@ namespace TalvoLio.OperatorStandIn
                 return;
             }
             lock (received) received.Add(line);
+            // The other files' answers (each replies itself and says whether the path is its own).
+            if (AnswerViettel(context, path, soapAction, body) || AnswerOperators(context, path, soapAction, body)
+                || AnswerPortalPartners(context, path, soapAction, body) || AnswerPartners(context, path, soapAction, body)
+                || AnswerContent(context, path))
+                return;
 
             if (path == "/_standin/paid")
             {
