@@ -28,6 +28,15 @@ namespace TalvoLio.Service.Charging.Debug
         }
 
         /// <summary>
+        /// A notification SMS is free and has no bill service ID, so it answers as SendMT does for
+        /// amount 0: success.
+        /// </summary>
+        public override ChargingResponse SendNotificationSms(ISms sms, IWorkflowSetting portal)
+        {
+            return HardCodedBalanceNotEnoughForNotNullAmount(0, "");
+        }
+
+        /// <summary>
         /// Renewal charging uses transaction.Amount. A transaction with Amount 0 therefore
         /// succeeds.
         /// </summary>

@@ -32,6 +32,15 @@ namespace TalvoLio.Service.Charging.Debug
         }
 
         /// <summary>
+        /// A notification SMS is free and has no bill service ID, so it answers as SendMT does for
+        /// amount 0.
+        /// </summary>
+        public override ChargingResponse SendNotificationSms(ISms sms, IWorkflowSetting portal)
+        {
+            return HardCodedSuccess(0, "");
+        }
+
+        /// <summary>
         /// Renewal charging takes the amount from the transaction. It has no bill service ID, so
         /// the brackets in the description stay empty.
         /// </summary>

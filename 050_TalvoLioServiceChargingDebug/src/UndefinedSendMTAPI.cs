@@ -32,6 +32,15 @@ namespace TalvoLio.Service.Charging.Debug
         }
 
         /// <summary>
+        /// A notification SMS is free and has no bill service ID, so it answers as SendMT does for
+        /// amount 0: the undefined error.
+        /// </summary>
+        public override ChargingResponse SendNotificationSms(ISms sms, IWorkflowSetting portal)
+        {
+            return HardCodedUndefinedCharging(0, "");
+        }
+
+        /// <summary>
         /// Renewal charging has no bill service ID, so the description shows empty brackets.
         /// </summary>
         public ChargingResponse Charge(Subscription subscription, SubscriberTransaction transaction, Sm sms, PortalExtended portal)

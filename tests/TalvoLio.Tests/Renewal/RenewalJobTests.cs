@@ -57,5 +57,23 @@ namespace TalvoLio.Tests.Renewal
             var execution = TestDatabase.Query(TestDatabase.Ping, "SELECT \"subscriptiontorenew\", \"renewsubscription\", \"enddate\" IS NOT NULL FROM dbo.\"renewalexecution\"").Single();
             Assert.Equal(new object[] { 1, 1, true }, execution);
         }
+        // On the day's first run a subscription expiring at midnight two days from now gets the reminder SMS,
+        // sent through the Notifier's debug charger (050 UndefinedSendMTAPI) and marked delivered.
+        [Fact]
+        public void SubscriptionExpiringInTwoDaysGetsTheReminderSms()
+        {
+            TestDatabase.Clear();
+            var now = DateTime.Now;
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portal\" (\"id\", \"projectid\", \"launchdate\", \"code\", \"authcode\", \"portaltype\", \"title\", \"currency\", \"url\", \"isactive\", \"maxdnldcount\") VALUES (331, 1, @p0, 'GGC', 'a', 1, 'Game Club', 'RM', 'http://ggc', true, 3)", now);
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portalextensions\" (\"portalid\", \"shortcode\", \"stopcommand\", \"smsmessagemanager\", \"createdby\", \"createddate\", \"lastupdatedby\", \"lastupdateddate\") VALUES (331, '26700', 'STOP GGC', 'TalvoLio.Workflow.Lorrolia.SmsMessageManager, TalvoLio.Workflow.Lorrolia', 't', @p0, 't', @p0)", now);
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"renewalconfiguration\" VALUES (331, false, false, -1)");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (331, 1, 3)");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscription\" (\"portalid\", \"msisdn\", \"credits\", \"createdate\", \"expirydate\", \"subsptype\", \"methodtype\", \"status\") VALUES (331, '60123456789', 0, @p0, @p1, 1, 1, 1)", now.AddDays(-5), DateTime.Today.AddDays(2));
+
+            new ScheduledJob().Execute(HostContext()).Wait();
+
+            var sms = TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\", \"messagetype\", \"isdelivered\", \"extravalues\" FROM dbo.\"sms\"").Single();
+            Assert.Equal(new object[] { "60123456789", "FTEU", true, "GGC_NOTIFY_" + now.ToString("MMddyyyy") }, sms);
+        }
     }
 }
