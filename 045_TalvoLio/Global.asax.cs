@@ -39,6 +39,26 @@ namespace TalvoLio.Web.Rest
             }
         }
 
+        /// <summary>
+        /// Mono's session module gives a session only to a handler marked IRequiresSessionState (it
+        /// does not read SetSessionStateBehavior): the rest/ handler is passed on in one so marked.
+        /// </summary>
+        protected void Application_PostMapRequestHandler()
+        {
+            if (IsRestRequest() && Context.Handler is IHttpAsyncHandler && !(Context.Handler is IRequiresSessionState))
+                Context.Handler = new SessionHandler((IHttpAsyncHandler)Context.Handler);
+        }
+
+        private sealed class SessionHandler : IHttpAsyncHandler, IRequiresSessionState
+        {
+            private readonly IHttpAsyncHandler inner;
+            public SessionHandler(IHttpAsyncHandler inner) { this.inner = inner; }
+            public bool IsReusable { get { return inner.IsReusable; } }
+            public void ProcessRequest(HttpContext context) { inner.ProcessRequest(context); }
+            public IAsyncResult BeginProcessRequest(HttpContext context, AsyncCallback cb, object extraData) { return inner.BeginProcessRequest(context, cb, extraData); }
+            public void EndProcessRequest(IAsyncResult result) { inner.EndProcessRequest(result); }
+        }
+
         private static bool IsRestRequest()
         {
             var path = HttpContext.Current.Request.AppRelativeCurrentExecutionFilePath;
