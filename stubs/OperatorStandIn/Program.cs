@@ -22,6 +22,8 @@ namespace TalvoLio.OperatorStandIn
         private static void Main(string[] args)
         {
             var port = args.Length > 0 ? args[0] : "9090";
+            if (args.Length > 1)
+                contentFolder = args[1];
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
