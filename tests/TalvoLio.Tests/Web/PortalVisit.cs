@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Web;
+using System.Web.Configuration;
 using System.Web.Hosting;
 using System.Web.Mvc;
 using System.Web.Routing;
@@ -63,8 +64,10 @@ namespace TalvoLio.Tests.Web
             var context = new HttpContext(new WorkerRequest(new Uri(url), userAgent));
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
-            // A server's culture (Mono's here is the invariant one, without a language name).
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            // The site's culture from its configuration's globalization, as ASP.NET sets it for each request.
+            var globalization = (GlobalizationSection)WebConfigurationManager.GetSection("system.web/globalization");
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(globalization.Culture);
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(globalization.UICulture);
             if (msisdn != null)
                 TouchPortalSessionHelper.GetSession(DataAccess.GetPortal(int.Parse(System.Configuration.ConfigurationManager.AppSettings["PortalId"]))).Msisdn = msisdn;
             return context;
