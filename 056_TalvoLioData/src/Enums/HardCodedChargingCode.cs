@@ -11,8 +11,9 @@ namespace TalvoLio.Data.Enums
     Undefined = 3,
     Error = 4,
     Pending = 5,
-    // The name most callers use for "not hard-coded".
+    // The names callers use for "not hard-coded".
     None = NotHardCoded,
+    Unknown = NotHardCoded,
     Template5k = 6,
     Template10k = 7,
     Ussd = 8,

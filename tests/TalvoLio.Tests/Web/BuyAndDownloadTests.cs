@@ -110,19 +110,24 @@ namespace TalvoLio.Tests.Web
             Assert.StartsWith("http://plasma.example/charge?content_id=42&price=3&sms=You bought Racer and got 5 points. Download at " + shortUrl[0] + "&url=" + shortUrl[0] + "&trans_id=" + id + "&sign=", result.Url);
         }
 
-        // Video (034): the default purchase charges through the portal's charger and, unpaid, keeps
-        // the order unpaid and sends the buyer to the error page; the purchase SMS is Video's.
+        // Video (034): the default purchase charges through the portal's charger (ZENLARIX's gateway
+        // here) and, unpaid, keeps the order unpaid and sends the buyer to the error page; the
+        // purchase SMS is Video's.
         [Fact]
         public void VideoBuyUnpaidRecordsTheOrderAndTheVideoPurchaseSms()
         {
+            string charge = null;
             using (new LocalHttpServer(ContentServer, (req, body) => Tuple.Create(200, "APK")))
+            using (new LocalHttpServer(18963, (req, body) => { charge = req.Url.Query; return Tuple.Create(200, "100000"); }))
                 FreshAppDomain.Run(VideoBuy, "PortalId", "412");
+            Assert.Contains("&dest=6281234567&amount=3&action=Purchase&", charge);
         }
 
         private static void VideoBuy()
         {
             PortalVisit.Portal(412, "Video");
             PortalVisit.Game(412, 3m);
+            PortalVisit.Charger(412, "ZENLARIXSendMT");
 
             var result = (RedirectToRouteResult)PortalVisit.Open(new PurchaseController(), "http://127.0.0.1/Purchase/Buy?contentId=42&ppd=true", "6281234567").Buy(42, true);
 

@@ -40,7 +40,7 @@ namespace TalvoLio.Web.Rest.Helpers
             if (isUpdate)
                 return workflow.PurchaseGameMachine.Update(contentId, msisdn, handset, handsetGameMapId, HttpContext.Current.Request.UserHostAddress, forceUsePpd);
 
-            var service = workflow.PurchaseGameMachine.Purchase(contentId, msisdn, handset, handsetGameMapId, HttpContext.Current.Request.UserHostAddress, forceUsePpd, HardCodedChargingCode.Undefined);
+            var service = workflow.PurchaseGameMachine.Purchase(contentId, msisdn, handset, handsetGameMapId, HttpContext.Current.Request.UserHostAddress, forceUsePpd, HardCodedChargingCode.Unknown);
             return service;
         }
 
