@@ -1,11 +1,12 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Web;
-using System.Web.Configuration;
 using System.Web.Hosting;
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.SessionState;
+using System.Xml.Linq;
 using TalvoLio.Data;
 using TalvoLio.Web.Helpers;
 
@@ -64,10 +65,10 @@ namespace TalvoLio.Tests.Web
             var context = new HttpContext(new WorkerRequest(new Uri(url), userAgent));
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
-            // The site's culture from its configuration's globalization, as ASP.NET sets it for each request.
-            var globalization = (GlobalizationSection)WebConfigurationManager.GetSection("system.web/globalization");
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(globalization.Culture);
-            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(globalization.UICulture);
+            // The site's culture: the globalization of 045_TalvoLio/Web.config, as ASP.NET sets it for each request.
+            var globalization = XDocument.Load(SiteConfig()).Root.Element("system.web").Element("globalization");
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo((string)globalization.Attribute("culture"));
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo((string)globalization.Attribute("uiCulture"));
             if (msisdn != null)
                 TouchPortalSessionHelper.GetSession(DataAccess.GetPortal(int.Parse(System.Configuration.ConfigurationManager.AppSettings["PortalId"]))).Msisdn = msisdn;
             return context;
@@ -80,6 +81,11 @@ namespace TalvoLio.Tests.Web
             controller.ControllerContext = new ControllerContext(requestContext, controller);
             controller.Url = new UrlHelper(requestContext);
             return controller;
+        }
+
+        private static string SiteConfig([CallerFilePath] string here = null)
+        {
+            return Path.Combine(Path.GetDirectoryName(here), "../../../045_TalvoLio/Web.config");
         }
 
         private const string ApplicationHost_MonoHostedDataKey = ".:!MonoAspNetHostedApp!:.";
