@@ -51,9 +51,9 @@ namespace TalvoLio.Tests.Web
 
         /// <summary>
         /// Makes url the current request (from an Android browser that keeps cookies) in a new session of the portal of
-        /// the PortalId setting, signed in as msisdn when one is given.
+        /// the PortalId setting, signed in as msisdn when one is given; a POST of the XML body when one is given.
         /// </summary>
-        public static HttpContext Visit(string url, string msisdn = null, string userAgent = Android)
+        public static HttpContext Visit(string url, string msisdn = null, string userAgent = Android, string body = null)
         {
             // Mono's web configuration: a hosted application at "/" whose web.config is the test's config.
             Directory.CreateDirectory(AppPath);
@@ -61,7 +61,7 @@ namespace TalvoLio.Tests.Web
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
             AppDomain.CurrentDomain.SetData(".appPath", AppPath);
             AppDomain.CurrentDomain.SetData(ApplicationHost_MonoHostedDataKey, "yes");
-            var context = new HttpContext(new WorkerRequest(new Uri(url), userAgent));
+            var context = new HttpContext(new WorkerRequest(new Uri(url), userAgent, body));
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
             // The site's culture from its configuration's globalization, as ASP.NET sets it for each request.
@@ -74,9 +74,9 @@ namespace TalvoLio.Tests.Web
         }
 
         /// <summary>Visit, and gives the MVC controller that request as MVC does.</summary>
-        public static T Open<T>(T controller, string url, string msisdn = null) where T : Controller
+        public static T Open<T>(T controller, string url, string msisdn = null, string body = null) where T : Controller
         {
-            var requestContext = new RequestContext(new HttpContextWrapper(Visit(url, msisdn)), new RouteData());
+            var requestContext = new RequestContext(new HttpContextWrapper(Visit(url, msisdn, Android, body)), new RouteData());
             controller.ControllerContext = new ControllerContext(requestContext, controller);
             controller.Url = new UrlHelper(requestContext);
             return controller;
@@ -89,18 +89,28 @@ namespace TalvoLio.Tests.Web
         {
             private readonly Uri url;
             private readonly string userAgent;
+            private readonly byte[] body;
 
-            public WorkerRequest(Uri url, string userAgent) : base("/", AppPath, url.AbsolutePath.TrimStart('/'), url.Query.TrimStart('?'), TextWriter.Null)
+            public WorkerRequest(Uri url, string userAgent, string body) : base("/", AppPath, url.AbsolutePath.TrimStart('/'), url.Query.TrimStart('?'), TextWriter.Null)
             {
                 this.url = url;
                 this.userAgent = userAgent;
+                this.body = body == null ? null : System.Text.Encoding.UTF8.GetBytes(body);
             }
 
             public override string GetServerName() { return url.Host; }
             public override int GetLocalPort() { return url.Port; }
             public override string GetRemoteAddress() { return "127.0.0.1"; }
             public override string MapPath(string path) { return AppPath + path.TrimStart('/'); }
-            public override string GetKnownRequestHeader(int index) { return index == HeaderUserAgent ? userAgent : index == HeaderHost ? url.Authority : index == HeaderCookie ? "cookies-enabled=1" : null; }
+            public override string GetKnownRequestHeader(int index)
+            {
+                if (body != null && index == HeaderContentType) return "application/xml";
+                if (body != null && index == HeaderContentLength) return body.Length.ToString();
+                return index == HeaderUserAgent ? userAgent : index == HeaderHost ? url.Authority : index == HeaderCookie ? "cookies-enabled=1" : null;
+            }
+            public override string GetHttpVerbName() { return body == null ? "GET" : "POST"; }
+            public override byte[] GetPreloadedEntityBody() { return body; }
+            public override bool IsEntireEntityBodyIsPreloaded() { return true; }
         }
     }
 }
