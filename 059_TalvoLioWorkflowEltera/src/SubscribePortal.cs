@@ -32,8 +32,7 @@ namespace TalvoLio.Workflow.Eltera
 			{
 				log.ErrorFormat("Subscriber [MSISDN:{0}] exist in Eltera system but not in bradedor ping.", msisdn);
 				// The unsubscribe transaction is stored first so the carrier call has a persisted
-				// record to refer to; this dereferences subscription, so a null subscription
-				// throws here.
+				// record to refer to; it names no local subscription, as there is none.
 				var unsubscribeTransaction = CreateUnsubscribeTransaction(_portal, subscription, msisdn);
 				DataAccess.Add(unsubscribeTransaction);
 				Charger.Unsubscribe(_portal, unsubscribeTransaction);
@@ -281,7 +280,7 @@ namespace TalvoLio.Workflow.Eltera
 		{
 			var subscriberTransaction = new SubscriberTransaction
 			{
-				SubscriptionID = subscription.ID,
+				SubscriptionID = subscription?.ID,
 				SubscriptionTypeID = (byte)SubscriptionType.DailyMicroCharge,
 				DateTime = DateTime.Now,
 				Amount = 0.0M,
