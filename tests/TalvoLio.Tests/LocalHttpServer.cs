@@ -8,7 +8,8 @@ namespace TalvoLio.Tests
 {
     /// <summary>
     /// Test helper: a one-port HTTP listener on 127.0.0.1 that answers each request with what the
-    /// test's handler returns and remembers the last request body.
+    /// test's handler returns and remembers the last request body. A redirect (3xx) answer's text is
+    /// its Location.
     /// </summary>
     public sealed class LocalHttpServer : IDisposable
     {
@@ -37,6 +38,7 @@ namespace TalvoLio.Tests
                 Tuple<int, string> answer = handler(context.Request, body);
                 byte[] bytes = Encoding.UTF8.GetBytes(answer.Item2);
                 context.Response.StatusCode = answer.Item1;
+                if (answer.Item1 / 100 == 3) context.Response.RedirectLocation = answer.Item2;
                 // No keep-alive: a client must not reuse a connection to a server a previous test closed.
                 context.Response.KeepAlive = false;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
