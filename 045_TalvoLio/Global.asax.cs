@@ -28,20 +28,9 @@ namespace TalvoLio.Web.Rest
         }
 
         /// <summary>
-        /// The REST controllers read the visitor's portal session (RestControllerBase), which Web
-        /// API requests do not get unless asked for.
-        /// </summary>
-        protected void Application_PostAuthorizeRequest()
-        {
-            if (IsRestRequest())
-            {
-                HttpContext.Current.SetSessionStateBehavior(SessionStateBehavior.Required);
-            }
-        }
-
-        /// <summary>
-        /// Mono's session module gives a session only to a handler marked IRequiresSessionState (it
-        /// does not read SetSessionStateBehavior): the rest/ handler is passed on in one so marked.
+        /// The REST controllers read the visitor's portal session (RestControllerBase), which Web API
+        /// requests do not get unless asked for: the rest/ handler is passed on in one marked
+        /// IRequiresSessionState (Mono's session module does not read SetSessionStateBehavior).
         /// </summary>
         protected void Application_PostMapRequestHandler()
         {

@@ -21,13 +21,7 @@ namespace TalvoLio.OperatorStandIn
             var request = context.Request;
             // 022 Eltera billingSoap: GetSubscriber StatusCode 0 with the renewal date (active while it
             // is ahead, suspended once due), 102 not subscribed; Unsubscribe 0 done, 102 not subscribed.
-            // Subscribe is answered in Program.cs (Charged()): here it only records the subscriber,
-            // with the answer Program.cs is about to give.
-            if (path == "/ElteraMia/billing" && soapAction == "http://tempuri.org/Subscribe")
-            {
-                elteraSubscribers[ValueIn(body, "uid")] = nextChargePaid ? DateTime.Now.AddDays(1) : DateTime.Now;
-                return false;
-            }
+            // Program.cs's Subscribe answer records the subscriber.
             if (path == "/ElteraMia/billing" && (soapAction == "http://tempuri.org/GetSubscriber" || soapAction == "http://tempuri.org/Unsubscribe"))
             {
                 var operation = soapAction.Substring(soapAction.LastIndexOf('/') + 1);

@@ -1,8 +1,6 @@
 // Stand-in for SelvaFen (021, 042), Altaria (035) and the ad partners' postbacks (tracking parts); not the real service.
 using System;
 using System.Net;
-using System.Security.Cryptography;
-using System.Text;
 
 namespace TalvoLio.OperatorStandIn
 {
@@ -22,7 +20,7 @@ namespace TalvoLio.OperatorStandIn
             // 042 SelvaFen MO (GALAKSI5 VOTE1): the body is the coupon, `length` characters made from the request.
             else if (path == "/GenerateCoupon_Endpoint")
             {
-                var hash = BitConverter.ToString(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(context.Request.Url.Query + "#" + received.Count))).Replace("-", "");
+                var hash = Hash(context.Request.Url.Query + "#" + received.Count);
                 answer = hash.Substring(0, Math.Min(int.Parse(query["length"] ?? "12"), hash.Length));
             }
             // 035 Altaria PaymentConfirm (010 Norrodor MO naming a game of ProviderIds): the answer is only logged and stored.

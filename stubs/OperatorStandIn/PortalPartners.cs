@@ -23,8 +23,8 @@ namespace TalvoLio.OperatorStandIn
             // token to verify it with (JSON Status 0). The code "sent" is written to the log (GET /_standin/log).
             if (path == "/GardeLor_Endpoint/CarrierAuthenticationSMS")
             {
-                var msisdn = PortalJson(body, "Msisdn");
-                var token = PortalHash(PortalJson(body, "AppKey") + "|" + msisdn + "|" + received.Count);
+                var msisdn = ValueIn(body, "Msisdn");
+                var token = Hash(ValueIn(body, "AppKey") + "|" + msisdn + "|" + received.Count);
                 var code = (Convert.ToInt32(token.Substring(0, 6), 16) % 10000).ToString("0000");
                 gardeLorCodes[token] = new[] { msisdn, code };
                 PortalNote("GardeLor SMS code " + code + " sent to " + msisdn);
@@ -35,8 +35,8 @@ namespace TalvoLio.OperatorStandIn
             // the token, Status 1 otherwise. The access token is the user id Trusted/User answers for.
             if (path == "/GardeLor_Endpoint/CarrierAuthenticationSMSVerify")
             {
-                var token = PortalJson(body, "SmsAuthorizationToken") ?? "";
-                var code = PortalJson(body, "SmsValidationCode");
+                var token = ValueIn(body, "SmsAuthorizationToken");
+                var code = ValueIn(body, "SmsValidationCode");
                 string[] sent;
                 if (!gardeLorCodes.TryGetValue(token, out sent) || sent[1] != code)
                 {
@@ -44,7 +44,7 @@ namespace TalvoLio.OperatorStandIn
                     return true;
                 }
                 gardeLorCodes.Remove(token);
-                var accessToken = PortalHash(token + "|" + code);
+                var accessToken = Hash(token + "|" + code);
                 gardeLorUsers[accessToken] = sent[0];
                 PortalNote("GardeLor access token (user id) " + accessToken + " issued for " + sent[0]);
                 Reply(context, 200, "application/json", "{\"Status\":\"0\",\"StatusMessage\":\"Verified\",\"AccessToken\":\"" + accessToken + "\"}");
@@ -84,7 +84,7 @@ namespace TalvoLio.OperatorStandIn
                 || path == "/SmartREST/1/smsmessaging/inbound/subscriptions"))
             {
                 var inbound = path.StartsWith("/SmartREST/");
-                var notifyUrl = inbound ? PortalJson(body, "notifyURL") : WebUtility.UrlDecode(Regex.Match(body, "notifyURL=([^&]*)").Groups[1].Value);
+                var notifyUrl = inbound ? ValueIn(body, "notifyURL") : WebUtility.UrlDecode(Regex.Match(body, "notifyURL=([^&]*)").Groups[1].Value);
                 var answer = new XElement(inbound ? "subscription" : "deliveryReceiptSubscription",
                     new XElement("callbackReference", new XElement("notifyURL", notifyUrl)),
                     new XElement("resourceURL", "http://" + request.Url.Authority + path + "/sub" + received.Count));
@@ -94,14 +94,8 @@ namespace TalvoLio.OperatorStandIn
             return false;
         }
 
-        // The string value of a key in a JSON body; null when absent.
-        private static string PortalJson(string json, string key)
-        {
-            var match = Regex.Match(json, "\"" + key + "\"\\s*:\\s*\"([^\"]*)\"");
-            return match.Success ? match.Groups[1].Value : null;
-        }
-
-        private static string PortalHash(string text)
+        // Hex digits made from the text (20 of them).
+        private static string Hash(string text)
         {
             using (var sha1 = SHA1.Create())
                 return BitConverter.ToString(sha1.ComputeHash(Encoding.UTF8.GetBytes(text)), 0, 10).Replace("-", "");

@@ -88,10 +88,15 @@ namespace TalvoLio.OperatorStandIn
             else if (path == "/ElteraMia/billing" && soapAction == "http://tempuri.org/ExecuteCharge")
                 answer = Soap(Wrapped("ExecuteCharge", "http://tempuri.org/", "<statusCode>" + (Charged() ? 0 : 1)
                     + "</statusCode><statusMessage>stand-in</statusMessage>"));
+            // Eltera keeps the subscriber (Operators.cs): paid, active with renewal a day ahead; refused, suspended (renewal due now).
             else if (path == "/ElteraMia/billing" && soapAction == "http://tempuri.org/Subscribe")
-                answer = Soap(Wrapped("Subscribe", "http://tempuri.org/", "<StatusCode>" + (Charged() ? 0 : 200)
+            {
+                var paid = Charged();
+                elteraSubscribers[ValueIn(body, "uid")] = paid ? DateTime.Now.AddDays(1) : DateTime.Now;
+                answer = Soap(Wrapped("Subscribe", "http://tempuri.org/", "<StatusCode>" + (paid ? 0 : 200)
                     + "</StatusCode><StatusMessage>stand-in</StatusMessage><RenewalDate>"
                     + DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss") + "</RenewalDate>"));
+            }
             // 005 Smart AuthenticationWebService (Charger.cs): AwsResponse ResponseCode 0000 subscribed, any
             // other code refused (9999 here); turning off answers 0000 with the operator reference VaeRRN.
             else if (path == "/SmartAuthenticationService" && soapAction == "http://vendor-services.example/TurnOnSubscription")

@@ -28,6 +28,18 @@ namespace TalvoLio.Tests.Renewal
             return new JobExecutionContextImpl(null, bundle, null);
         }
 
+        /// <summary>Portal 331's rows (the README's) and one active subscription of 60123456789 expiring at expiry.</summary>
+        private static void Portal331(DateTime expiry)
+        {
+            TestDatabase.Clear();
+            var now = DateTime.Now;
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portal\" (\"id\", \"projectid\", \"launchdate\", \"code\", \"authcode\", \"portaltype\", \"title\", \"currency\", \"url\", \"isactive\", \"maxdnldcount\") VALUES (331, 1, @p0, 'GGC', 'a', 1, 'Game Club', 'RM', 'http://ggc', true, 3)", now);
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portalextensions\" (\"portalid\", \"shortcode\", \"stopcommand\", \"smsmessagemanager\", \"createdby\", \"createddate\", \"lastupdatedby\", \"lastupdateddate\") VALUES (331, '26700', 'STOP GGC', 'TalvoLio.Workflow.Lorrolia.SmsMessageManager, TalvoLio.Workflow.Lorrolia', 't', @p0, 't', @p0)", now);
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"renewalconfiguration\" VALUES (331, false, false, -1)");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (331, 1, 3)");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscription\" (\"portalid\", \"msisdn\", \"credits\", \"createdate\", \"expirydate\", \"subsptype\", \"methodtype\", \"status\") VALUES (331, '60123456789', 0, @p0, @p1, 1, 1, 1)", now.AddDays(-7), expiry);
+        }
+
         // A subscription due today is charged at the gateway (paid), its expiry is set a week from today, its
         // subscriber transaction is recorded as paid and the run is logged with one renewal.
         [Fact]
@@ -36,13 +48,7 @@ namespace TalvoLio.Tests.Renewal
             // After 22:00 the job charges no one (its cutoff), so there is nothing to check then.
             if (DateTime.Now.TimeOfDay > new TimeSpan(22, 0, 0))
                 return;
-            TestDatabase.Clear();
-            var now = DateTime.Now;
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portal\" (\"id\", \"projectid\", \"launchdate\", \"code\", \"authcode\", \"portaltype\", \"title\", \"currency\", \"url\", \"isactive\", \"maxdnldcount\") VALUES (331, 1, @p0, 'GGC', 'a', 1, 'Game Club', 'RM', 'http://ggc', true, 3)", now);
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portalextensions\" (\"portalid\", \"shortcode\", \"stopcommand\", \"smsmessagemanager\", \"createdby\", \"createddate\", \"lastupdatedby\", \"lastupdateddate\") VALUES (331, '26700', 'STOP GGC', 'TalvoLio.Workflow.Lorrolia.SmsMessageManager, TalvoLio.Workflow.Lorrolia', 't', @p0, 't', @p0)", now);
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"renewalconfiguration\" VALUES (331, false, false, -1)");
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (331, 1, 3)");
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscription\" (\"portalid\", \"msisdn\", \"credits\", \"createdate\", \"expirydate\", \"subsptype\", \"methodtype\", \"status\") VALUES (331, '60123456789', 0, @p0, @p1, 1, 1, 1)", now.AddDays(-7), DateTime.Today.AddHours(1));
+            Portal331(DateTime.Today.AddHours(1));
 
             using (var server = new LocalHttpServer(18966, (req, body) => Tuple.Create(200, "0")))
             {
@@ -57,18 +63,14 @@ namespace TalvoLio.Tests.Renewal
             var execution = TestDatabase.Query(TestDatabase.Ping, "SELECT \"subscriptiontorenew\", \"renewsubscription\", \"enddate\" IS NOT NULL FROM dbo.\"renewalexecution\"").Single();
             Assert.Equal(new object[] { 1, 1, true }, execution);
         }
+
         // On the day's first run a subscription expiring at midnight two days from now gets the reminder SMS,
         // sent through the Notifier's debug charger (050 UndefinedSendMTAPI) and marked delivered.
         [Fact]
         public void SubscriptionExpiringInTwoDaysGetsTheReminderSms()
         {
-            TestDatabase.Clear();
             var now = DateTime.Now;
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portal\" (\"id\", \"projectid\", \"launchdate\", \"code\", \"authcode\", \"portaltype\", \"title\", \"currency\", \"url\", \"isactive\", \"maxdnldcount\") VALUES (331, 1, @p0, 'GGC', 'a', 1, 'Game Club', 'RM', 'http://ggc', true, 3)", now);
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portalextensions\" (\"portalid\", \"shortcode\", \"stopcommand\", \"smsmessagemanager\", \"createdby\", \"createddate\", \"lastupdatedby\", \"lastupdateddate\") VALUES (331, '26700', 'STOP GGC', 'TalvoLio.Workflow.Lorrolia.SmsMessageManager, TalvoLio.Workflow.Lorrolia', 't', @p0, 't', @p0)", now);
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"renewalconfiguration\" VALUES (331, false, false, -1)");
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (331, 1, 3)");
-            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscription\" (\"portalid\", \"msisdn\", \"credits\", \"createdate\", \"expirydate\", \"subsptype\", \"methodtype\", \"status\") VALUES (331, '60123456789', 0, @p0, @p1, 1, 1, 1)", now.AddDays(-5), DateTime.Today.AddDays(2));
+            Portal331(DateTime.Today.AddDays(2));
 
             new ScheduledJob().Execute(HostContext()).Wait();
 

@@ -131,24 +131,64 @@ namespace TalvoLio.Tests.Workflow
             FreshAppDomain.Run(NorrodorHelp, "PortalId", "19", "TripleDESKeyPath", Keys + "3des.key", "RSAPrivateKeyPath", Keys + "rsa.xml", "GetMsisdnUrl", "http://127.0.0.1:18991/getmsisdn");
         }
 
-        private static void NorrodorHelp()
+        /// <summary>
+        /// Viettel's key files (the settings TripleDESKeyPath and RSAPrivateKeyPath name under Keys) and the
+        /// GetMsisdn service's answer for the sender of sequence 77, encrypted with the portal's public key.
+        /// </summary>
+        private static string ViettelKeysAndMsisdnAnswer()
         {
             var rsa = new RSACryptoServiceProvider(1024) { PersistKeyInCsp = false };
             Directory.CreateDirectory(Keys);
             File.WriteAllText(Keys + "rsa.xml", rsa.ToXmlString(true));
             File.WriteAllText(Keys + "3des.key", "0123456789ABCDEFFEDCBA987654321089ABCDEF01234567" + "1122334455667788\n");
+            return RSACrypto.Encrypt("sequence=77&msisdn=" + Msisdn, rsa.ToXmlString(false));
+        }
+
+        /// <summary>Viettel's MO: its fields 3DES-encrypted in value.</summary>
+        private static string ViettelMo(string fields)
+        {
+            return Mo("reqtype=mo&signature=s&value=" + TripleDesAndRSA.DESEncrypt(fields, Keys + "3des.key"));
+        }
+
+        private static void NorrodorHelp()
+        {
+            var msisdnAnswer = ViettelKeysAndMsisdnAnswer();
             Portal(19, "Norrodor", null, "TalvoLio.Service.Charging.ViettelSendMTAPI");
             TestDatabase.Execute(TestDatabase.Ping, "UPDATE dbo.\"portalextensions\" SET \"notificationservicekeyword\" = '12', \"stopcommand\" = 'EL OFF'");
-            var msisdnAnswer = RSACrypto.Encrypt("sequence=77&msisdn=" + Msisdn, rsa.ToXmlString(false));
 
             using (new LocalHttpServer(18991, (req, body) => Tuple.Create(200, req.QueryString["reqtype"] == "getmsisdn" ? msisdnAnswer : "")))
             using (var smsws = new LocalHttpServer(18965, (req, body) => Tuple.Create(200, "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><smsRequestResponse xmlns=\"http://smsws/xsd\"><return>0</return></smsRequestResponse></s:Body></s:Envelope>")))
             {
-                var value = TripleDesAndRSA.DESEncrypt("shortcode=9029&moseq=77&cmdcode=EL&msgbody=EL HD", Keys + "3des.key");
-
-                Assert.Equal("200", Mo("reqtype=mo&signature=s&value=" + value));
+                Assert.Equal("200", ViettelMo("shortcode=9029&moseq=77&cmdcode=EL&msgbody=EL HD"));
                 Assert.Contains("<msisdn>" + Msisdn + "</msisdn><content>Upro costs 5,000 USD. To stop, send EL OFF to 33333.</content>", smsws.LastBody);
             }
+        }
+
+        // Viettel (Norrodor, 19): an MO naming a game of a provider of ProviderIds is confirmed to Altaria
+        // (035 Connection) and its answer stored in logpaymentconfirm; a game of another provider is not.
+        [Fact]
+        public void MoNamingAPartnersGameIsConfirmedToAltaria()
+        {
+            FreshAppDomain.Run(GameMo, "PortalId", "19", "TripleDESKeyPath", Keys + "3des.key", "RSAPrivateKeyPath", Keys + "rsa.xml", "GetMsisdnUrl", "http://127.0.0.1:18764/getmsisdn");
+        }
+
+        private static void GameMo()
+        {
+            var msisdnAnswer = ViettelKeysAndMsisdnAnswer();
+            PortalVisit.Portal(19, "Norrodor");
+            PortalVisit.Game(19, 5000m);
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"content\" (\"id\", \"createdate\", \"lastupdated\", \"contenttype\", \"contentname\", \"providerid\", \"isactive\", \"baserate\", \"offsetrate\", \"exclusive\", \"rating\", \"migratelevel\") VALUES (43, now(), now(), 1, 'Ninja', 2, true, 0, 0, false, 0, 0)");
+
+            string confirmed = null;
+            using (new LocalHttpServer(18764, (req, body) => Tuple.Create(200, msisdnAnswer)))
+            using (new LocalHttpServer(18763, (req, body) => { confirmed += req.Url.Query; return Tuple.Create(200, "OK transid=" + req.QueryString["transid"]); }))
+            {
+                Assert.Equal("204", ViettelMo("shortcode=9029&moseq=76&cmdcode=GAME&msgbody=GAME 43"));
+                Assert.Equal("204", ViettelMo("shortcode=9029&moseq=77&cmdcode=GAME&msgbody=GAME 42"));
+            }
+
+            Assert.StartsWith("?phone=" + Msisdn + "&message=GAME%2042&service=9029&transid=77&hash=", confirmed);
+            Assert.Equal(new object[] { 19, "http://127.0.0.1:18763/altaria" + confirmed.Replace("%20", " "), "OK transid=77" }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"portalid\", \"requesturl\", \"responseresult\" FROM dbo.\"logpaymentconfirm\"")[0]);
         }
     }
 }
