@@ -144,7 +144,7 @@ namespace TalvoLio.Workflow.MO.BriroVia
         {
             StringBuilder url = new StringBuilder();
 
-            url.Append("http://203.0.113.10:1713/elements/sms_pull/reply_receive.php?");
+            url.Append(WebConfigurationManager.AppSettings["Galaksi_SmsGatewayEndpoint"] + "/elements/sms_pull/reply_receive.php?");
 
             NameValueCollection values = new NameValueCollection();
             values.Add("msisdn", HttpUtility.UrlEncode(msisdn));

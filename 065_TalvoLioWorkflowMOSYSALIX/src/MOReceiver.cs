@@ -131,7 +131,7 @@ namespace TalvoLio.Workflow.MO.SYSALIX
         static string GetUrl(string msisdn, string receivedId, string receivedDate, string message)
         {
             var url = new StringBuilder();
-            url.Append("http://203.0.113.10:1713/elements/sms_pull/reply_receive.php?");
+            url.Append(System.Web.Configuration.WebConfigurationManager.AppSettings["Galaksi_SmsGatewayEndpoint"] + "/elements/sms_pull/reply_receive.php?");
 
             var queryString = new NameValueCollection
             {

@@ -1,4 +1,4 @@
-// Stand-in for SelvaFen (021, 042), Altaria (035) and the ad partners' postbacks (tracking parts); not the real service.
+// Stand-in for SelvaFen (021, 042), Altaria (035), the galaksi SMS gateway (006, 065) and the ad partners' postbacks (tracking parts); not the real service.
 using System;
 using System.Net;
 
@@ -6,7 +6,7 @@ namespace TalvoLio.OperatorStandIn
 {
     internal static partial class Program
     {
-        // Answers the paths of SelvaFen (021, 042), Altaria (035) and the ad partners' postbacks (tracking parts); false for any other path.
+        // Answers the paths of SelvaFen (021, 042), Altaria (035), the galaksi SMS gateway (006, 065) and the ad partners' postbacks (tracking parts); false for any other path.
         private static bool AnswerPartners(HttpListenerContext context, string path, string soapAction, string body)
         {
             var query = context.Request.QueryString;
@@ -26,6 +26,12 @@ namespace TalvoLio.OperatorStandIn
             // 035 Altaria PaymentConfirm (010 Norrodor MO naming a game of ProviderIds): the answer is only logged and stored.
             else if (path == "/AltariaServiceURL")
                 answer = "OK transid=" + query["transid"];
+            // 006 BriroVia and 065 SYSALIX MO purchases: the galaksi SMS gateway takes the reply MT; the answer is only logged.
+            else if (path == "/elements/sms_pull/reply_receive.php")
+            {
+                PortalNote("Galaksi MT to " + query["msisdn"] + " (reply to " + query["received_id"] + "): " + query["sms"]);
+                answer = "OK received_id=" + query["received_id"];
+            }
             // Partner postbacks whose answer the tracking part reads; each accepts a postback carrying its click id.
             // 004 Leadbolt: the GIF89a header with byte 1 after it, as its 1x1 pixel starts; the rest of a GIF holds
             // NUL bytes, which the description that keeps the answer cannot hold on PostgreSQL.

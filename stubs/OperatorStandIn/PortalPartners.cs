@@ -1,4 +1,4 @@
-// Stand-in for the portal's operator callbacks' servers: GardeLor, FenraVia and Smart CDP (045); not the real service.
+// Stand-in for the portal's operator callbacks' servers: GardeLor, FenraVia (status and MT) and Smart CDP (045); not the real service.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -15,7 +15,7 @@ namespace TalvoLio.OperatorStandIn
         private static readonly Dictionary<string, string[]> gardeLorCodes = new Dictionary<string, string[]>();
         private static readonly Dictionary<string, string> gardeLorUsers = new Dictionary<string, string>();
 
-        // Answers the paths of the portal's operator callbacks' servers: GardeLor, FenraVia and Smart CDP (045); false for any other path.
+        // Answers the paths of the portal's operator callbacks' servers: GardeLor, FenraVia (status and MT) and Smart CDP (045); false for any other path.
         private static bool AnswerPortalPartners(HttpListenerContext context, string path, string soapAction, string body)
         {
             var request = context.Request;
@@ -76,6 +76,15 @@ namespace TalvoLio.OperatorStandIn
                     new XElement("success_charging_datetime", paid ? now : ""),
                     new XElement("mo_text", ""));
                 Reply(context, 200, "application/xml", answer.ToString());
+                return true;
+            }
+            // 045 FenraViaController.SendMTPull and SendMTPush: the MT is taken (status 0) with an MT id made from
+            // the request; the caller only logs the answer.
+            if (path == "/vas/client/pull/index.php" || path == "/vas/client/push/index.php")
+            {
+                var message = XElement.Parse(body);
+                Reply(context, 200, "application/xml", new XElement("message", new XElement("status", "0"),
+                    new XElement("mtid", Hash(body + "#" + received.Count)), new XElement("msisdn", (string)message.Element("msisdn"))).ToString());
                 return true;
             }
             // 045 SmartCdpController.SubscribeSmsDeliveryNotification (form post) and SubscribeSmsNotification

@@ -109,6 +109,50 @@ namespace TalvoLio.Tests.Workflow
             }, "PortalId", "419");
         }
 
+        // BriroVia (418, videos): "galaksi5 <portal> <id>" orders video <id> at the portal's price, unpaid, and
+        // the reply MT (the purchase message) goes to the galaksi SMS gateway for the sender and the MO's id.
+        [Fact]
+        public void BriroViaMoPurchaseIsRepliedThroughTheGalaksiGateway()
+        {
+            FreshAppDomain.Run(() =>
+            {
+                Portal(418, "Video.Plasma");
+                PortalVisit.Game(418, 5000m);
+                TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"contentvideo\" (\"contentid\", \"contentdesc\", \"priceclass\", \"categoryid\", \"image128\", \"image512\", \"image1334\", \"image1920\", \"video144p\", \"video240p\", \"video360p\", \"video480p\", \"video720p\", \"video1080p\") VALUES (42, 'Racer', 'A', 1, '', '', '', '', '', '', '', '', '', ''); INSERT INTO dbo.\"contenttexts\" VALUES (42, 'Title', 'en', 'Racer', 't', now(), 't', now())");
+
+                Assert.StartsWith("Anda membeli video Racer, USD 5000. Download di ", GalaksiMt("galaksi5 tgc 42"));
+                Assert.Equal(new object[] { 42, false }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"contentid\", \"ispaid\" FROM dbo.\"predownloadorder\" WHERE \"msisdn\" = @p0", Msisdn)[0]);
+            }, "PortalId", "418");
+        }
+
+        // SYSALIX (411, games): the reply MT names the game and the portal's price of type 9.
+        [Fact]
+        public void SysalixMoPurchaseIsRepliedThroughTheGalaksiGateway()
+        {
+            FreshAppDomain.Run(() =>
+            {
+                Portal(411, "SYSALIX");
+                PortalVisit.Game(411, 5000m);
+                TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (411, 9, 2000)");
+
+                Assert.StartsWith("Kamu membeli game Racer (USD 2000). Download di ", GalaksiMt("galaksi5 xlg 42"));
+            }, "PortalId", "411");
+        }
+
+        /// <summary>The MO's reply MT as the galaksi SMS gateway gets it for the sender and the MO's id; the operator gets "OK".</summary>
+        private static string GalaksiMt(string sms)
+        {
+            string mt = null;
+            using (new LocalHttpServer(18766, (req, body) =>
+            {
+                if (req.Url.AbsolutePath == "/elements/sms_pull/reply_receive.php" && req.QueryString["msisdn"] == Msisdn && req.QueryString["received_id"] == "9")
+                    mt = req.QueryString["sms"];
+                return Tuple.Create(200, "OK received_id=9");
+            }))
+                Assert.Equal("OK", Mo("msisdn=" + Msisdn + "&sms=" + sms + "&received_id=9"));
+            return mt;
+        }
+
         // A portal without an operator's receiver (Smart, 335): the SMS is recorded and answered "OK".
         [Fact]
         public void DefaultReceiverRecordsTheSms()

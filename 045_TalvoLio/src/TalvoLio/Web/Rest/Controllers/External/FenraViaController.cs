@@ -106,7 +106,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 				new XElement("price", price),
 				new XElement("sms", "Test message"));
 
-			const string uri = "http://203.0.113.10:44000/vas/client/pull/index.php";
+			var uri = WebConfigurationManager.AppSettings["FenraVia_MTEndpoint"] + "/vas/client/pull/index.php";
 
 			var request = (HttpWebRequest)WebRequest.Create(uri);
 			request.Method = "POST";
@@ -147,7 +147,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 				new XElement("price", "1000"),
 				new XElement("sms", "REPLY PULL"));
 			
-			const string uri = "http://203.0.113.10:44000/vas/client/pull/index.php";
+			var uri = WebConfigurationManager.AppSettings["FenraVia_MTEndpoint"] + "/vas/client/pull/index.php";
 
 			var request = (HttpWebRequest)WebRequest.Create(uri);
 			request.Method = "POST";
@@ -185,7 +185,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 				new XElement("price", "1000"),
 				new XElement("sms", "REPLY PULL"));
 
-			const string uri = "http://203.0.113.10:44000/vas/client/push/index.php";
+			var uri = WebConfigurationManager.AppSettings["FenraVia_MTEndpoint"] + "/vas/client/push/index.php";
 
 			var request = (HttpWebRequest)WebRequest.Create(uri);
 			request.Method = "POST";
