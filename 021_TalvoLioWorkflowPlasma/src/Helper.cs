@@ -136,14 +136,17 @@ namespace TalvoLio.Workflow.Plasma
                     }
                 }
                 order.IsPaid = true;
-                //Reward Free Content
-                var reward = new PaidDownloadReward(portalId, data.msisdn, data.transactionId);
-                reward.Execute();
             }
             order.Msisdn = data.msisdn;
             order.Remarks = DAPortal.GetTelecomId(data.type).ToString();
             DataAccess.Update(order);
             DataAccess.UpdateVisitMsisdn(order.PortalID, order.HandsetID.Value, data.msisdn);
+            if (errorCode == SUCCESS)
+            {
+                //Reward Free Content
+                var reward = new PaidDownloadReward(portalId, data.msisdn, data.transactionId);
+                reward.Execute();
+            }
         }
 
         private static int getPriceFromSdc(int sdc)

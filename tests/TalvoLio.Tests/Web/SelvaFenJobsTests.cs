@@ -21,8 +21,8 @@ namespace TalvoLio.Tests.Web
         private const string Msisdn = "6281200000007";
 
         // SelvaFen answers errorCode 0 (paid: the order is paid at the price of its short code
-        // 9349905) or 1 (not enough balance: it stays unpaid at its price); either way the order
-        // is the buyer's.
+        // 9349905, and the subscribed buyer earns its paid-download points) or 1 (not enough
+        // balance: it stays unpaid at its price, no points); either way the order is the buyer's.
         [Theory]
         [InlineData(0, true, 2000)]
         [InlineData(1, false, 3000)]
@@ -30,12 +30,14 @@ namespace TalvoLio.Tests.Web
         {
             PortalVisit.Portal(387, "Plasma");
             TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"predownloadorder\" (\"createdate\", \"portalid\", \"ispaid\", \"contentid\", \"handsetid\", \"hgcmid\", \"paygateway\", \"price\", \"currency\", \"transactionid\") VALUES (now(), 387, false, 42, 501, 1, 1, 3000, 'IDR', 6001)");
+            TestDatabase.Execute(TestDatabase.Ping, "UPDATE dbo.\"portalextensions\" SET \"pointenabled\" = true; INSERT INTO dbo.\"subscription\" (\"portalid\", \"msisdn\", \"credits\", \"createdate\", \"subsptype\", \"methodtype\", \"status\") VALUES (387, @p0, 0, now(), 1, 1, 1)", Msisdn);
             string charge = null;
             using (new LocalHttpServer(18760, (req, body) => { charge = req.Url.Query; return Tuple.Create(200, "{\"errorCode\":" + errorCode + ",\"trans_id\":\"" + req.QueryString["trans_id"] + "\"}"); }))
                 FreshAppDomain.Run(Purchase, "PortalId", "387");
 
             Assert.Equal("?trans_id=6001&type=tsel", charge);
             Assert.Equal(new object[] { paid, (decimal)price, Msisdn }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"ispaid\", \"price\", \"msisdn\" FROM dbo.\"predownloadorder\"")[0]);
+            Assert.Equal(paid ? 1L : 0L, TestDatabase.Scalar(TestDatabase.Ping, "SELECT count(*) FROM dbo.\"pointtransaction\" WHERE \"pointtransactiontype\" = 6 AND \"transactionid\" = 6001 AND \"msisdn\" = @p0", Msisdn));
         }
 
         private static void Purchase()
