@@ -425,7 +425,7 @@ namespace TalvoLio.Workflow.Default
         public string RegisterOnUserBase(PortalExtended portal, string msisdn)
         {
             //test user base : 
-            string baseUrl = "https://userbase-api.example";
+            string baseUrl = WebConfigurationManager.AppSettings["UserBase_ApiUrl"];
 
             string Get_Url = String.Format("{0}/{1}", baseUrl, "api/register");
 
@@ -515,7 +515,7 @@ namespace TalvoLio.Workflow.Default
             DateTime birthday, string gender)
         {
             //test user base : 
-            string baseUrl = "https://userbase-api.example";
+            string baseUrl = WebConfigurationManager.AppSettings["UserBase_ApiUrl"];
 
             // This may call RegisterOnUserBase and can return null. The URL then ends in
             // "api/user/" with no id.
@@ -615,7 +615,7 @@ namespace TalvoLio.Workflow.Default
             string UserBase_Password = WebConfigurationManager.AppSettings["UserBase_Password"];
 
             ////Get Auth Token
-            Uri UserBase_Auth_URL = new Uri("https://userbase-auth.example");
+            Uri UserBase_Auth_URL = new Uri(WebConfigurationManager.AppSettings["UserBase_AuthUrl"]);
             AuthorizationServerDescription ConnectUserBase = new AuthorizationServerDescription()
             {
                 AuthorizationEndpoint = new Uri(UserBase_Auth_URL, "/oauth/authorize"),

@@ -129,7 +129,7 @@ namespace TalvoLio.Web.Rest.Controllers
             {
                 DataAccess.SetRegistrationComplete(Msisdn);
                 PSession.User.IsProfileCompleted = true;
-                return RedirectToAction("Index", "Notification", new { id = 10 });
+                return RedirectToAction("Index", "Notification", new { code = 10 });
             }
 
             ViewBag.ErrorMessage = "* Registration failed. Please try again or contact us.";
