@@ -21,14 +21,20 @@ namespace TalvoLio.Service.Charging
         }
 
         /// <summary>
-        /// Only Success, BalanceNotEnough and Undefined map to a test class. NotHardCoded and any
-        /// enum value added later throw, so a new code needs a case here.
+        /// Success, and Template5k, Template10k, Ussd, WEB and Free (passed where the operator has
+        /// already billed the user), map to SuccessSendMTAPI; BalanceNotEnough and Undefined to their
+        /// own test class. NotHardCoded and any other code throw, so a new code needs a case here.
         /// </summary>
         public static string GetHardCodedClassName(HardCodedChargingCode hardCodedChargingCode)
         {
             switch (hardCodedChargingCode)
             {
                 case HardCodedChargingCode.Success:
+                case HardCodedChargingCode.Template5k:
+                case HardCodedChargingCode.Template10k:
+                case HardCodedChargingCode.Ussd:
+                case HardCodedChargingCode.WEB:
+                case HardCodedChargingCode.Free:
                     return "SuccessSendMTAPI";
 
                 case HardCodedChargingCode.BalanceNotEnough:

@@ -32,6 +32,7 @@ namespace TalvoLio.Workflow.FenraVia
             switch (hardCodedChargingCode)
             {
                 case HardCodedChargingCode.Success:
+                case HardCodedChargingCode.Free:
                     var successResponse = new ChargingResponse();
                     successResponse.ID = "0";
                     successResponse.Description = "Hardcoded success";

@@ -91,9 +91,7 @@ namespace TalvoLio.Tests.Web
             using (new LocalHttpServer(18741, (req, body) =>
             {
                 asked.Add(body);
-                var message = System.Xml.Linq.XElement.Parse(body);
-                return Tuple.Create(200, "<message type=\"status\"><op>" + message.Element("op").Value + "</op><serviceid>" + message.Element("serviceid").Value + "</serviceid><msisdn>" + message.Element("msisdn").Value
-                    + "</msisdn><reg_status>A</reg_status><reg_datetime>2024-01-01 10:00:00</reg_datetime><success_charging_datetime>" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "</success_charging_datetime><mo_text>REG GAME</mo_text></message>");
+                return FenraViaStatus(body);
             }))
                 FreshAppDomain.Run(new FenraViaNotice { Status = status }.Run, "PortalId", "410");
 
@@ -104,6 +102,31 @@ namespace TalvoLio.Tests.Web
             var subscription = TestDatabase.Query(TestDatabase.Ping, "SELECT \"status\", \"credits\", \"expirydate\" > now() FROM dbo.\"subscription\"")[0];
             Assert.Equal(renewed ? new object[] { (short)1, 1, true } : new object[] { (short)2, 0, false }, subscription);
             Assert.Equal(renewed ? new object[] { 2000m } : new object[0], Array.ConvertAll(TestDatabase.Query(TestDatabase.Ping, "SELECT \"amount\" FROM dbo.\"subscribertransaction\""), r => r[0]));
+        }
+
+        /// <summary>FenraVia's answer to the status request: the number registered (A).</summary>
+        private static Tuple<int, string> FenraViaStatus(string body)
+        {
+            var message = System.Xml.Linq.XElement.Parse(body);
+            return Tuple.Create(200, "<message type=\"status\"><op>" + message.Element("op").Value + "</op><serviceid>" + message.Element("serviceid").Value + "</serviceid><msisdn>" + message.Element("msisdn").Value
+                + "</msisdn><reg_status>A</reg_status><reg_datetime>2024-01-01 10:00:00</reg_datetime><success_charging_datetime>" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "</success_charging_datetime><mo_text>REG GAME</mo_text></message>");
+        }
+
+        // FenraVia (portal 410): the notice that the free MT (price code 0) reached a number without a
+        // subscription subscribes it on the daily plan, charged by the operator (code Free): active.
+        [Fact]
+        public void FenraViaFreeMtNoticeSubscribesANewNumber()
+        {
+            using (new LocalHttpServer(18741, (req, body) => FenraViaStatus(body)))
+                FreshAppDomain.Run(() =>
+                {
+                    PortalVisit.Portal(410, "FenraVia", "TalvoLio.Workflow.Default.SmsMessageManagerBase, TalvoLio.Workflow.Default");
+                    TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (410, 3, 2000)");
+                    PortalVisit.Open(new FenraViaController(), "http://127.0.0.1/FenraVia/NotifyDelivery", null,
+                        "<message><op>SI</op><serviceid>77</serviceid><msisdn>62815000002</msisdn><mtid>M2</mtid><status>2</status><price>0</price></message>").NotifyDelivery();
+                }, "PortalId", "410");
+
+            Assert.Equal(new object[] { "62815000002", (short)1, (short)3, "Charging Success" }, TestDatabase.Query(TestDatabase.Ping, "SELECT s.\"msisdn\", s.\"status\", s.\"subsptype\", t.\"remarks\" FROM dbo.\"subscription\" s JOIN dbo.\"subscribertransaction\" t ON t.\"subscriptionid\" = s.\"id\"")[0]);
         }
 
         [Serializable]

@@ -109,6 +109,33 @@ namespace TalvoLio.Tests.Workflow
             }, "PortalId", "419");
         }
 
+        // SOLVEDEX (419) with the default workflow: its MO keywords are charged by the operator, so the
+        // portal takes them as paid: "reg galaxy" gives an active subscription, "unreg galaxy" ends it with
+        // its notice sent, and "boboiboy5 42" records the paid order of game 42 with its download link.
+        [Fact]
+        public void SolvedexMoKeywordsAreTakenAsPaid()
+        {
+            using (new LocalHttpServer(18981, (req, body) => Tuple.Create(200, "APK")))
+                FreshAppDomain.Run(SolvedexMo, "PortalId", "419");
+        }
+
+        private static void SolvedexMo()
+        {
+            Portal(419, "Default", "TalvoLio.Workflow.QUARETRA.Plasma.SmsMessageManager, TalvoLio.Workflow.QUARETRA.Plasma");
+            PortalVisit.Game(419, 5000m);
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (419, 100, 2200); INSERT INTO dbo.\"handset\" (\"id\", \"model\", \"operatingsystemid\") VALUES (38230, 'GT-I9100', 2); INSERT INTO dbo.\"handsetgmectntmap\" (\"handsetid\", \"contentid\", \"gamefilename\", \"gamefiletype\") VALUES (38230, 42, 'racer.apk', 2)");
+
+            Assert.StartsWith("Welcome. Log in to your games at ", Mo("msisdn=" + Msisdn + "&sms=REG Galaxy&operator=XL&receive_id=7"));
+            Assert.Equal(new object[] { (short)1, "Charging Success" }, Subscription(419));
+            Assert.Equal("You have unsubscribed.", Mo("msisdn=" + Msisdn + "&sms=UNREG Galaxy&operator=XL&receive_id=8"));
+            Assert.Equal(new object[] { 0L, true }, TestDatabase.Query(TestDatabase.Ping, "SELECT (SELECT count(*) FROM dbo.\"subscription\"), \"isdelivered\" FROM dbo.\"sms\" WHERE \"messagetype\" = 'FTEU'")[0]);
+
+            Assert.StartsWith("You bought Racer for USD 5500", Mo("msisdn=" + Msisdn + "&sms=boboiboy5 42&operator=XL&receive_id=9"));
+            var order = TestDatabase.Query(TestDatabase.Ping, "SELECT \"ispaid\", \"msisdn\", \"dnldlink\" FROM dbo.\"predownloadorder\"")[0];
+            Assert.Equal(new object[] { true, Msisdn }, new[] { order[0], order[1] });
+            Assert.StartsWith("http://dl.example/Download/", (string)order[2]);
+        }
+
         // A portal without an operator's receiver (Smart, 335): the SMS is recorded and answered "OK".
         [Fact]
         public void DefaultReceiverRecordsTheSms()
