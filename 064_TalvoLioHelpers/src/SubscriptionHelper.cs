@@ -58,6 +58,13 @@ namespace TalvoLio.Helpers
                 case SubscriptionType.AL_P_7: 	// 7-day pack
                     return time.AddDays(7).Date;
 
+                case SubscriptionType.XL:
+                    return time.AddDays(2).Date;
+
+                case SubscriptionType.Indosat:
+                case SubscriptionType.Telkomsel:
+                    return time.AddDays(3).Date;
+
                 default:
                     throw new NotImplementedException(string.Format("GetChargingFailureThatStartedItAll Undefined for SubscriptionType {0}", subType));
             }

@@ -47,9 +47,9 @@ namespace TalvoLio.Tests.Web
 
         // Brasaro (066): a "reg" MO subscribes the sender on his carrier's plan: the welcome MT
         // answers his MO, the subscription MT is charged, and the subscription waits, pending, for
-        // the delivery report.
+        // the delivery report; the report of that MT (dn_status 1, XL) pays it and runs it for XL's 2 days.
         [Fact]
-        public void BrasaroRegMoSendsTheWelcomeAndChargesTheSubscriptionMt()
+        public void BrasaroRegMoChargesTheSubscriptionMtAndItsDeliveryNoticeRunsIt()
         {
             var requests = new List<string>();
             using (new LocalHttpServer(OperatorServer, (req, body) => { requests.Add(req.Url.PathAndQuery); return Tuple.Create(200, "OK"); }))
@@ -74,6 +74,13 @@ namespace TalvoLio.Tests.Web
             var mt = TestDatabase.Query(TestDatabase.Ping, "SELECT \"messagetext\", \"isdelivered\" FROM dbo.\"sms\" WHERE \"messagetype\" = 'MT'")[0];
             Assert.EndsWith("(tariff data berlaku) STOP : *123*66*1# CS:02100000000", (string)mt[0]);
             Assert.Equal(false, mt[1]);
+
+            var mtId = (string)TestDatabase.Query(TestDatabase.Ping, "SELECT e.\"uid\" FROM dbo.\"smsextension\" e JOIN dbo.\"sms\" m ON m.\"id\" = e.\"smsid\" WHERE m.\"messagetype\" = 'MT'")[0][0];
+            var notice = (ContentResult)PortalVisit.Open(new BrasaroController(), "http://127.0.0.1/Brasaro/DN?mt_id=" + mtId + "&trx_id=T1&dn_status=1").DN();
+
+            Assert.Equal("OK", notice.Content);
+            Assert.Equal(new object[] { (short)1, DateTime.Today.AddDays(2) }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"status\", \"expirydate\" FROM dbo.\"subscription\"")[0]);
+            Assert.Equal((short)1, TestDatabase.Query(TestDatabase.Ping, "SELECT \"ispaid\" FROM dbo.\"subscribertransaction\"")[0][0]);
         }
 
         // Receiver: the operator's confirmation page (UPRO, portal 19) returns the visitor with
