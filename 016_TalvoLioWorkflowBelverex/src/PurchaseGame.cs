@@ -140,7 +140,7 @@ namespace TalvoLio.Workflow.Belverex
                 return null;
             }
 
-            var redirectUrl = string.Format("/purchase/processing/{0}", order.TransactionID);
+            var redirectUrl = string.Format("/Purchase/Processing/{0}", order.TransactionID);
             return redirectUrl;
         }
 

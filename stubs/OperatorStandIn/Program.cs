@@ -18,6 +18,8 @@ namespace TalvoLio.OperatorStandIn
     {
         private static readonly List<string> received = new List<string>();
         private static bool nextChargePaid;
+        // The URL shortener's links: short path -> long URL.
+        private static readonly Dictionary<string, string> shortLinks = new Dictionary<string, string>();
 
         private static void Main(string[] args)
         {
@@ -148,6 +150,20 @@ namespace TalvoLio.OperatorStandIn
             // 009 Rennobex (RennobexWapChargingService.cs): getTransID answers the transaction ID as a bare number.
             else if (path == "/Rennobex" && request.QueryString["requestType"] == "getTransID")
                 answer = (1000000 + received.Count).ToString();
+            // A portal's URL shortener (its urlshortener, 001 GoogleUrlShortener): {"longUrl"} answered {"id"}, a short
+            // link of the stand-in (at most 32 characters) that sends to the long URL.
+            else if (path == "/UrlShortener" && request.HttpMethod == "POST")
+            {
+                var link = "/s/" + (shortLinks.Count + 1);
+                shortLinks[link] = ValueIn(body, "longUrl");
+                answer = "{\"id\":\"http://" + request.Url.Authority + link + "\"}";
+            }
+            else if (shortLinks.ContainsKey(path))
+            {
+                status = 302;
+                context.Response.RedirectLocation = shortLinks[path];
+                answer = "";
+            }
             else
             {
                 status = 404;

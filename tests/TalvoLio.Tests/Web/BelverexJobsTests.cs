@@ -87,7 +87,7 @@ namespace TalvoLio.Tests.Web
 
         // Buying: the game is charged at Belverex with the portal's own token; refused, the buyer
         // gets the error page (1000) and the order stays unpaid; sent, he waits on the processing
-        // page of his order.
+        // page of his order (its view found).
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
@@ -116,7 +116,12 @@ namespace TalvoLio.Tests.Web
                 var order = TestDatabase.Query(TestDatabase.Ping, "SELECT \"id\", \"ispaid\" FROM dbo.\"predownloadorder\"")[0];
                 Assert.Equal(false, order[1]);
                 if (Paid)
-                    Assert.Equal("/purchase/processing/" + order[0], ((RedirectResult)result).Url);
+                {
+                    // The processing page of the order, whose view MVC looks for by the address's own case.
+                    var url = ((RedirectResult)result).Url;
+                    Assert.Equal("/Purchase/Processing/" + order[0], url);
+                    Assert.True(System.IO.File.Exists(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../045_TalvoLio/Views" + url.Substring(0, url.LastIndexOf('/')) + ".cshtml")));
+                }
                 else
                     Assert.Equal(1000, ((RedirectToRouteResult)result).RouteValues["code"]);
             }
