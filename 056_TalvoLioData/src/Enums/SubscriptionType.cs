@@ -27,7 +27,8 @@ namespace TalvoLio.Data.Enums
     // are the carriers' types, as their SMS texts tell (XL's stop code *123*66#, Indosat's *123*44#).
     Percobaan = XL,
     Reguler = Indosat,
-    Subscription = 110,
+    // GardeLor's (020) plan: weekly, as its RenewSubscription prices each period with the weekly price
+    Subscription = Weekly,
     PayPerGame = 111,
     Pilot = 112,
     DEFAULT = XL,

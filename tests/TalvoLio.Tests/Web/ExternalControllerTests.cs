@@ -79,6 +79,25 @@ namespace TalvoLio.Tests.Web
             }
         }
 
+        // GardeLor's subscribe return: the carrier has charged its weekly plan; the portal asks it the
+        // number of the user id and subscribes that number, active for 7 days.
+        [Fact]
+        public void GardeLorSubscribeReturnSubscribesForAWeek()
+        {
+            FreshAppDomain.Run(() =>
+            {
+                PortalVisit.Portal(413, "SYSALIX.GardeLor", "TalvoLio.Workflow.SYSALIX.SmsMessageManager, TalvoLio.Workflow.SYSALIX");
+                TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (413, 1, 3)");
+                using (new LocalHttpServer(18740, (req, body) => Tuple.Create(200, "{\"Status\":\"0\",\"Msisdn\":\"" + req.QueryString["UserId"].Substring(1) + "\"}")))
+                {
+                    var result = (RedirectToRouteResult)PortalVisit.Open(new GardeLorController(), "http://127.0.0.1/GardeLor/SubscriptionResume?Status=0&SubscriberStatus=Subscribed&UserId=U6281234567").SubscriptionResume();
+                    Assert.Equal("Success", result.RouteValues["action"]);
+                }
+                Assert.Equal(new object[] { "6281234567", (short)1, (short)1, DateTime.Today.AddDays(7) },
+                    TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\", \"status\", \"subsptype\", \"expirydate\" FROM dbo.\"subscription\" WHERE \"portalid\" = 413")[0]);
+            }, "PortalId", "413");
+        }
+
         // FenraVia (portal 410): the operator's notice that the subscription MT (a charged price code)
         // was delivered (status 2) renews the subscription, after the portal asks the operator the
         // number's registration status; a notice of a failed delivery renews nothing.
