@@ -1,4 +1,4 @@
-// Stand-in for the portal's operator callbacks' servers: GardeLor, FenraVia (status and MT) and Smart CDP (045); not the real service.
+// Stand-in for the portal's operator callbacks' servers: GardeLor, FenraVia (status and MT), Smart CDP, SYSALIX's delivery notices and RAK's notices (045); not the real service.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -15,7 +15,7 @@ namespace TalvoLio.OperatorStandIn
         private static readonly Dictionary<string, string[]> gardeLorCodes = new Dictionary<string, string[]>();
         private static readonly Dictionary<string, string> gardeLorUsers = new Dictionary<string, string>();
 
-        // Answers the paths of the portal's operator callbacks' servers: GardeLor, FenraVia (status and MT) and Smart CDP (045); false for any other path.
+        // Answers the paths of the portal's operator callbacks' servers: GardeLor, FenraVia (status and MT), Smart CDP, SYSALIX's delivery notices and RAK's notices (045); false for any other path.
         private static bool AnswerPortalPartners(HttpListenerContext context, string path, string soapAction, string body)
         {
             var request = context.Request;
@@ -85,6 +85,22 @@ namespace TalvoLio.OperatorStandIn
                 var message = XElement.Parse(body);
                 Reply(context, 200, "application/xml", new XElement("message", new XElement("status", "0"),
                     new XElement("mtid", Hash(body + "#" + received.Count)), new XElement("msisdn", (string)message.Element("msisdn"))).ToString());
+                return true;
+            }
+            // 045 PlasmaController.NotifyMT (a notice of an SMS the portal did not send): SYSALIX takes the
+            // delivery notice; the caller drops the answer.
+            if (path == "/Sysalix/NotifyDN")
+            {
+                PortalNote("SYSALIX DN for " + request.QueryString["msisdn"] + " (received_id " + request.QueryString["received_id"] + "): " + request.QueryString["status"]);
+                Reply(context, 200, "text/plain", "OK");
+                return true;
+            }
+            // 045 PlasmaController.NotifyRAK (the old-flow Subscribe of a RAK keyword): RAK takes the notice of the
+            // tracking row (TRXID); the caller only logs the answer.
+            if (path == "/notify.php")
+            {
+                PortalNote("RAK notice TRXID " + request.QueryString["TRXID"] + " for " + request.QueryString["MSISDN"] + " (campaign " + request.QueryString["CAMPAIGNID"] + ")");
+                Reply(context, 200, "text/plain", "OK");
                 return true;
             }
             // 045 SmartCdpController.SubscribeSmsDeliveryNotification (form post) and SubscribeSmsNotification

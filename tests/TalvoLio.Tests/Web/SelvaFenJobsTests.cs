@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net.Http;
 using System.Text;
 using System.Threading;
@@ -6,6 +7,7 @@ using System.Web.Http;
 using System.Web.Mvc;
 using TalvoLio.Web.Rest;
 using TalvoLio.Web.Rest.Controllers;
+using TalvoLio.Web.Rest.Controllers.External;
 using Xunit;
 
 namespace TalvoLio.Tests.Web
@@ -13,8 +15,9 @@ namespace TalvoLio.Tests.Web
     /// <summary>
     /// SelvaFen's jobs on the Plasma portal 387 (021 Helper, 042 MOReceiver): Plasma's purchase
     /// result (rest/plasma/Purchasing, the order paid as SelvaFen's errorCode says), a register with
-    /// a RAK campaign (rest/plasma/Register, its tracking and the postback to RAK) and the MO promo
-    /// (vi/mo, the coupon of GenerateCoupon_Endpoint in the reply), as Web API and MVC serve them.
+    /// a RAK campaign (rest/plasma/Register, its tracking and the postback to RAK), the MO promo
+    /// (vi/mo, the coupon of GenerateCoupon_Endpoint in the reply) and Plasma's MT notice
+    /// (rest/plasma/NotifyMT), as Web API and MVC serve them.
     /// </summary>
     public class SelvaFenJobsTests
     {
@@ -95,6 +98,29 @@ namespace TalvoLio.Tests.Web
 
             Assert.Equal("QUARETRA_VOTE112", coupon);
             Assert.Equal("Thanks atas partisipasi kamu. Redeem kupon 7F3A90C2B1D4 dan dapatkan Cocoamu. Dukung terus jagoanmu dan menangkan grand prizenya. Siapa tahu kamu yg beruntung!", ((ContentResult)reply).Content);
+        }
+
+        // Plasma's MT notice: "Delivered" of the portal's SMS (its received_id in the SMS's extra
+        // values) marks the SMS delivered and its order paid; the notice of an SMS the portal did not
+        // send is passed on to SYSALIX's notice server.
+        [Fact]
+        public void MtNoticeMarksThePortalsSmsDeliveredAndPassesOnAnother()
+        {
+            var passedOn = new List<string>();
+            using (new LocalHttpServer(18767, (req, body) => { passedOn.Add(req.Url.PathAndQuery); return Tuple.Create(200, "OK"); }))
+                FreshAppDomain.Run(MtNotice, "PortalId", "387");
+
+            Assert.Equal(new[] { "/Sysalix/NotifyDN?msisdn=" + Msisdn + "&received_id=R9&status=Delivered" }, passedOn);
+            Assert.Equal(new object[] { true, true }, TestDatabase.Query(TestDatabase.Ping, "SELECT s.\"isdelivered\", o.\"ispaid\" FROM dbo.\"sms\" s JOIN dbo.\"predownloadorder\" o ON o.\"transactionid\" = s.\"transactionid\"")[0]);
+        }
+
+        private static void MtNotice()
+        {
+            PortalVisit.Portal(387, "Plasma");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"predownloadorder\" (\"createdate\", \"portalid\", \"ispaid\", \"contentid\", \"hgcmid\", \"paygateway\", \"price\", \"currency\", \"msisdn\", \"transactionid\") VALUES (now(), 387, false, 42, 1, 1, 2000, 'IDR', @p0, 6001)", Msisdn);
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"sms\" (\"portalid\", \"msisdn\", \"datetime\", \"messagetext\", \"messagetype\", \"isdelivered\", \"extravalues\", \"transactionid\") VALUES (387, @p0, now(), 'Download', 'MT', false, 'R8', 6001)", Msisdn);
+            foreach (var receivedId in new[] { "R8", "R9" })
+                Assert.Equal("OK", ((ContentResult)PortalVisit.Open(new PlasmaController(), "http://127.0.0.1/rest/plasma/NotifyMT?msisdn=" + Msisdn + "&received_id=" + receivedId + "&status=Delivered").NotifyMT()).Content);
         }
 
         private static string Post(string path, string json)

@@ -430,7 +430,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
         private ActionResult NotifySysalixDN(string msisdn, string receivedId, string status)
         {
-            string serviceUrl = "http://203.0.113.10:5050/Sysalix/NotifyDN?";
+            string serviceUrl = WebConfigurationManager.AppSettings["Sysalix_NotifyEndpoint"] + "/Sysalix/NotifyDN?";
             var parameters = new NameValueCollection
             {
                 {"msisdn", msisdn},
@@ -491,7 +491,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             };
             int trackingId = DataAccess.LogTracking(trackingData, ActionTrackingType.Landing);
 
-            const string notificationLink = "http://203.0.113.20:11001/notify.php";
+            string notificationLink = WebConfigurationManager.AppSettings["RAK_NotifyEndpoint"] + "/notify.php";
             var parameters = new NameValueCollection
             {
                 {"TRXID", trackingId.ToString()},
