@@ -61,7 +61,7 @@ namespace TalvoLio.OperatorStandIn
             // The other files' answers (each replies itself and says whether the path is its own).
             if (AnswerViettel(context, path, soapAction, body) || AnswerOperators(context, path, soapAction, body)
                 || AnswerPortalPartners(context, path, soapAction, body) || AnswerPartners(context, path, soapAction, body)
-                || AnswerUserBase(context, path, body)
+                || AnswerUserBase(context, path, body) || AnswerAccountKit(context, path)
                 || AnswerContent(context, path))
                 return;
 

@@ -29,7 +29,7 @@ namespace TalvoLio.Helpers.Authentication
             };
             var queryString = StringHelper.ToQueryString(nvc);
 
-            return string.Format("{0}?{1}", "https://www.accountkit.com/v1.0/basic/dialog/sms_login", queryString);
+            return string.Format("{0}?{1}", WebConfigurationManager.AppSettings["AccountKit_DialogUrl"] + "/v1.0/basic/dialog/sms_login", queryString);
         }
 
         public static string GetToken(string code, string appId, string appSecret)
@@ -44,7 +44,7 @@ namespace TalvoLio.Helpers.Authentication
                         { "code", code },
                         { "access_token", appToken }
                     };
-                    var url = string.Format("{0}?{1}", "https://graph.accountkit.com/v1.2/access_token", StringHelper.ToQueryString(nvc));
+                    var url = string.Format("{0}?{1}", WebConfigurationManager.AppSettings["AccountKit_GraphUrl"] + "/v1.2/access_token", StringHelper.ToQueryString(nvc));
                     var response = client.DownloadString(url);
                     var jsonResponse = JObject.Parse(response);
 
@@ -64,7 +64,7 @@ namespace TalvoLio.Helpers.Authentication
             {
                 try
                 {
-                    var url = string.Format("{0}?access_token={1}", "https://graph.accountkit.com/v1.2/me", token);
+                    var url = string.Format("{0}?access_token={1}", WebConfigurationManager.AppSettings["AccountKit_GraphUrl"] + "/v1.2/me", token);
                     var response = client.DownloadString(url);                    
                     var jsonResponse = JObject.Parse(response);
 

@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Web.Mvc;
 using TalvoLio.Data;
+using TalvoLio.Data.Ping;
 using TalvoLio.Web.Helpers;
 using TalvoLio.Web.Rest.Controllers;
 using Xunit;
@@ -80,6 +83,40 @@ namespace TalvoLio.Tests.Web
 
             Assert.Equal("/detail/42", result.Url);
             Assert.Equal("6281234567", session.Msisdn);
+        }
+
+        // Account Kit (064, its graph at AccountKit_GraphUrl): the sign-in's return trades its code, with the app
+        // token of the settings, for an access token and that for the number; the visitor is signed in as it, his
+        // visit's tracking row takes it, a session token for it is his cookie and he goes back where he came from.
+        [Fact]
+        public void AccountKitSignInSignsTheNumberInAndReturnsHim()
+        {
+            FreshAppDomain.Run(AccountKitSignIn);
+        }
+
+        private static void AccountKitSignIn()
+        {
+            PortalVisit.Portal(335, "Smart");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"actiontracking\" (\"id\", \"portalid\", \"backlink\", \"requestlink\", \"msisdn\", \"createdate\", \"actiontrackingtypeid\") VALUES (32, 335, '', '', '', now(), 1)");
+            var controller = PortalVisit.Open(new AuthorizationController(), "http://127.0.0.1/Authorization/AccountKit?status=PARTIALLY_AUTHENTICATED&code=C7&state=0");
+            var session = TouchPortalSessionHelper.GetSession(DataAccess.GetPortal(335));
+            // As his landing visit and User/AccountKitLogin?returnUrl=/MyAccount leave the session.
+            session.Tracking.ActionTracking = new ActionTracking { Id = 32 };
+            session.Authentication.AccountKitRedirectUrl = "/MyAccount";
+            var requests = new List<string>();
+            RedirectResult result;
+            using (new LocalHttpServer(18744, (req, body) =>
+            {
+                requests.Add(req.Url.AbsolutePath + " " + req.QueryString["code"] + " " + req.QueryString["access_token"]);
+                return Tuple.Create(200, req.Url.AbsolutePath == "/v1.2/access_token" ? "{\"access_token\":\"T" + req.QueryString["code"] + "\"}" : "{\"phone\":{\"number\":\"639171234567\"}}");
+            }))
+                result = (RedirectResult)controller.AccountKit("PARTIALLY_AUTHENTICATED", "C7", "0");
+
+            Assert.Equal("/MyAccount", result.Url);
+            Assert.Equal(new[] { "/v1.2/access_token C7 AA|ak-app|ak-secret", "/v1.2/me  TC7" }, requests);
+            Assert.Equal(new object[] { "639171234567", true }, new object[] { session.Msisdn, session.Authentication.IsLoggedIn });
+            Assert.Equal("639171234567", TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\" FROM dbo.\"actiontracking\"")[0][0]);
+            Assert.Equal(new object[] { 335, "639171234567", controller.Response.Cookies["session-token"].Value }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"portalid\", \"msisdn\", \"token\" FROM dbo.\"sessiontoken\"")[0]);
         }
     }
 }
