@@ -17,7 +17,7 @@ namespace TalvoLio.Tests.Web
     /// result (rest/plasma/Purchasing, the order paid as SelvaFen's errorCode says), a register with
     /// a RAK campaign (rest/plasma/Register, its tracking and the postback to RAK), the MO promo
     /// (vi/mo, the coupon of GenerateCoupon_Endpoint in the reply) and Plasma's MT notice
-    /// (rest/plasma/NotifyMT), as Web API and MVC serve them.
+    /// (Plasma/NotifyMT), as Web API and MVC serve them.
     /// </summary>
     public class SelvaFenJobsTests
     {
@@ -120,7 +120,7 @@ namespace TalvoLio.Tests.Web
             TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"predownloadorder\" (\"createdate\", \"portalid\", \"ispaid\", \"contentid\", \"hgcmid\", \"paygateway\", \"price\", \"currency\", \"msisdn\", \"transactionid\") VALUES (now(), 387, false, 42, 1, 1, 2000, 'IDR', @p0, 6001)", Msisdn);
             TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"sms\" (\"portalid\", \"msisdn\", \"datetime\", \"messagetext\", \"messagetype\", \"isdelivered\", \"extravalues\", \"transactionid\") VALUES (387, @p0, now(), 'Download', 'MT', false, 'R8', 6001)", Msisdn);
             foreach (var receivedId in new[] { "R8", "R9" })
-                Assert.Equal("OK", ((ContentResult)PortalVisit.Open(new PlasmaController(), "http://127.0.0.1/rest/plasma/NotifyMT?msisdn=" + Msisdn + "&received_id=" + receivedId + "&status=Delivered").NotifyMT()).Content);
+                Assert.Equal("OK", ((ContentResult)PortalVisit.Open(new PlasmaController(), "http://127.0.0.1/Plasma/NotifyMT?msisdn=" + Msisdn + "&received_id=" + receivedId + "&status=Delivered").NotifyMT()).Content);
         }
 
         private static string Post(string path, string json)
