@@ -51,7 +51,7 @@ namespace TalvoLio.Web.Helpers
         {
             // Strips the leading culture segment: with culture fr-FR, "~/fr/games" becomes
             // "~/games".
-            var re = new System.Text.RegularExpressions.Regex(string.Format("~/{0}/?", CultureHelper.GetNeutralCultureName(culture)));
+            var re = new System.Text.RegularExpressions.Regex(string.Format("~/{0}(/|$)", CultureHelper.GetNeutralCultureName(culture)));
             return re.Replace(inputUrl, "~/");
         }
 
