@@ -40,7 +40,10 @@ namespace TalvoLio.Workflow.Video.Plasma
                 return PurchaseResult.NotEnoughCredit;
             }
 
-            subscription.Credits -= 1;
+            if (price.Amount > 0)
+            {
+                subscription.Credits -= 1;
+            }
             subscription.LastUpdate = DateTime.Now;
             DataAccess.Update(subscription);
 
