@@ -65,7 +65,7 @@ namespace TalvoLio.Service.Charging
             // ProductID picks the price the carrier bills. It can be null or empty when
             // GetProductId finds no match, and the request is still sent.
             httpWebRequest.Headers["X-RequestHeader"] = string.Format("request ServiceId=\"{0}\",ProductID=\"{1}\",FA=\"{2}\",PresentId=\"\",LinkId=\"\"", serviceId, productId, sms.Msisdn);
-            httpWebRequest.Headers["Accept-Encoding"] = "gzip,deflate";
+            httpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             httpWebRequest.Accept = "application/xml";
             httpWebRequest.UserAgent = "Jakarta Commons-HttpClient/3.1";
             httpWebRequest.ContentType = "application/json";
