@@ -714,12 +714,13 @@ namespace TalvoLio.PaymentGateway.Data
 				case "xml":
 					var xml = XElement.Parse(result);
 					// The array expression selects elements; the name and value expressions run
-					// against each element, and their results are turned into text with ToString.
+					// against each element, and the text of the first node or the plain value they
+					// return is used.
 					var xmlArray = xml.XPathSelectElements(retrieveArray);
 					data.AddRange(xmlArray.Select(element => new NameValueObj
 					{
-						Name = (element.XPathEvaluate(retrieveName)).ToString(),
-						Value = (element.XPathEvaluate(retrieveValue)).ToString()
+						Name = XPathResultToText(element.XPathEvaluate(retrieveName)),
+						Value = XPathResultToText(element.XPathEvaluate(retrieveValue))
 					}));
 					break;
 
@@ -728,6 +729,21 @@ namespace TalvoLio.PaymentGateway.Data
 			}
 
 			return data;
+		}
+
+		private static string XPathResultToText(object result)
+		{
+			var nodes = result as IEnumerable<object>;
+			if (nodes == null)
+			{
+				return result.ToString();
+			}
+
+			var first = nodes.FirstOrDefault();
+			if (first is XAttribute) return ((XAttribute)first).Value;
+			if (first is XElement) return ((XElement)first).Value;
+			if (first is XText) return ((XText)first).Value;
+			return first == null ? string.Empty : first.ToString();
 		}
 
 		/// <summary>
