@@ -194,10 +194,10 @@ namespace TalvoLio.PaymentGateway.Data
             if (String.IsNullOrWhiteSpace(chargeTransaction.Msisdn))
             {
                 // The channel and MSISDN are set only once, on an invoice that has neither yet.
-                // The msisdn argument is never stored, and the MSISDN is written as null.
+                // The msisdn argument is stored as the invoice's MSISDN.
                 if (chargeTransaction.PaymentChannelID == null)
                 {
-                    chargeTransaction.Msisdn = null;
+                    chargeTransaction.Msisdn = msisdn;
                     chargeTransaction.PaymentChannelID = paymentChannelId;
                     dc.SaveChanges();
                 }
