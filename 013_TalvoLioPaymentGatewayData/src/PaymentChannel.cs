@@ -40,13 +40,10 @@ namespace TalvoLio.PaymentGateway.Data
         {
             get
             {
-                // Reads the flag through PaymentChannelChargingAPI.PaymentChannel rather than this
-                // entity's own DesactivateWapChargingCall, so the answer comes from whichever
-                // channel the linked charging settings point back to. If no charging settings are
-                // linked or loaded, PaymentChannelChargingAPI is null and this getter throws a
-                // NullReferenceException instead of returning false.
-                if(PaymentChannelChargingAPI.PaymentChannel.DesactivateWapChargingCall != null)
-                    return PaymentChannelChargingAPI.PaymentChannel.DesactivateWapChargingCall.Value;
+                // Reads this entity's own DesactivateWapChargingCall column, so no related
+                // charging settings need to be linked or loaded.
+                if(DesactivateWapChargingCall != null)
+                    return DesactivateWapChargingCall.Value;
 
                 // A null flag counts as not switched off, so mobile-web charging stays on unless
                 // the column holds an explicit true.
@@ -816,9 +813,8 @@ namespace TalvoLio.PaymentGateway.Data
         {
             get
             {
-                // This is the reference that IsWapChargingCallDesactivated and
-                // ChargingApiConfiguration dereference; it returns null until the related charging
-                // settings are loaded.
+                // This is the reference that ChargingApiConfiguration exposes; it returns null
+                // until the related charging settings are loaded.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PaymentChannelChargingAPI>("ePaymentGatewayModel.FK_PaymentChannelChargingAPIs_PaymentChannels", "PaymentChannelChargingAPI").Value;
             }
             set
@@ -837,7 +833,7 @@ namespace TalvoLio.PaymentGateway.Data
             get
             {
                 // Call Load on this reference, or include it in the query, before reading
-                // IsWapChargingCallDesactivated, so that the getter does not meet a null.
+                // ChargingApiConfiguration, so that it does not return null.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<PaymentChannelChargingAPI>("ePaymentGatewayModel.FK_PaymentChannelChargingAPIs_PaymentChannels", "PaymentChannelChargingAPI");
             }
             set
