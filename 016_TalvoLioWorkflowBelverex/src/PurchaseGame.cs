@@ -122,6 +122,11 @@ namespace TalvoLio.Workflow.Belverex
                 }
                 catch (WebException e)
                 {
+                    if (e.Response == null)
+                    {
+                        Log.ErrorFormat("Failed to charge user [status:{0}, message:{1}]", e.Status, e.Message);
+                        return CreateChargingResponse(null, e.Message);
+                    }
                     var responseString = new StreamReader(e.Response.GetResponseStream()).ReadToEnd();
                     var response = JObject.Parse(responseString);
                     var code = response["code"].ToString();

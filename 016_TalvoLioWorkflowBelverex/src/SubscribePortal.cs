@@ -102,6 +102,11 @@ namespace TalvoLio.Workflow.Belverex
             }
             catch (WebException e)
             {
+                if (e.Response == null)
+                {
+                    Log.ErrorFormat("Failed to {0} user [ status:{1}, message:{2} ]", action, e.Status, e.Message);
+                    return false;
+                }
                 var responseString = new StreamReader(e.Response.GetResponseStream()).ReadToEnd();
                 var json = JObject.Parse(responseString);
                 var code = json["code"].ToString();
