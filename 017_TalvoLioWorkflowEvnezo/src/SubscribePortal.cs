@@ -75,7 +75,7 @@ namespace TalvoLio.Workflow.Evnezo
             var parameters = new NameValueCollection
             {
                 {"dest_addr", msisdn },
-                {"app_id", "YOUR_APP_ID_1"},
+                {"app_id", appId ?? GetAppId(carrierCode) },
                 {"app_pwd", appSecret },
                 {"data", HttpUtility.UrlEncode(message) },
                 {"op", carrierCode },
@@ -91,8 +91,14 @@ namespace TalvoLio.Workflow.Evnezo
             var result = WebRequestHelper.SendRequestGetResponse(requestUrl);
             Log.DebugFormat("Send unsubscribe message result: {0}", result);
             var xml = XElement.Parse(result);
-            var tid = xml.Element("tid").Value;
-            var status = xml.Element("status-id").Value;
+            var tid = (string)xml.Element("tid");
+            var status = (string)xml.Element("status-id");
+
+            if (tid == null)
+            {
+                Log.WarnFormat("Send unsubscribe message returned no tid, status: {0}", status);
+                return;
+            }
 
             DataAccess.AddSmsExtendedValue(sms.ID, tid);
         }
