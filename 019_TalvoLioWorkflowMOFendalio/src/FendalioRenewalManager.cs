@@ -50,6 +50,10 @@ namespace TalvoLio.Workflow.MO.Fendalio
                 }
 
                 var subscription = DataAccess.GetSubscription(portal.ID, reqParams.Msisdn);
+                if (subscription == null)
+                {
+                    return MO.Extensions.ConvertToChargingResponse(ResponseCode.NoContent);
+                }
                 // Format is fixed at 14 digits, e.g. "20240131235959" is 31 Jan, 23:59:59.
                 var renewalTime = DateTime.ParseExact(reqParams.ChargeTime, "yyyyMMddHHmmss", null);
                 var subscriptionType = Data.DAPortal.GetNewSubscriberSubscriptionType(portal.ID, reqParams.Msisdn);
