@@ -53,7 +53,14 @@ namespace TalvoLio.Workflow.Plasma
             var portal = DataAccess.GetPortal(portalId);
             var t = new System.Threading.Thread(() =>
             {
-                SubscribeUser(portal, data, time, referrer);
+                try
+                {
+                    SubscribeUser(portal, data, time, referrer);
+                }
+                catch (Exception ex)
+                {
+                    log.Error(ex);
+                }
             });
             t.Start();
 
