@@ -28,8 +28,7 @@ namespace TalvoLio.Workflow.Default
             //Save the sms request
             try
             {
-                // A failed save is only logged and sending goes on; sms may then be null when it
-                // reaches SendMT and the result logging.
+                // A failed save is logged and the message is not sent.
                 sms = CreateSms(portal, message, msisdn, extraValuesXElem, transactionId, smsType);
                 log.DebugFormat("SMS created [ PortalId:{0}, TransactionId:{1}, Msisdn:{2}, ShortCode:{3}, DateTime:{4}, MessageText:{5}, MessageType:{6}, ExtraValues:{7}, IsDelivered:{8} ]",
                     sms.PortalID, sms.TransactionID, sms.Msisdn, sms.ShortCode, sms.DateTime, sms.MessageText, sms.MessageType, sms.ExtraValues, sms.IsDelivered);
@@ -39,6 +38,7 @@ namespace TalvoLio.Workflow.Default
             catch (Exception ex)
             {
                 log.ErrorFormat("Exception in SaveSmsInDbAndSendMT: [{0}] Inner Exception: [{1}]", ex.Message, ex.InnerException != null ? ex.InnerException.Message : null);
+                return new Tuple<ChargingResponse, ISms>(new ChargingResponse { ID = "Not set", Description = "Sms Save Exception Thrown" }, sms);
             }
 
             // "Not set" matches no known code, so if SendMT throws the result falls to the default
