@@ -477,7 +477,7 @@ namespace TalvoLio.Workflow.Default
             subscription = CreatePaidSubscription(portal.ID, subscriptionPrice, msisdn, timeStamp,  sms, subscriptionType, subscriptionMethod, subscriptionDate);
             transaction.IsPaid = 1;
             transaction.SubscriptionID = subscription.ID;
-            var remark = subscriptionPrice.Amount == 0 ? "First week free" : "Charging Success";
+            var remark = subscription.Status == (byte)SubscriptionStatus.FirstWeekFree ? "First week free" : "Charging Success";
             transaction.Remarks = remark;
             DataAccess.Update(transaction);
 
@@ -496,10 +496,10 @@ namespace TalvoLio.Workflow.Default
 
             // This must match the free-week test in Subscribe, including portal 19's threshold of
             // 9000, or the transaction type and the subscription status will disagree.
-            var isFirstWeekFree = subscriptionPrice.Amount == 0;
+            var isFirstWeekFree = Common.Settings.FirstWeekFree && (subscriptionPrice.Amount == 0);
             //special case for first week free threshold
             if (portalId == 19)
-                isFirstWeekFree = subscriptionPrice.Amount < 9000;
+                isFirstWeekFree = Common.Settings.FirstWeekFree && (subscriptionPrice.Amount < 9000);
 
             var status = isFirstWeekFree ? SubscriptionStatus.FirstWeekFree : SubscriptionStatus.Active;
             var creditToAdd = TalvoLio.Data.DataAccess.GetNumberOfCreditForNewSub(portalId, msisdn, isFirstWeekFree, (byte)subscriptionType);
