@@ -75,7 +75,8 @@ namespace TalvoLio.Service.Sms.Smart
                 {
                     // Runs on success, on a caught error and on the early returns, and always
                     // before the scope is disposed.
-                    client.Close();
+                    try { client.Close(); }
+                    catch { client.Abort(); }
                 }
             }
 
@@ -113,7 +114,8 @@ namespace TalvoLio.Service.Sms.Smart
                 }
                 finally
                 {
-                    client.Close();
+                    try { client.Close(); }
+                    catch { client.Abort(); }
                 }
             }
 
