@@ -34,7 +34,7 @@ namespace TalvoLio.Service.Partner.Norrodor
                 //Build hash:
                 string hash = BuildHash(msisdnNumber, message, service, transid);
                 // build url:
-                string paramater = string.Format("?phone={0}&message={1}&service={2}&transid={3}&hash={4}", msisdnNumber, message, service, transid, hash);
+                string paramater = string.Format("?phone={0}&message={1}&service={2}&transid={3}&hash={4}", Uri.EscapeDataString(msisdnNumber ?? string.Empty), Uri.EscapeDataString(message ?? string.Empty), Uri.EscapeDataString(service ?? string.Empty), Uri.EscapeDataString(transid ?? string.Empty), hash);
                 // The parameters start with "?", so _serviceURL is expected to carry no query
                 // string of its own.
                 string fullurl = _serviceURL + paramater;

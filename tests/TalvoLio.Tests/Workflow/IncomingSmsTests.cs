@@ -259,7 +259,7 @@ namespace TalvoLio.Tests.Workflow
             }
 
             Assert.StartsWith("?phone=" + Msisdn + "&message=GAME%2042&service=9029&transid=77&hash=", confirmed);
-            Assert.Equal(new object[] { 19, "http://127.0.0.1:18763/altaria" + confirmed.Replace("%20", " "), "OK transid=77" }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"portalid\", \"requesturl\", \"responseresult\" FROM dbo.\"logpaymentconfirm\"")[0]);
+            Assert.Equal(new object[] { 19, "http://127.0.0.1:18763/altaria" + confirmed, "OK transid=77" }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"portalid\", \"requesturl\", \"responseresult\" FROM dbo.\"logpaymentconfirm\"")[0]);
         }
     }
 }
