@@ -24,12 +24,6 @@ namespace TalvoLio.Workflow.Cydevo
         private const string CpCode = "002";
 
 
-        /// <summary>
-        /// One cookie container is shared by every request in the process, so cookies from the
-        /// redirect chain persist across calls and callers.
-        /// </summary>
-        private static readonly System.Net.CookieContainer Cookies = new System.Net.CookieContainer();
-
         private static readonly ILog Log = LogManager.GetLogger(typeof(MsisdnManager));
 
         /// <summary>
@@ -62,13 +56,15 @@ namespace TalvoLio.Workflow.Cydevo
         {
             try
             {
-                var request = GetNewRequest(requestUrl, Cookies);
+                var cookies = new System.Net.CookieContainer();
+                var request = GetNewRequest(requestUrl, cookies);
                 var firstResponse = (HttpWebResponse)request.GetResponse();
 
                 while (firstResponse.StatusCode == HttpStatusCode.Found)
                 {
+                    var location = firstResponse.Headers["Location"];
                     firstResponse.Close();
-                    request = GetNewRequest(firstResponse.Headers["Location"], Cookies);
+                    request = GetNewRequest(location, cookies);
                     // Stops before requesting a hop that points back to the portal host; that URL
                     // is decoded instead of being fetched.
                     if (request.Host.Contains("gameportal.example")) break;
@@ -116,7 +112,7 @@ namespace TalvoLio.Workflow.Cydevo
         {
             var newRequest = (HttpWebRequest)WebRequest.Create(targetUrl);
             newRequest.CookieContainer = sessionCookieContainer;
-            // Redirects are turned off so that each hop passes through the shared cookie container
+            // Redirects are turned off so that each hop passes through the session cookie container
             // and the loop above can inspect it.
             newRequest.AllowAutoRedirect = false;
             newRequest.Timeout = 10000;

@@ -50,7 +50,6 @@ namespace TalvoLio.Helpers
         private static readonly Regex CountryCodePattern = new Regex(@"84(?<id>\w+$)");
         private static readonly Regex ValidMsisdnPattern1 = new Regex(@"9[0-9][0-9][0-9][0-9][0-9][0-9][0-9][0-9]$");
         private static readonly Regex ValidMsisdnPattern2 = new Regex(@"1[0-9][0-9][0-9][0-9][0-9][0-9][0-9][0-9][0-9]$");
-        private static readonly CookieContainer Cookies = new CookieContainer();
 
         private static HttpWebRequest GetNewRequest(string targetUrl, CookieContainer sessionCookieContainer)
         {
@@ -246,7 +245,7 @@ namespace TalvoLio.Helpers
         public static ChargingResponse SendRequest(string requestUrl, string rsaPubKeyPath, string rsaPrivKeyPath)
         {
             var statusCode = (int) GeneralErrorCode;
-            var request = GetNewRequest(requestUrl, Cookies);
+            var request = GetNewRequest(requestUrl, new CookieContainer());
 
             using (var getResponse = request.GetResponse() as HttpWebResponse)
             {
@@ -266,7 +265,7 @@ namespace TalvoLio.Helpers
 
         public static string SendRequest(string requestUrl)
         {
-            var request = GetNewRequest(requestUrl, Cookies);
+            var request = GetNewRequest(requestUrl, new CookieContainer());
 
             using (var getResponse = request.GetResponse() as HttpWebResponse)
             {
