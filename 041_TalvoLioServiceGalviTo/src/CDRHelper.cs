@@ -31,7 +31,7 @@ namespace TalvoLio.Service.GalviTo
             {
                 DateTime checkDate = DateTime.ParseExact(line, "yyyyMMdd", CultureInfo.InvariantCulture);
 
-                if(DateTime.Compare(checkDate, lastSync) >= 0)
+                if(DateTime.Compare(checkDate, lastSync.Date) >= 0)
                 {
                     directories.Add(line);
                 }
@@ -96,7 +96,7 @@ namespace TalvoLio.Service.GalviTo
 
             catch (WebException)
             {
-
+                throw;
             }
 
             return "";
