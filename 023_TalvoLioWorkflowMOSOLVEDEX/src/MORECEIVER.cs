@@ -151,7 +151,7 @@ namespace TalvoLio.Workflow.MO.SOLVEDEX
 			HandsetGmeCtntMap handsetMap = DataAccess.GetGameHandsetMap(contentId, Samsung_I9100);
 			if (handsetMap == null)
 			{
-				Log.WarnFormat("Handset {0} {1} is not supported by {2}", handset.HandsetBrand.Name, handset.Model, gameName);
+				Log.WarnFormat("Handset {0} is not supported by {1}", Samsung_I9100, gameName);
 
 				return CreateResponse("Handset not supported");
 			}

@@ -242,7 +242,8 @@ namespace TalvoLio.Workflow.MO.SelvaFen
             var handsetMap = DataAccess.GetGameHandsetMap(contentId, handsetID);
             if (handsetMap == null)
             {
-                Log.WarnFormat("Handset {0} {1} is not supported by {2}", handset.HandsetBrand.Name, handset.Model, localSwCode);
+                Log.WarnFormat("Handset {0} is not supported by {1}", handsetID, localSwCode);
+                return CreateErrorResponse();
             }
 
             // execute workflow

@@ -254,7 +254,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             var handsetGameMap = DataAccess.GetGameHandsetMap(contentId, handsetId);
             if (handsetGameMap == null)
             {
-                Log.ErrorFormat("Handset {0} {1} is not supported by {2}", handset.HandsetBrand.Name, handset.Model, contentName);
+                Log.ErrorFormat("Handset {0} is not supported by {1}", handsetId, contentName);
                 return Content("Handset not supported");
             }
 

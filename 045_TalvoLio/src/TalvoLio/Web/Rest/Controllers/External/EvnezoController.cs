@@ -188,7 +188,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             HandsetGmeCtntMap gameHandsetMap = DataAccess.GetGameHandsetMap(gameId, userAgentId);
             if (gameHandsetMap == null)
             {
-                Log.ErrorFormat("Handset {0} {1} is not supported by {2}", handset.HandsetBrand.Name, handset.Model, gameName);
+                Log.ErrorFormat("Handset {0} is not supported by {1}", userAgentId, gameName);
                 return Content("Handset not supported");
             }
             IWorkflow workflow = WorkflowFactory.Create(portal);
