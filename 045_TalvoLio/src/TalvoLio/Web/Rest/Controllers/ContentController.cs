@@ -24,7 +24,7 @@ namespace TalvoLio.Web.Rest.Controllers
             // The update link points back at Download with the same package and code, and is made
             // absolute using the request's scheme.
             var result = new ContetUpdateDTO() {
-                UpdateUrl = Url.Action ("Download", "Content", new { packageName = packageName, code = code }, Request.Url.Scheme),
+                UpdateUrl = Url.Action ("Download", "Content", new { packageName = packageName, code = code, forceUsePpd = false }, Request.Url.Scheme),
                 ContentFileVersions = file.AsContentFilesVersionDTO ().ToList()
             };
             return Json (result, JsonRequestBehavior.AllowGet);
