@@ -212,42 +212,42 @@ namespace TalvoLio.Web.Handlers
                 return imageData;
             }
 
-            Image originalImage = GetImage(imageData);
-
-            Size newImageSize = GetImageSize(originalImage.Width, originalImage.Height, width, height);
-
-            // Never upscales: a larger target returns the original bytes unchanged.
-            if (newImageSize.Width > originalImage.Width || newImageSize.Height > originalImage.Height)
+            using (Image originalImage = GetImage(imageData))
             {
-                return imageData;
+                Size newImageSize = GetImageSize(originalImage.Width, originalImage.Height, width, height);
+
+                // Never upscales: a larger target returns the original bytes unchanged.
+                if (newImageSize.Width > originalImage.Width || newImageSize.Height > originalImage.Height)
+                {
+                    return imageData;
+                }
+
+                // The Bitmap constructor already scales; the bicubic redraw below repaints it at
+                // higher quality.
+                using (Image newImage = new Bitmap(originalImage, newImageSize))
+                {
+                    using (Graphics g = Graphics.FromImage(newImage))
+                    {
+                        // Change quality to better approximate original image.
+                        g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+
+                        g.DrawImage(originalImage, 0, 0, newImageSize.Width, newImageSize.Height);
+                    }
+
+                    // Re-encodes in the original's format so the Content-Type from the stored encoding
+                    // still matches.
+                    return GetImageData(newImage, originalImage.RawFormat);
+                }
             }
-
-            // The Bitmap constructor already scales; the bicubic redraw below repaints it at
-            // higher quality.
-            Image newImage = new Bitmap(originalImage, newImageSize);
-            using (Graphics g = Graphics.FromImage(newImage))
-            {
-                // Change quality to better approximate original image.
-                g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-
-                g.DrawImage(originalImage, 0, 0, newImageSize.Width, newImageSize.Height);
-            }
-
-            // Re-encodes in the original's format so the Content-Type from the stored encoding
-            // still matches.
-            return GetImageData(newImage, originalImage.RawFormat);
         }
 
         /// <summary>
-        /// The stream is disposed while the image is still in use; GDI+ requires the stream to stay
-        /// open for the image's lifetime, so later drawing or saving can fail.
+        /// The stream stays open for the image's lifetime, as GDI+ requires.
         /// </summary>
         private static Image GetImage(byte[] imageData)
         {
-            using (var memStream = new MemoryStream(imageData))
-            {
-                return Image.FromStream(memStream);
-            }
+            var memStream = new MemoryStream(imageData);
+            return Image.FromStream(memStream);
         }
 
         private static byte[] GetImageData(Image image, ImageFormat imageFormat)

@@ -119,24 +119,26 @@ namespace TalvoLio.Web.Rest.Controllers
             {
                 return imageData;
             }
-            var image = GetImage(imageData);
-            var resizedSize = GetImageSize(image.Width, image.Height, width, height);
-            var resizedImage = new Bitmap(image, resizedSize);
-            using (var graphIc = Graphics.FromImage(resizedImage))
+            using (var image = GetImage(imageData))
             {
-                graphIc.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                graphIc.DrawImage(image, 0, 0, resizedSize.Width, resizedSize.Height);
-            }
+                var resizedSize = GetImageSize(image.Width, image.Height, width, height);
+                using (var resizedImage = new Bitmap(image, resizedSize))
+                {
+                    using (var graphIc = Graphics.FromImage(resizedImage))
+                    {
+                        graphIc.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                        graphIc.DrawImage(image, 0, 0, resizedSize.Width, resizedSize.Height);
+                    }
 
-            return GetImageData(resizedImage, image.RawFormat);
+                    return GetImageData(resizedImage, image.RawFormat);
+                }
+            }
         }
 
         private static Image GetImage(byte[] imageData)
         {
-            using (var imgStream = new MemoryStream(imageData))
-            {
-                return Image.FromStream(imgStream);
-            }
+            var imgStream = new MemoryStream(imageData);
+            return Image.FromStream(imgStream);
         }
 
         private static byte[] GetImageData(Image image, ImageFormat imageFormat)
