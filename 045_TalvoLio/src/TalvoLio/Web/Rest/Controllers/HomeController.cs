@@ -222,7 +222,7 @@ namespace TalvoLio.Web.Rest.Controllers
                             return Redirect("/");
                         }
                     }
-                    if (returnCode != "0" && decryptedCmd ==  "DOWNLOAD")
+                    if (returnCode != "0" && (decryptedCmd ==  "DOWNLOAD" || decryptedCmd == "REGISTER"))
                     {
                         return RedirectToAction("Index", "Error", new { code = 1 });
                     }
