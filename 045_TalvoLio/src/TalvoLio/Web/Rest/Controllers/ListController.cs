@@ -63,7 +63,7 @@ namespace TalvoLio.Web.Rest.Controllers
                         dictGame.Add(contentId, game);
                     }
 
-                    ViewData["HasNextPage"] = DataAccess.GetGamesByGroup(dx, PortalId, type, pageNumber + 1, 
+                    ViewData["HasNextPage"] = DataAccess.GetGamesByGroup(dx, defaultPortalId, type, pageNumber + 1, 
                         pageSize, userDetail.HandsetId, PSession.Phone.IsAndroidPhone).Any();
 
                     ViewData["DictGameCategory"] = dictGameCategory;
