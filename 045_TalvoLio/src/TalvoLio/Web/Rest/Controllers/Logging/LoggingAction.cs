@@ -20,7 +20,8 @@ namespace TalvoLio.Web.Rest.Controllers.Logging
     {
         private static readonly ILog Log = LogManager.GetLogger(typeof(ControllerBase));
 
-        private ActionTracking _tracking;
+        [ThreadStatic]
+        private static ActionTracking _tracking;
 
         private static int _portalId = 0;
         public int PortalId
