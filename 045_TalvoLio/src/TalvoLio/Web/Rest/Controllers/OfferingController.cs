@@ -59,9 +59,13 @@ namespace TalvoLio.Web.Rest.Controllers
                     break;
 
                 // Any other id, including the default 0 when no suffix is given, shows an empty
-                // notice. The view must therefore cope with an empty string.
+                // notice unless the connection warning was set above. The view must therefore
+                // cope with an empty string.
                 default:
-                    ViewBag.NotificationText = "";
+                    if (msisdn != "0")
+                    {
+                        ViewBag.NotificationText = "";
+                    }
                     break;
             }
 
