@@ -301,6 +301,10 @@ namespace TalvoLio.Web.Rest.Controllers
             foreach (var downloadTransaction in DataAccess.GetDownloadTransactionsByMsisdnAndHandset(PortalId, Msisdn, userDetail.HandsetId))
             {
                 var contentId = downloadTransaction.ContentId;
+                if (dictGameCategory.ContainsKey(contentId))
+                {
+                    continue;
+                }
 
                 // gameCategory
                 var gameCategory = ControllerHelper.GetGameCategory(dc, contentId, languageCode);
