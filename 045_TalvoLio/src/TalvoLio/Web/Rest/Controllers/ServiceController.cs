@@ -280,6 +280,7 @@ namespace TalvoLio.Web.Rest.Controllers
             DataAccess.Update(order);
         }
 
+        [Authorize]
         public ActionResult DownloadTest(int id)
         {
             using (var encMaker = new SimpleAES(simpleAesKey))
