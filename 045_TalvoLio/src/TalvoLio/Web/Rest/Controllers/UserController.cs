@@ -226,6 +226,11 @@ namespace TalvoLio.Web.Rest.Controllers
         // Register all msisdn ID
         public ActionResult RegisterAll(int portalId)
         {
+            if (!Request.IsLocal)
+            {
+                return new HttpStatusCodeResult(403);
+            }
+
             var portal = DataAccess.GetPortal(portalId);
             var msisdnList = DataAccess.GetAllSubscriptions(portalId);
             var manager = new TalvoLio.Workflow.Default.AuthorizationManagerBase(portal, false);
@@ -240,7 +245,8 @@ namespace TalvoLio.Web.Rest.Controllers
                 }
                 catch (Exception exception)
                 {
-                    results.Append(exception).Append("<br>");
+                    Log.Error(string.Format("Registration failed for {0}", item.Msisdn), exception);
+                    results.Append("Registration failed for ").Append(item.Msisdn).Append("<br>");
                 }
             }
 
