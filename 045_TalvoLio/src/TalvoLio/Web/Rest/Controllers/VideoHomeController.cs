@@ -157,6 +157,11 @@ namespace TalvoLio.Web.Rest.Controllers
 
         public ActionResult Test(string folder)
         {
+            if (!Request.IsLocal)
+            {
+                return new HttpNotFoundResult();
+            }
+
             var path = Server.MapPath(folder);
             return Content(path);
         }

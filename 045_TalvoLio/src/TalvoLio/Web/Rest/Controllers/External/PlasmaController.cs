@@ -449,6 +449,11 @@ namespace TalvoLio.Web.Rest.Controllers.External
 
         public ActionResult GetPath()
         {
+            if (!Request.IsLocal)
+            {
+                return new HttpNotFoundResult();
+            }
+
             string path = Server.MapPath("/");
             return Content(path);
         }
