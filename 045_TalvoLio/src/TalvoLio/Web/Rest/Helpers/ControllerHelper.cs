@@ -136,16 +136,22 @@ namespace TalvoLio.Web.Rest.Helpers
                 ContentId = contentId,
                 LanguageCode = languageCode,
                 Category = gameCategory.Name,
-                Control = gameContentText.SingleOrDefault(t => t.Key.Equals("Control")).Text,
-                Copyright = gameContentText.SingleOrDefault(t => t.Key.Equals("Copyright")).Text,
-                Feature = gameContentText.SingleOrDefault(t => t.Key.Equals("Feature")).Text,
-                Help = gameContentText.SingleOrDefault(t => t.Key.Equals("Help")).Text,
-                LongDescription = gameContentText.SingleOrDefault(t => t.Key.Equals("LongDescription")).Text,
-                Name = gameContentText.SingleOrDefault(t => t.Key.Equals("Name")).Text,
-                ShortDescription = gameContentText.SingleOrDefault(t => t.Key.Equals("ShortDescription")).Text,
-                Wap = gameContentText.SingleOrDefault(t => t.Key.Equals("Wap")).Text
+                Control = GetContentText(gameContentText, "Control"),
+                Copyright = GetContentText(gameContentText, "Copyright"),
+                Feature = GetContentText(gameContentText, "Feature"),
+                Help = GetContentText(gameContentText, "Help"),
+                LongDescription = GetContentText(gameContentText, "LongDescription"),
+                Name = GetContentText(gameContentText, "Name"),
+                ShortDescription = GetContentText(gameContentText, "ShortDescription"),
+                Wap = GetContentText(gameContentText, "Wap")
             };
             return game;
+        }
+
+        private static string GetContentText(List<ContentText> texts, string key)
+        {
+            var text = texts.SingleOrDefault(t => t.Key.Equals(key));
+            return text == null ? null : text.Text;
         }
 
         public static GameProvider GetGameProvider(PingEntities dc, int contentId)
@@ -385,6 +391,10 @@ namespace TalvoLio.Web.Rest.Helpers
 
             if (osSupported == PingHandsetDetection.OperatingSystemSupport.ValidAndroid)
             {
+                if (handset == null)
+                {
+                    return "HandsetNotDetected";
+                }
                 log.DebugFormat("GetHandsetAndMapId handset id: {0}", handset.ID);
                 var handsetGameMaps =
                     dc.HandsetGmeCtntMaps.Where(m => m.HandsetID == handset.ID && m.ContentID == contentId);
