@@ -39,8 +39,8 @@ namespace TalvoLio.Web.Rest.Helpers.Rss
             {
                 itemResults.Add(new Item
                 {
-                    Title = item.Element("title").Value,
-                    Link = item.Element("link").Value
+                    Title = (string)item.Element("title"),
+                    Link = (string)item.Element("link")
                 });
             }
             string title = xdoc.Descendants("channel").Elements("title")
