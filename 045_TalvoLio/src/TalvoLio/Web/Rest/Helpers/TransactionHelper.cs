@@ -67,7 +67,7 @@ namespace TalvoLio.Web.Rest.Helpers
 
             if (!string.IsNullOrWhiteSpace(referer))
             {
-                return $"{redirectUrl}&referer={referer}";
+                return $"{redirectUrl}&referer={HttpUtility.UrlEncode(referer)}";
             }
             return redirectUrl;
         }
