@@ -10,25 +10,32 @@ namespace TalvoLio.Data
     {
         private static GameCenterEntities _dataContext;
         private static readonly ILog log = LogManager.GetLogger(typeof(DAGameCenter));
+        private static readonly object _contextLock = new object();
 
         public static GameCenterEntities DbContext
         {
             get
             {
-                // Created on first access. Two threads that reach this line at the same moment may
-                // each build a context.
-                _dataContext = _dataContext ?? new GameCenterEntities();
+                // Created on first access, under a lock so only one context is built.
+                lock (_contextLock)
+                {
+                    _dataContext = _dataContext ?? new GameCenterEntities();
 
-                return (_dataContext);
+                    return (_dataContext);
+                }
             }
         }
 
         public static void Dispose()
         {
-            // Disposes the context but does not clear the field, so later use of DbContext gets
-            // the disposed instance.
-            if (_dataContext != null)
-                _dataContext.Dispose();
+            // Disposes the context and clears the field, so later use of DbContext gets
+            // a new instance.
+            lock (_contextLock)
+            {
+                if (_dataContext != null)
+                    _dataContext.Dispose();
+                _dataContext = null;
+            }
         }
 
         /// <summary>

@@ -32,6 +32,7 @@ namespace TalvoLio.Data
             if (_dataContext != null)
             {
                 _dataContext.Dispose();
+                _dataContext = null;
             }
         }
 
