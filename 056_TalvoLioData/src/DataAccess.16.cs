@@ -189,7 +189,7 @@ namespace TalvoLio.Data
                     ctx.SubscriberTransactions.MergeOption = MergeOption.NoTracking;
                     // TimeSpan.Days truncates, so with days = 7 a sign-up 7 days and 23 hours old
                     // still matches.
-                    var sublist = signups.Where(ps => DateTime.Now.Subtract(ps.DateTime).Days < days).Select(ps => ps.DateTime);
+                    var sublist = signups.Where(ps => DateTime.Now.Subtract(ps.DateTime).Days < days).Select(ps => (DateTime?)ps.DateTime);
 
                     return sublist.FirstOrDefault();
                 }
