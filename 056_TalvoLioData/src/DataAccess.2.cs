@@ -244,12 +244,11 @@ namespace TalvoLio.Data
         {
             using (var dc = new PingEntities())
             {
-                // Assumes a configuration row exists for the MCC and MNC pair; with none,
-                // FirstOrDefault returns null and reading UpdateUrl throws NullReferenceException.
+                // Returns null when no configuration row exists for the MCC and MNC pair.
                 return dc.ContentFilesUpdateConfigurations
                     .Where(e => e.MCC == mcc && e.MNC == mnc)
-                    .FirstOrDefault()
-                    .UpdateUrl;
+                    .Select(e => e.UpdateUrl)
+                    .FirstOrDefault();
             }
         }
 
