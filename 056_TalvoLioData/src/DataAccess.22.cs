@@ -320,10 +320,9 @@ namespace TalvoLio.Data
                 TransactionScope tran = new TransactionScope();
                 try
                 {
-                    // Contains turns into a SQL LIKE '%value%' match, so a CpRequestId that is a
-                    // substring of another can match the wrong row, and FirstOrDefault takes
-                    // whichever row comes first.
-                    var confirm = pingTemp.UserConfirmChargings.FirstOrDefault(p => p.CpRequestId.Contains(userConfirm.CpRequestId));
+                    // The CpRequestId must match exactly, and FirstOrDefault takes whichever
+                    // matching row comes first.
+                    var confirm = pingTemp.UserConfirmChargings.FirstOrDefault(p => p.CpRequestId == userConfirm.CpRequestId);
                     if (confirm != null)
                     {
                         // Msisdn, ConfirmTime, ResponseCode and ChargeType are always overwritten,
@@ -344,12 +343,12 @@ namespace TalvoLio.Data
                         pingTemp.SaveChanges();
                     }
                     // Complete runs even when no row matched, so an unknown CpRequestId is a
-                    // silent no-op. Any exception is swallowed, the scope is disposed without
-                    // Complete, and the change rolls back without the caller knowing.
+                    // silent no-op. Any exception is rethrown, the scope is disposed without
+                    // Complete, and the change rolls back.
                     tran.Complete();
                 }
                 catch (Exception ex)
-                {}
+                { throw; }
                 finally
                 {
                     if (tran != null)
@@ -373,7 +372,7 @@ namespace TalvoLio.Data
                 {
                     // This is the same as the overload above, but the match is narrowed to one
                     // portal, so equal CpRequestIds from different portals do not collide.
-                    var confirm = pingTemp.UserConfirmChargings.FirstOrDefault(p => p.PortalId == portalId && p.CpRequestId.Contains(userConfirm.CpRequestId));
+                    var confirm = pingTemp.UserConfirmChargings.FirstOrDefault(p => p.PortalId == portalId && p.CpRequestId == userConfirm.CpRequestId);
                     if (confirm != null)
                     {
                         confirm.Msisdn = userConfirm.Msisdn;
@@ -392,7 +391,7 @@ namespace TalvoLio.Data
                     }
                     tran.Complete();
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { throw; }
                 finally
                 {
                     if (tran != null)
@@ -414,9 +413,9 @@ namespace TalvoLio.Data
                 TransactionScope tran = new TransactionScope();
                 try
                 {
-                    // This uses the same substring match as the other updates, and only UrlReturn
+                    // This uses the same exact match as the other updates, and only UrlReturn
                     // changes. Errors are swallowed and leave the row unchanged.
-                    var confirm = pingTemp.UserConfirmChargings.FirstOrDefault(p => p.CpRequestId.Contains(cpRequestId));
+                    var confirm = pingTemp.UserConfirmChargings.FirstOrDefault(p => p.CpRequestId == cpRequestId);
                     if (confirm != null)
                     {
                         //update url_return 
@@ -445,8 +444,7 @@ namespace TalvoLio.Data
             PingEntities pingTemp = new PingEntities();
             try
             {
-                // Unlike the update methods, the lookup here uses exact equality, so a value that
-                // an update would find by substring may not be found here.
+                // Like the update methods, the lookup here uses exact equality.
                 var confirm = pingTemp.UserConfirmChargings.FirstOrDefault(p => p.CpRequestId == cpRequestId);
                 return confirm;
             }
