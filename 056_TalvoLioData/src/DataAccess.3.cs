@@ -43,8 +43,8 @@ namespace TalvoLio.Data
         {
             using (var dc = new PingEntities())
             {
-                var query = dc.ContentFiles.SingleOrDefault(c => c.ContentId == contentId);
-                return (query.FilePath);
+                var query = dc.ContentFiles.FirstOrDefault(c => c.ContentId == contentId);
+                return (query == null ? null : query.FilePath);
             }
         }
 
@@ -87,7 +87,7 @@ namespace TalvoLio.Data
 
 
             // A negative handset id turns off both the handset filter and the master-list filter.
-            if (handsetId<0)
+            else if (handsetId<0)
             {
                 contents = from clp in dc.ContentListPriorities
                            where clp.PortalID == portalId && clp.ListGrp.Equals(groupId)
