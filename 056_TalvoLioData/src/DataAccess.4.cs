@@ -102,9 +102,10 @@ namespace TalvoLio.Data
 			}
 
             // Counts paid downloads of master-list games among users who also paid for
-            // similarContentId; the similar game itself is counted too.
+            // similarContentId.
             var portalPreferenceTable = dc.PreDownloadOrders.Where(e => e.PortalID == portalId && 
 																	e.IsPaid &&
+																	e.ContentID != similarContentId &&
 																	downloadedUsers.Contains(e.Msisdn) &&
 																	portalMasterList.Contains(e.ContentID)
 																	)
@@ -116,7 +117,9 @@ namespace TalvoLio.Data
 										select preferences.ContentId;
 			
 			//order by paid download count
-			var portalCategoryTable = dc.PreDownloadOrders.Where(e => e.PortalID == portalId && e.IsPaid)
+			var portalCategoryTable = dc.PreDownloadOrders.Where(e => e.PortalID == portalId && e.IsPaid &&
+																	e.ContentID != similarContentId &&
+																	portalMasterList.Contains(e.ContentID))
 														.GroupBy(p => p.ContentID)
 														.Select(g => new { ContentId = g.Key, PaidDownloadCount = g.Count() });
 			
