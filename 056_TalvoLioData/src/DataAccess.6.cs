@@ -445,7 +445,7 @@ namespace TalvoLio.Data
             // ExpireDate are optional; a null bound counts as open, and both bounds are inclusive
             // of the current time.
             return db.PortalPageImages.Where(t => t.PortalId == portalId
-                                             && t.Url.Equals(url, StringComparison.InvariantCultureIgnoreCase)
+                                             && t.Url.ToLower() == url.ToLower()
                                              && t.Key.Equals(key)
                                              && t.LanguageCode.Equals(languageCode)
                                              && (!t.EffectiveDate.HasValue || t.EffectiveDate.HasValue && t.EffectiveDate.Value <= DateTime.Now)
