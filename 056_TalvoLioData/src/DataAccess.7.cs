@@ -144,7 +144,7 @@ namespace TalvoLio.Data
         {
             using (var db = new PingEntities())
             {
-                var text = GetTextQuery(db, portalId, url, key);
+                var text = GetTextQuery(db, portalId, url, key).ToList();
                 // This runs before the empty check, so a portal with no default language throws
                 // even when the key has no rows.
                 var fallbackLanguage = GetDefaultLanguageCode(portalId);
@@ -183,8 +183,8 @@ namespace TalvoLio.Data
         {
             return db.PortalPageTexts
                 .Where(t => t.PortalId == portalId && t.Key.Equals(key) && ((!t.EffectiveDate.HasValue || (t.EffectiveDate.HasValue && t.EffectiveDate.Value <= DateTime.Now)) && (!t.ExpireDate.HasValue || (t.ExpireDate.HasValue && t.ExpireDate.Value >= DateTime.Now))))
-                .OrderBy(t => !t.Url.Equals(url, StringComparison.InvariantCultureIgnoreCase))
-                .ThenBy(t => !t.Url.Equals("{controller}/{action}/{id}", StringComparison.InvariantCultureIgnoreCase));
+                .OrderBy(t => t.Url != url)
+                .ThenBy(t => t.Url.ToLower() != "{controller}/{action}/{id}");
         }
 
         /// <summary>
