@@ -91,17 +91,16 @@ namespace TalvoLio.Data
             using (var db = new Ping.PingEntities())
             {
                 db.PreDownloadOrders.MergeOption = System.Data.Objects.MergeOption.NoTracking;
-                // Only the 400 newest orders by ID for portal 399 are loaded, and the Remarks
-                // match then runs in memory over that list rather than in the database.
+                // The Remarks match runs in the database, and the newest matching orders by ID
+                // for portal 399 are loaded.
                 var transactions1 = db.PreDownloadOrders
-                        .Where(p => p.PortalID == 399)
+                        .Where(p => p.PortalID == 399 && p.Remarks == transactionId)
                         .OrderByDescending(s => s.ID)
                         .Take(400)
                         .ToList();
                 var transactions2 = transactions1.Where(p => p.Remarks == transactionId);
-                // SingleOrDefault throws if two of the scanned rows share this Remarks value; an
-                // order outside the 400 newest rows of portal 399 is not found and null comes
-                // back.
+                // SingleOrDefault throws if two of the loaded rows share this Remarks value; if
+                // no order of portal 399 matches, null comes back.
                 return transactions2.SingleOrDefault();
             }
 
