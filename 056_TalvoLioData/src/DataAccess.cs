@@ -171,7 +171,7 @@ namespace TalvoLio.Data
                 // rows share content, language and key.
                 var keyz = dataContext
                     .ContentImages
-                    .Where(i => i.ContentId == contentId && i.LanguageCode == languageCode && i.Key.Equals(key, StringComparison.InvariantCultureIgnoreCase));
+                    .Where(i => i.ContentId == contentId && i.LanguageCode == languageCode && i.Key.ToLower() == key.ToLower());
                 var elapsedMilliseconds = sw.ElapsedMilliseconds;
                 return keyz.FirstOrDefault();
             }
