@@ -182,7 +182,7 @@ namespace TalvoLio.Data
                 // Returns null when no text matches, unlike GetVideoTitle, which returns an empty
                 // string.
                 return context.ContentTexts
-                    .Where(t => t.ContentId == contentId && t.Key.Equals("FullDescription") && t.LanguageCode.Equals(language))
+                    .Where(t => t.ContentId == contentId && t.Key.Equals("LongDescription") && t.LanguageCode.Equals(language))
                     .Select(t => t.Text)
                     .SingleOrDefault();
             }
