@@ -59,7 +59,7 @@ namespace TalvoLio.Helpers.ContentDownload
             {
 
                 string[] fileRows;
-                using (StreamReader jadReader = new StreamReader(jadUri.AbsolutePath.ToString()))
+                using (StreamReader jadReader = new StreamReader(jadUri.LocalPath))
                     fileRows = jadReader.ReadToEnd().Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
                 foreach (string fileRow in fileRows)
@@ -136,7 +136,7 @@ namespace TalvoLio.Helpers.ContentDownload
         {
             try
             {
-                using (StreamWriter jadWriter = new StreamWriter(jadUri.AbsolutePath.ToString()))
+                using (StreamWriter jadWriter = new StreamWriter(jadUri.LocalPath))
                 {
                     foreach (KeyValuePair<string, string> kvp in dictionary)
                         jadWriter.WriteLine(kvp.Key + ": " + kvp.Value);
