@@ -38,7 +38,7 @@ namespace TalvoLio.Helpers.Cryptography
 
                 var encryptor = aes.CreateEncryptor(rfc.GetBytes(16), aes.IV);
 
-                var result = Encoding.UTF8.GetString(Transform(Encoding.UTF8.GetBytes(str), encryptor));
+                var result = Convert.ToBase64String(Transform(Encoding.UTF8.GetBytes(str), encryptor));
                 encryptor.Dispose();
 
                 return result;
@@ -63,7 +63,7 @@ namespace TalvoLio.Helpers.Cryptography
 
                 var decryptor = aes.CreateDecryptor(rfc.GetBytes(16), aes.IV);
 
-                var result = Encoding.UTF8.GetString(Transform(Encoding.UTF8.GetBytes(str), decryptor));
+                var result = Encoding.UTF8.GetString(Transform(Convert.FromBase64String(str), decryptor));
                 decryptor.Dispose();
 
                 return result;
