@@ -54,7 +54,7 @@ namespace TalvoLio.Helpers.Cryptography
             if (Key == null || IV == null)
                 return null;
             
-            var clearData = Encoding.ASCII.GetBytes(input);
+            var clearData = Encoding.UTF8.GetBytes(input);
             Byte[] encryptedData = new Byte[0];
 
             var triDes = TripleDES.Create();
@@ -88,7 +88,7 @@ namespace TalvoLio.Helpers.Cryptography
             ICryptoTransform transform = triDES.CreateDecryptor();
 
             clearData = transform.TransformFinalBlock(encryptedData, 0, encryptedData.Length);
-            return Encoding.UTF8.GetString(clearData);
+            return Encoding.UTF8.GetString(clearData).TrimEnd('\0');
         }
 
         public static string ByteArrayToHexaString(byte[] ba)
