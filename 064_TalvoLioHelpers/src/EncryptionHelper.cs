@@ -239,7 +239,7 @@ namespace TalvoLio.Helpers
                 key = RijndaelCipher.Key;
             }
 
-            return System.Text.Encoding.ASCII.GetString(key);
+            return System.Convert.ToBase64String(key).Substring(0, key.Length);
         }
         public static string EncryptRJ256_b64(string plainText, string KeyString)
         {
