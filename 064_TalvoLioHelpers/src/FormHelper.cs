@@ -11,7 +11,7 @@ namespace TalvoLio.Helpers
         /// <returns>True if matches</returns>
         public static bool IsEmailFormat(string text)
         {
-            string pattern = @"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,4})|(([0-9]{1,3}\.){3}[0-9]{1,3}))$";
+            string pattern = @"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,})|(([0-9]{1,3}\.){3}[0-9]{1,3}))$";
             Regex regex = new Regex(pattern);
             Match match = regex.Match(text);
             if (match.Success)
