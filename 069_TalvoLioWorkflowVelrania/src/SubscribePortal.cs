@@ -35,7 +35,7 @@ namespace TalvoLio.Workflow.Velrania
             if (subscriptionMethod == default(SubscriptionMethod))
             {
                 return base.ChargeUserToActivateSubscriptionIfChargeNeeded(msisdn, message, amount, subscriberTransactionID,
-                    smsMessageManager, smsType, extraValuesXElem, subscriptionMethod, subType);
+                    smsMessageManager, smsType, extraValuesXElem, subscriptionMethod, subType, hardCodedChargingCode);
             }
 
             // The MT is saved with amount 0 and no charging action, since the charge happened on
