@@ -137,5 +137,22 @@ namespace TalvoLio.Tests.Web
             Assert.Equal(false, order[1]);
             Assert.Equal(new object[] { order[0], "Anda berhasil membeli Racer, USD 3. Download di 6281234567 (tarif data berlaku). Bkn layanan berlangganan dr Northwind CS:02100000000", false }, sms);
         }
+
+        // An Android phone the portal doesn't know (no handset for its agent): Buy sends the buyer to
+        // the error page of a handset without the game (4461) and records no order.
+        [Fact]
+        public void BuyFromAnUnknownAndroidPhoneGoesToAnErrorPage()
+        {
+            FreshAppDomain.Run(() =>
+            {
+                PortalVisit.Portal(330, "Telderia", "TalvoLio.Workflow.Telderia.SmsMessageManager, TalvoLio.Workflow.Telderia");
+                PortalVisit.Game(330, 3m);
+
+                var result = (RedirectToRouteResult)PortalVisit.Open(new PurchaseController(), "http://127.0.0.1/Purchase/Buy?contentId=42&ppd=true", "60123456789", null, "Mozilla/5.0 (Linux; Android 10; XX-UNKNOWN) AppleWebKit/537.36 Chrome/80.0 Mobile Safari/537.36").Buy(42, true);
+
+                Assert.Equal(4461, result.RouteValues["code"]);
+                Assert.Equal(0L, TestDatabase.Scalar(TestDatabase.Ping, "SELECT count(*) FROM dbo.\"predownloadorder\""));
+            }, "PortalId", "330");
+        }
     }
 }

@@ -75,9 +75,9 @@ namespace TalvoLio.Tests.Web
         }
 
         /// <summary>Visit, and gives the MVC controller that request as MVC does.</summary>
-        public static T Open<T>(T controller, string url, string msisdn = null, string body = null) where T : Controller
+        public static T Open<T>(T controller, string url, string msisdn = null, string body = null, string userAgent = Android) where T : Controller
         {
-            var requestContext = new RequestContext(new HttpContextWrapper(Visit(url, msisdn, Android, body)), new RouteData());
+            var requestContext = new RequestContext(new HttpContextWrapper(Visit(url, msisdn, userAgent, body)), new RouteData());
             controller.ControllerContext = new ControllerContext(requestContext, controller);
             controller.Url = new UrlHelper(requestContext);
             return controller;
