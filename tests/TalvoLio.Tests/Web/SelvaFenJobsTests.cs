@@ -100,6 +100,23 @@ namespace TalvoLio.Tests.Web
             Assert.Equal("Thanks atas partisipasi kamu. Redeem kupon 7F3A90C2B1D4 dan dapatkan Cocoamu. Dukung terus jagoanmu dan menangkan grand prizenya. Siapa tahu kamu yg beruntung!", ((ContentResult)reply).Content);
         }
 
+        // "GALAKSI5 USSD 42" for a game that SelvaFen's fixed handset (38230) has no file of: the
+        // error reply.
+        [Fact]
+        public void UssdPurchaseOfAGameTheHandsetCannotRunGetsTheErrorReply()
+        {
+            FreshAppDomain.Run(() =>
+            {
+                PortalVisit.Portal(387, "Plasma");
+                PortalVisit.Game(387, 2000m);
+                TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"handset\" (\"id\", \"model\", \"operatingsystemid\") VALUES (38230, 'GT-I9100', 2)");
+
+                var reply = PortalVisit.Open(new MoController(), "http://127.0.0.1/vi/mo/Index?msisdn=6281200000004&sms=GALAKSI5%20USSD%2042&received_id=12").Index();
+
+                Assert.Equal("Ops, ada yang salah! Silahkan hubungi CS:02155501000", ((ContentResult)reply).Content);
+            }, "PortalId", "387");
+        }
+
         // Plasma's MT notice: "Delivered" of the portal's SMS (its received_id in the SMS's extra
         // values) marks the SMS delivered and its order paid; the notice of an SMS the portal did not
         // send is passed on to SYSALIX's notice server.
