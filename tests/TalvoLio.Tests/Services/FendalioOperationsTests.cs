@@ -57,6 +57,17 @@ namespace TalvoLio.Tests.Services
             Assert.Equal(new object[] { 5000m, (short)1 }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"amount\", \"ispaid\" FROM dbo.\"subscribertransaction\"").Single());
         }
 
+        // resultRequest REAL with a failed charge (params 1) for a number with no subscription:
+        // the no-subscriber answer.
+        [Fact]
+        public void FailedRenewalResultForANumberWithoutSubscriptionGetsTheNoSubscriberAnswer()
+        {
+            InsertPortal();
+
+            using (new WcfHostProcess("Fendalio"))
+                Assert.Equal("1", Client<IRenewal>("Renewal").RenewalRequest("vgp", "Secret", "GAME", "84912345678", DateTime.Now.ToString("yyyyMMddHHmmss"), "1", "REAL", "5000"));
+        }
+
         // subRequest REAL subscribe (params 0, amount > 0) creates the weekly subscription.
         [Fact]
         public void SubscribeRequestCreatesTheSubscription()
