@@ -1,5 +1,5 @@
 // Written in for the first build: DataAccess reads SubscriberTransactionPaidStatus.Paid and no file
-// held the enum. SubscriberTransaction.IsPaid stores 1 for a paid transaction (DataAccess.14/.16).
+// held the enum. SubscriberTransaction.IsPaid stores 1 for a paid transaction (DataAccess.MicroCharges/.SubscriberTransactions).
 namespace TalvoLio.Data
 {
   public enum SubscriberTransactionPaidStatus

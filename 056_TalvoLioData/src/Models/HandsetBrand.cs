@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-// Written in for the first build: DataAccess.GetHandsetBrandList() (DataAccess.5.cs) fills a list of
+// Written in for the first build: DataAccess.GetHandsetBrandList() (DataAccess.HandsetsAndCdrs.cs) fills a list of
 // Models.HandsetBrand with ID and Name and no file held the class; it mirrors HandsetModel beside it.
 namespace TalvoLio.Data.Models
 {
