@@ -1,5 +1,5 @@
-// Written in for the first build: the function imports of PingEntities (PingEntities.4.cs,
-// PingEntities.Context.2.cs, PingEntities.Functions.cs) return these complex types, and no file of the
+// Written in for the first build: the function imports of PingEntities (PingEntities.PortalGameFunctions.cs,
+// PingEntities.Context.AddToAndFunctions.cs, PingEntities.Functions.cs) return these complex types, and no file of the
 // first commit held them. Only the columns a caller reads are declared.
 namespace TalvoLio.Data.Ping
 {
