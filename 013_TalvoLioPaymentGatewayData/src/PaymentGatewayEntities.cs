@@ -19,8 +19,8 @@ namespace TalvoLio.PaymentGateway.Data
     public class PaymentGatewayEntities : ObjectContext
     {
         /// <summary>
-        /// Makes EF's own resources reachable on Mono before this context reads its model (issue 10,
-        /// see TalvoLio.Data.EntityFrameworkResources).
+        /// Makes EF's own resources reachable on Mono before this context reads its model (see
+        /// TalvoLio.Data.EntityFrameworkResources).
         /// </summary>
         static PaymentGatewayEntities()
         {

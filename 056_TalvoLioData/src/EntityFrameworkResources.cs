@@ -1,4 +1,4 @@
-// Stand-in for a gap of the runtime, not of this product (issue 10): Mono's System.Data.Entity (the
+// Stand-in for a gap of the runtime, not of this product: Mono's System.Data.Entity (the
 // EF4 that runs every ObjectContext here) is built without its embedded resources, the XML schemas of
 // csdl/ssdl/msl and the SQL Server provider manifest, so no model could load. Register() answers EF's
 // requests for them with the same resources of Entity Framework 6 (package EntityFramework, used for

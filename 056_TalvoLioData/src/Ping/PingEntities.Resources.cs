@@ -1,4 +1,4 @@
-// Written in for issue 10: makes EF's own resources reachable on Mono before this context reads its
+// Makes EF's own resources reachable on Mono before this context reads its
 // model (see EntityFrameworkResources).
 namespace TalvoLio.Data.Ping
 {

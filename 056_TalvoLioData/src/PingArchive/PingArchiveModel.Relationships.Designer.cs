@@ -1,4 +1,4 @@
-// Written in for issue 10: the entity classes of this PingArchiveModel name these relationships in their
+// The entity classes of this PingArchiveModel name these relationships in their
 // navigation properties ([EdmRelationshipNavigationProperty]) and no file declared them. EF loads the
 // entity classes of the whole assembly at once by their Edm attributes, so one undeclared relationship
 // stops every context of TalvoLio.Data (PingEntities too) from loading. Role names are those the

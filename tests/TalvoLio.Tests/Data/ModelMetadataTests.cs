@@ -9,7 +9,7 @@ using Xunit;
 namespace TalvoLio.Tests.Data
 {
     /// <summary>
-    /// Issue 10: each context a job uses loads its model metadata through the connection string of
+    /// Each context a job uses loads its model metadata through the connection string of
     /// App.config, and a query on every entity set translates to SQL (ToTraceString needs no server),
     /// so a broken entity, relationship or column mapping fails here.
     /// </summary>
