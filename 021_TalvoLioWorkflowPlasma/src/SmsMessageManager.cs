@@ -31,14 +31,14 @@ namespace TalvoLio.Workflow.Plasma
 			return Resource.Sms_UnsubscribeMessage;
 		}
 		
-		public override string GetPurchaseMessage(string contentTitle, IPrice price, IWorkflowSetting portal, string msisdn)
+		public override string GetPurchaseMessage(string contentTitle, IPrice price, IWorkflowSetting portal, string downloadUrl)
 		{
 			var points	= PointReward.GetPointByTransactionPrice((int)price.Amount);
 			if (contentTitle.Length > GAME_LENGTH)
 			{
 				contentTitle = contentTitle.Substring(0, GAME_LENGTH).Trim() + "...";
 			}
-			return string.Format(Resource.Sms_PurchaseMessage, points, contentTitle, msisdn);
+			return string.Format(Resource.Sms_PurchaseMessage, points, contentTitle, downloadUrl);
 		}
 		
 		public override string GetSubscriptionRenewalMessage(IWorkflowSetting portal, Data.Models.ISubscription subscription, IPrice price, int creditIncrement)

@@ -83,14 +83,14 @@ namespace TalvoLio.Workflow.Brasaro
             return GetSubscribeMessage(price, portal, subscription.Msisdn, subscription.CreateDate, subscription.SubspType);
         }
 
-        public override string GetPurchaseMessage(string contentTitle, IPrice price, IWorkflowSetting portal, string msisdn)
+        public override string GetPurchaseMessage(string contentTitle, IPrice price, IWorkflowSetting portal, string downloadUrl)
         {        
             if (contentTitle.Length > GAME_LENGTH)
             {
                 contentTitle = contentTitle.Substring(0, GAME_LENGTH).Trim() + "...";
             }
 
-            return string.Format("EACLUB: Download {0} di {1} (tarif data berlaku). STOP: *123*44# CS:02100000000", contentTitle, msisdn);
+            return string.Format("EACLUB: Download {0} di {1} (tarif data berlaku). STOP: *123*44# CS:02100000000", contentTitle, downloadUrl);
         }
 
         private string GetPortalLoginUrl(IWorkflowSetting portal, string msisdn, DateTime time)
