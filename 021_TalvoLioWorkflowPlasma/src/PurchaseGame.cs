@@ -147,7 +147,7 @@ namespace TalvoLio.Workflow.Plasma
             var ppdQueryString = StringHelper.ToQueryString(nvc);
 
             var redirectUrl = string.Format("{0}/Download/Check?{1}", parametersList["rootUrl"], ppdQueryString);
-            var redirecteURL = UrlRetriever.GetShortenedUrl(_portal, redirectUrl);
+            var shortenedUrl = UrlRetriever.GetShortenedUrl(_portal, redirectUrl);
 
             var sms = SmsMessageManagerFactory.Create(_portal);
 
@@ -159,14 +159,14 @@ namespace TalvoLio.Workflow.Plasma
                 Currency = order.Currency
             };
 
-            var message = sms.GetPurchaseMessage(gameName, price, null, redirecteURL);
+            var message = sms.GetPurchaseMessage(gameName, price, null, shortenedUrl);
 
 
             var nvcSdk = new System.Collections.Specialized.NameValueCollection();
             nvcSdk.Add("content_id", parametersList["contentId"]);
             nvcSdk.Add("price", parametersList["price"]);
             nvcSdk.Add("sms", message);
-            nvcSdk.Add("url", redirecteURL);
+            nvcSdk.Add("url", shortenedUrl);
             nvcSdk.Add("trans_id", parametersList["transactionId"]);
             var sdkQueryString = StringHelper.ToQueryString(nvcSdk);
             var tempHash = sdkQueryString.Replace("&", "") + System.Configuration.ConfigurationManager.AppSettings["SignKey"];

@@ -234,7 +234,7 @@ namespace TalvoLio.Workflow.MO.SelvaFen
                 contentId = Convert.ToInt32(match.Groups["contentId"].ToString());
             }
 
-            string localSwCode = DataAccess.GetGameName(contentId, "en");
+            string gameName = DataAccess.GetGameName(contentId, "en");
 
             // handset
             int handsetID = 38230;
@@ -242,7 +242,7 @@ namespace TalvoLio.Workflow.MO.SelvaFen
             var handsetMap = DataAccess.GetGameHandsetMap(contentId, handsetID);
             if (handsetMap == null)
             {
-                Log.WarnFormat("Handset {0} is not supported by {1}", handsetID, localSwCode);
+                Log.WarnFormat("Handset {0} is not supported by {1}", handsetID, gameName);
                 return CreateErrorResponse();
             }
 
@@ -271,9 +271,9 @@ namespace TalvoLio.Workflow.MO.SelvaFen
 
             // return success message
             ISmsMessageManager mm = SmsMessageManagerFactory.Create(_portal);
-            var localBrandCode = DataAccess.GetGameName(transaction.ContentID, Thread.CurrentThread.CurrentCulture.Name.Substring(0, 2));
-            var p = new Price { Amount = transaction.Price * 110 / 100, Currency = transaction.Currency };
-            string message = mm.GetPurchaseMessage(localBrandCode, p, null, downloadLink);
+            var localizedGameName = DataAccess.GetGameName(transaction.ContentID, Thread.CurrentThread.CurrentCulture.Name.Substring(0, 2));
+            var price = new Price { Amount = transaction.Price * 110 / 100, Currency = transaction.Currency };
+            string message = mm.GetPurchaseMessage(localizedGameName, price, null, downloadLink);
             return CreateResponse(message);
         }
 

@@ -15,13 +15,13 @@ namespace TalvoLio.Data
         {
 			using (PingEntities dc = new PingEntities())
 			{
-				var x = from clp in dc.ContentListPriorities
+				var portalHandsetEntries = from clp in dc.ContentListPriorities
 						join hm in dc.HandsetGmeCtntMaps on clp.ContentID equals hm.ContentID
 						where clp.PortalID == portalId && hm.HandsetID == handsetId
 						orderby clp.Priority
 						select new { clp, hm };
 
-				var y = x.Select(d => new { d.clp.ContentID, d.clp.ListGrp });
+				var contentGroups = portalHandsetEntries.Select(d => new { d.clp.ContentID, d.clp.ListGrp });
 				
 				// A new Random per call is time-seeded, so calls made close together can pick the
 				// same index.
@@ -29,7 +29,7 @@ namespace TalvoLio.Data
 				var randomIndex = 0;
 
 				// ListGrp is matched exactly, so a null groupId makes this call throw.
-				var lstPreferences = y.Where(g => g.ListGrp.Equals(groupId)).Select(g => g.ContentID);
+				var lstPreferences = contentGroups.Where(g => g.ListGrp.Equals(groupId)).Select(g => g.ContentID);
 
 				//choose from top x group x list
 				if (lstPreferences.Any())
@@ -44,7 +44,7 @@ namespace TalvoLio.Data
 				//if tryMasterList is enabled, choose from x group master list if group - non master list preferences not found
 				else if (tryMasterList && !groupId.Equals("M"))
 				{
-					lstPreferences = y.Where(g => g.ListGrp.Equals("M")).Select(g => g.ContentID);
+					lstPreferences = contentGroups.Where(g => g.ListGrp.Equals("M")).Select(g => g.ContentID);
 					// If the "M" list is also empty, Next(0, 0) returns 0 and FirstOrDefault
 					// returns 0, the same as no match.
 					randomIndex = random.Next(0, lstPreferences.Count());
@@ -73,13 +73,13 @@ namespace TalvoLio.Data
 
 			if (isAndroidPhone)
 			{
-				var x = from clp in dc.ContentListPriorities
+				var listedGames = from clp in dc.ContentListPriorities
 						join cg in dc.ContentGames on clp.ContentID equals cg.ContentID
 						select new { clp, cg };
 
 				// Platform ids 2 and 3 count as Android here, while IsGameAndroidSupported accepts
 				// only PlatformSupport.Android.
-				portalMasterList = x.Where(h => 
+				portalMasterList = listedGames.Where(h => 
 												h.clp.PortalID == portalId
 												&& h.clp.ListGrp.Equals("M")
 												&& (h.cg.PlatformSupportID == 2 || h.cg.PlatformSupportID == 3)
@@ -88,17 +88,17 @@ namespace TalvoLio.Data
 			}
 			else
 			{
-				var x = from clp in dc.ContentListPriorities
+				var listedHandsetGames = from clp in dc.ContentListPriorities
 						join hm in dc.HandsetGmeCtntMaps on clp.ContentID equals hm.ContentID
 						select new { clp, hm };
 
-				var y = x.Where(h =>
+				var masterListEntries = listedHandsetGames.Where(h =>
 											h.clp.PortalID == portalId
 											&& h.clp.ListGrp.Equals("M")
 											&& h.hm.HandsetID == handsetId
 											);
 
-				portalMasterList = y.OrderBy(h => h.clp.Priority).Select(h => h.clp.ContentID);
+				portalMasterList = masterListEntries.OrderBy(h => h.clp.Priority).Select(h => h.clp.ContentID);
 			}
 
             // Counts paid downloads of master-list games among users who also paid for

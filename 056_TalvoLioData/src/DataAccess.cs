@@ -58,11 +58,11 @@ namespace TalvoLio.Data
 
             using (var dataContext = new PingEntities())
             {
-                var b = new BlockedMsisdn
+                var blockedMsisdn = new BlockedMsisdn
                     {
                         Msisdn = msisdn, PortalID = portalId, CreateDate = DateTime.Now
                     };
-                dataContext.BlockedMsisdns.AddObject(b);
+                dataContext.BlockedMsisdns.AddObject(blockedMsisdn);
                 dataContext.SaveChanges();
             }
         }

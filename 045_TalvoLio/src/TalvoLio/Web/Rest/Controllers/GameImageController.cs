@@ -124,10 +124,10 @@ namespace TalvoLio.Web.Rest.Controllers
                 var resizedSize = GetImageSize(image.Width, image.Height, width, height);
                 using (var resizedImage = new Bitmap(image, resizedSize))
                 {
-                    using (var graphIc = Graphics.FromImage(resizedImage))
+                    using (var graphics = Graphics.FromImage(resizedImage))
                     {
-                        graphIc.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                        graphIc.DrawImage(image, 0, 0, resizedSize.Width, resizedSize.Height);
+                        graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                        graphics.DrawImage(image, 0, 0, resizedSize.Width, resizedSize.Height);
                     }
 
                     return GetImageData(resizedImage, image.RawFormat);

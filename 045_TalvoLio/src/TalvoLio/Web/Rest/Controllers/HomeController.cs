@@ -657,8 +657,8 @@ namespace TalvoLio.Web.Rest.Controllers
 
             if (PSession.Msisdn != null)
             {
-                var temp = PSession.Msisdn;
-                MobileNumber = temp.StartsWith("84") ? "0" + temp.Substring(2) : temp;
+                var msisdn = PSession.Msisdn;
+                MobileNumber = msisdn.StartsWith("84") ? "0" + msisdn.Substring(2) : msisdn;
             }
 
             var credits = ViewData["Credits"] == null ? 0 : (int)ViewData["Credits"];
