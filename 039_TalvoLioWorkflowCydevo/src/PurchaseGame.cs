@@ -68,13 +68,13 @@ namespace TalvoLio.Workflow.Cydevo
             parameters.Add("content", "TGame");
             // Cuts the price at its last comma, so "15000,00" is sent as "15000"; a price with no
             // comma is sent unchanged.
-            string price = (string)list["price"];
+            string price = list["price"];
             int separatorIndex = price.LastIndexOf(",");
             parameters.Add("price", separatorIndex < 0 ? price : price.Substring(0, separatorIndex));
             // The request id is the transaction id plus a minute timestamp, so the same
             // transaction yields a new id each minute.
-            parameters.Add("cprequestid", CreateCpRequestid((string)list["transactionId"]));
-            parameters.Add("mobile", (string)list["uid"]);
+            parameters.Add("cprequestid", CreateCpRequestid(list["transactionId"]));
+            parameters.Add("mobile", list["uid"]);
             string query = StringHelper.ToQueryString(parameters);
             WriteLog(String.Format("Vina_AESKeyPath:{0} - Vina_RSAPublicKeyPathXML:{1} - Vina_RSAPrivateKeyPathXMl:{2}", ConfigurationManager.AppSettings["Vina_AESKeyPath"], ConfigurationManager.AppSettings["Vina_RSAPublicKeyPathXML"], ConfigurationManager.AppSettings["Vina_RSAPrivateKeyPathXMl"]));
             EncryptedValue encryptedValue = SimpleRSA.EncryptCentech(query,
