@@ -25,8 +25,7 @@ namespace TalvoLio.Workflow.MO.Norrodor
             ChargingResponse response = NorrodorMOMessageManager.HandelMO(reqStr, value, signature);
             Log.DebugFormat("HandelMO status: {0} - {1}", response.ID, response.Description);
 
-            var result = new ContentResult { Content = response.ID, ContentType = "text/plain" };
-            return result;
+            return new ContentResult { Content = response.ID, ContentType = "text/plain" };
         }
 
         public void Debug(HttpRequestBase request)

@@ -53,8 +53,7 @@ namespace TalvoLio.PaymentGateway.Data
             // SingleOrDefault returns null when no operator has this country/network pair, and
             // throws InvalidOperationException if more than one row matches, so the pair must stay
             // unique in the table.
-            var result = query.SingleOrDefault();
-            return result;
+            return query.SingleOrDefault();
         }
         /// <summary>
         /// Create a new MobileNetworkIdentity object.

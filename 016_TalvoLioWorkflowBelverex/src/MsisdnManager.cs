@@ -21,8 +21,7 @@ namespace TalvoLio.Workflow.Belverex
                 Log.DebugFormat("Msisdn found in header: {0}", msisdn);
             }
 
-            var checkedMsisdn = CheckMsisdn(msisdn);
-            return checkedMsisdn;
+            return CheckMsisdn(msisdn);
         }
 
         private string CheckMsisdn(string msisdn)

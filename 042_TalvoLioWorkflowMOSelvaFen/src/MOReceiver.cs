@@ -287,8 +287,7 @@ namespace TalvoLio.Workflow.MO.SelvaFen
             var qs = p.ToQueryString();
             var rootUrl = WebConfigurationManager.AppSettings["RootUrl"];
             var longUrl = string.Format("{0}/Download/Check?{1}", rootUrl, qs);
-            var shortenedUrl = UrlRetriever.GetShortenedUrl(_portal, longUrl);
-            return shortenedUrl;
+            return UrlRetriever.GetShortenedUrl(_portal, longUrl);
         }
 
         private ActionResult CreateResponse(string message)

@@ -76,7 +76,7 @@ namespace TalvoLio.Data
                 // Joins the portal's categories to their texts and keeps only the
                 // "ShortDescription" entries in the given language, so a category with no such
                 // text is left out of the result.
-                var x = dataContext.PortalCategories
+                return dataContext.PortalCategories
                     .Join(dataContext.GameCategoryTexts,
                         c => c.GmeCatgID,
                         t => t.GameCategoryId,
@@ -84,8 +84,6 @@ namespace TalvoLio.Data
                     .Where(h => h.c.PortalID == portalId && h.t.Key.Equals("ShortDescription") && h.t.LanguageCode.Equals(languageCode))
                     .Select(h => h.t)
                     .ToList();
-
-                return x;
             }
         }
 
@@ -94,11 +92,9 @@ namespace TalvoLio.Data
             using (var dataContext = new PingEntities())
             {
                 // Returns every text key for every category in the language, regardless of portal.
-                var x = dataContext.GameCategoryTexts
+                return dataContext.GameCategoryTexts
                     .Where(e => e.LanguageCode == languageCode)
                     .ToList();
-
-                return x;
             }
         }
 
@@ -198,8 +194,7 @@ namespace TalvoLio.Data
             {
                 // Returns null when no user has this username. When names repeat, the first row
                 // the store yields is returned.
-                var result = dataContext.CmsUsers.FirstOrDefault(c => c.Username == username);
-                return result;
+                return dataContext.CmsUsers.FirstOrDefault(c => c.Username == username);
             }
         }
 

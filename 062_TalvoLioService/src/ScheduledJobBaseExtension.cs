@@ -68,8 +68,7 @@ namespace TalvoLio.Service
             {
                 // The format is fixed and culture-independent, for example "2020-01-31
                 // 23:59:00.000"; any other shape throws FormatException.
-                var dateTime = DateTime.ParseExact(date, "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
-                return dateTime;
+                return DateTime.ParseExact(date, "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
             }
 
             return defaultDate;

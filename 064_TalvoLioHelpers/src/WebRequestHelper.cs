@@ -22,8 +22,7 @@ namespace TalvoLio.Helpers
                     {
                         using (StreamReader sr = new StreamReader(resStream))
                         {
-                            string responseData = sr.ReadToEnd();
-                            return responseData;
+                            return sr.ReadToEnd();
                         }
                     }
                 }

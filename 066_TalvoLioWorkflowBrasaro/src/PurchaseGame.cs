@@ -59,9 +59,7 @@ namespace TalvoLio.Workflow.Brasaro
             var query = StringHelper.ToQueryString(parameters);
             var siteUrl = WebConfigurationManager.AppSettings["RootUrl"];
             var url = string.Format("{0}/Download/Check?{1}", siteUrl, query);
-            var shortenedUrl = UrlRetriever.GetShortenedUrl(portal, url);
-
-            return shortenedUrl;
+            return UrlRetriever.GetShortenedUrl(portal, url);
         }
 
         public override string GetRedirectUrl(PreDownloadOrder order, bool reDownload)

@@ -208,8 +208,7 @@ namespace TalvoLio.Workflow.Lorrolia
                             parameters["hashvalue"] = GetHashCode(parameters);
                             var queryString = parameters.ToQueryString();
                             var endpoint = WebConfigurationManager.AppSettings["LorroliaAOC_Endpoint"];
-                            var url = endpoint + queryString;
-                            return url;
+                            return endpoint + queryString;
                         }
 
                     case 331:
@@ -218,8 +217,7 @@ namespace TalvoLio.Workflow.Lorrolia
                             parameters["hashvalue"] = GetHashCode(parameters);
                             var queryString = parameters.ToQueryString();
                             var endpoint = WebConfigurationManager.AppSettings["LorroliaAOC_Endpoint"];
-                            var url = endpoint + queryString;
-                            return url;
+                            return endpoint + queryString;
                         }
                 }
             }
@@ -339,16 +337,14 @@ namespace TalvoLio.Workflow.Lorrolia
                     {
                         var queryString = GetParameterForAGL(order.Msisdn, (int)order.Price, actionTrackingId.ToString(), order.ContentID.ToString());
                         var endpoint = WebConfigurationManager.AppSettings["LorroliaAOC_Endpoint"];
-                        var url = endpoint + queryString;
-                        return url;
+                        return endpoint + queryString;
                     }
 
                 case 331:
                     {
                         var queryString = GetParameterForGGC(order.Msisdn, (int)order.Price, actionTrackingId.ToString(), order.ContentID.ToString());
                         var endpoint = WebConfigurationManager.AppSettings["LorroliaAOC_Endpoint"];
-                        var url = endpoint + queryString;
-                        return url;
+                        return endpoint + queryString;
                     }
             }
 
