@@ -1,7 +1,7 @@
 // Written in for the first build: the entity classes of this folder name these PingModel
 // relationships in their navigation properties ([EdmRelationshipNavigationProperty]), and no file of
 // the first commit declared them. Each is declared here once (the ones declared beside their classes,
-// in Ping.3.Designer.cs and PingModel.4.Designer.cs, are not repeated). Role names are those the
+// in Ping.InstallNotifyAndLogs.Designer.cs and PingModel.UsersAndUserAgents.Designer.cs, are not repeated). Role names are those the
 // navigation properties use; where only one side has a navigation property the other role is named
 // after its table, the principal end is first, and a nullable foreign key column gives ZeroOrOne.
 #pragma warning disable 1591
