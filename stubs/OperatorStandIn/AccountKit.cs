@@ -7,7 +7,7 @@ namespace TalvoLio.OperatorStandIn
 {
     internal static partial class Program
     {
-        // The app token made from 045_TalvoLio/Web.config's AccountKit_AppID and AccountKit_AppSecret.
+        // The app token made from TalvoLio.Web.Rest/Web.config's AccountKit_AppID and AccountKit_AppSecret.
         private const string AccountKitAppToken = "AA|test|test";
         // Codes the dialog gave and access tokens the graph gave, with the phone number of each.
         private static readonly Dictionary<string, string> accountKitCodes = new Dictionary<string, string>();

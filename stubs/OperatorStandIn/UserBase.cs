@@ -8,7 +8,7 @@ namespace TalvoLio.OperatorStandIn
 {
     internal static partial class Program
     {
-        // The client credentials 045_TalvoLio/Web.config gives (UserBase_ClientID, UserBase_Password).
+        // The client credentials TalvoLio.Web.Rest/Web.config gives (UserBase_ClientID, UserBase_Password).
         private const string UserBaseClient = "test:test";
         // Access tokens the sign-in server gave; user ids the user base gave, with their usernames.
         private static readonly HashSet<string> userBaseTokens = new HashSet<string>();

@@ -22,5 +22,5 @@ load() {
     PGPASSWORD=talvolio psql -X -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U talvolio -d "$db" -f "$file"
   done
 }
-load 8ePing 056_TalvoLioData/Sql/PingSchema.sql 056_TalvoLioData/Sql/PingProcedures.sql
-load ePaymentGateway 013_TalvoLioPaymentGatewayData/Sql/PaymentGatewaySchema.sql
+load 8ePing TalvoLio.Data/Sql/PingSchema.sql TalvoLio.Data/Sql/PingProcedures.sql
+load ePaymentGateway TalvoLio.PaymentGateway.Data/Sql/PaymentGatewaySchema.sql

@@ -120,7 +120,7 @@ namespace TalvoLio.Tests.Web
                     // The processing page of the order, whose view MVC looks for by the address's own case.
                     var url = ((RedirectResult)result).Url;
                     Assert.Equal("/Purchase/Processing/" + order[0], url);
-                    Assert.True(System.IO.File.Exists(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../045_TalvoLio/Views" + url.Substring(0, url.LastIndexOf('/')) + ".cshtml")));
+                    Assert.True(System.IO.File.Exists(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../TalvoLio.Web.Rest/Views" + url.Substring(0, url.LastIndexOf('/')) + ".cshtml")));
                 }
                 else
                     Assert.Equal(1000, ((RedirectToRouteResult)result).RouteValues["code"]);

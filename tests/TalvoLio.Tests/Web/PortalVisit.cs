@@ -65,7 +65,7 @@ namespace TalvoLio.Tests.Web
             var context = new HttpContext(new WorkerRequest(new Uri(url), userAgent, body));
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
-            // The site's culture: the globalization of 045_TalvoLio/Web.config, as ASP.NET sets it for each request.
+            // The site's culture: the globalization of TalvoLio.Web.Rest/Web.config, as ASP.NET sets it for each request.
             var globalization = XDocument.Load(SiteConfig()).Root.Element("system.web").Element("globalization");
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo((string)globalization.Attribute("culture"));
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo((string)globalization.Attribute("uiCulture"));
@@ -85,7 +85,7 @@ namespace TalvoLio.Tests.Web
 
         private static string SiteConfig([CallerFilePath] string here = null)
         {
-            return Path.Combine(Path.GetDirectoryName(here), "../../../045_TalvoLio/Web.config");
+            return Path.Combine(Path.GetDirectoryName(here), "../../../TalvoLio.Web.Rest/Web.config");
         }
 
         private const string ApplicationHost_MonoHostedDataKey = ".:!MonoAspNetHostedApp!:.";

@@ -223,7 +223,7 @@ namespace TalvoLio.Tests.Web
             var directory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "talvolio-tests", AppDomain.CurrentDomain.FriendlyName)).FullName;
             var builder = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("App_GlobalResources"), AssemblyBuilderAccess.Save, directory);
             var module = builder.DefineDynamicModule("App_GlobalResources", "App_GlobalResources.dll");
-            foreach (var resx in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../045_TalvoLio/App_GlobalResources"), "*.resx"))
+            foreach (var resx in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../TalvoLio.Web.Rest/App_GlobalResources"), "*.resx"))
             {
                 var writer = module.DefineResource("Resources." + Path.GetFileNameWithoutExtension(resx) + ".resources", "");
                 foreach (var data in XDocument.Load(resx).Root.Elements("data"))
