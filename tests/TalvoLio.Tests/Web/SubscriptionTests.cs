@@ -102,5 +102,26 @@ namespace TalvoLio.Tests.Web
             Assert.Equal(new object[] { 1, (short)0, 3m, "Subscribe 200" }, transactions[1]);
             Assert.Equal((short)2, TestDatabase.Scalar(TestDatabase.Ping, "SELECT \"status\" FROM dbo.\"subscription\""));
         }
+
+        // rest/subscription acts for the visitor the session signed in: a uid of another number
+        // (here one with a subscription) neither subscribes nor unsubscribes that number.
+        [Fact]
+        public void RestSubscriptionForAnotherNumberThanTheVisitorsIsRefused()
+        {
+            FreshAppDomain.Run(RestSubscriptionForAnotherNumber, "PortalId", "330");
+        }
+
+        private static void RestSubscriptionForAnotherNumber()
+        {
+            PortalVisit.Portal(330, "Telderia", "TalvoLio.Workflow.Telderia.SmsMessageManager, TalvoLio.Workflow.Telderia");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscription\" (\"portalid\", \"msisdn\", \"credits\", \"createdate\", \"expirydate\", \"subsptype\", \"methodtype\", \"status\") VALUES (330, '84900000002', 0, now(), now() + interval '3 days', 1, 0, 1); UPDATE dbo.\"portalextensions\" SET \"blockbuyandsubscribeactions\" = false");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"chargingapiconfigurations\" VALUES (330, 'TalvoLio.Service.Charging.Debug.SuccessSendMTAPI', 'TalvoLio.Service.Charging.Debug', 't', now(), 't', now(), 'user', 'pass', '11', '22', 'WAP', null)");
+            PortalVisit.Visit("http://127.0.0.1/rest/subscription", Msisdn);
+            Func<System.Net.Http.HttpMethod, TalvoLio.Web.Rest.Controllers.Rest.SubscriptionController> controller = method => new TalvoLio.Web.Rest.Controllers.Rest.SubscriptionController { Configuration = new System.Web.Http.HttpConfiguration(), Request = new System.Net.Http.HttpRequestMessage(method, "http://127.0.0.1/rest/subscription?uid=84900000002") };
+
+            Assert.Equal(System.Net.HttpStatusCode.Forbidden, controller(System.Net.Http.HttpMethod.Post).Post("84900000002").StatusCode);
+            Assert.Equal(System.Net.HttpStatusCode.Forbidden, controller(System.Net.Http.HttpMethod.Delete).Delete("84900000002").StatusCode);
+            Assert.Equal(new object[] { "84900000002", (short)1 }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\", \"status\" FROM dbo.\"subscription\"")[0]);
+        }
     }
 }

@@ -39,6 +39,10 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
                     return Request.CreateErrorResponse(HttpStatusCode.Forbidden, "CanNotSubscribeWithWifiConnection");
                 }
             }
+            else if (uid != Msisdn)
+            {
+                return Request.CreateErrorResponse(HttpStatusCode.Forbidden, "UidIsNotTheVisitor");
+            }
             Log.DebugFormat("SubscriptionController - uid[{0}] - after check msisdn", uid);
             if (USession.IsSubscribed)
             {
@@ -126,7 +130,7 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
         public HttpResponseMessage Delete(string uid)
         {
             Log.DebugFormat("SubscriptionController - Delete subcription / Unsubscribe");
-            if (!DataAccess.HasAnyKindOfSubscription(PortalId, uid))
+            if (uid != Msisdn || !DataAccess.HasAnyKindOfSubscription(PortalId, uid))
             {
                 return Request.CreateErrorResponse(HttpStatusCode.Forbidden, "SubscriptionNotFound");
             }
