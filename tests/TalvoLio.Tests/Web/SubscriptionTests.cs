@@ -103,8 +103,9 @@ namespace TalvoLio.Tests.Web
             Assert.Equal((short)2, TestDatabase.Scalar(TestDatabase.Ping, "SELECT \"status\" FROM dbo.\"subscription\""));
         }
 
-        // rest/subscription acts for the visitor the session signed in: a uid of another number
-        // (here one with a subscription) neither subscribes nor unsubscribes that number.
+        // rest/subscription and rest/resubscribe act for the visitor the session signed in: a uid of
+        // another number (here one with a subscription) neither subscribes, resubscribes nor
+        // unsubscribes that number.
         [Fact]
         public void RestSubscriptionForAnotherNumberThanTheVisitorsIsRefused()
         {
@@ -121,6 +122,7 @@ namespace TalvoLio.Tests.Web
 
             Assert.Equal(System.Net.HttpStatusCode.Forbidden, controller(System.Net.Http.HttpMethod.Post).Post("84900000002").StatusCode);
             Assert.Equal(System.Net.HttpStatusCode.Forbidden, controller(System.Net.Http.HttpMethod.Delete).Delete("84900000002").StatusCode);
+            Assert.Equal(System.Net.HttpStatusCode.Forbidden, new TalvoLio.Web.Rest.Controllers.Rest.ResubscribeController { Configuration = new System.Web.Http.HttpConfiguration(), Request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "http://127.0.0.1/rest/resubscribe?uid=84900000002") }.Post("84900000002").StatusCode);
             Assert.Equal(new object[] { "84900000002", (short)1 }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\", \"status\" FROM dbo.\"subscription\"")[0]);
         }
     }

@@ -28,6 +28,11 @@ namespace TalvoLio.Web.Rest.Controllers.Rest
         {
             log.DebugFormat("SubscriptionController - uid[{0}]", uid);
 
+            if (uid != Msisdn)
+            {
+                return Request.CreateErrorResponse(HttpStatusCode.Forbidden, "UidIsNotTheVisitor");
+            }
+
             if (USession.IsSubscribed)
             {
                 log.DebugFormat("SubscriptionAlreadyExists - uid[{0}]", uid);
