@@ -17,6 +17,8 @@ namespace TalvoLio.Web.Helpers
 
         public string AccountKitRedirectUrl { get; set; }
 
+        public string AccountKitState { get; set; }
+
         public string AccessToken { get; set; }
 
         public DateTime TokenExpiry { get; set; }
