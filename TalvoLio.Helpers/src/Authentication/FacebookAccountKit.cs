@@ -14,7 +14,7 @@ namespace TalvoLio.Helpers.Authentication
     /// </summary>
     public class FacebookAccountKit
     {
-        public static string GetAuthUrl(string languageCode)
+        public static string GetAuthUrl(string languageCode, string state)
         {   
             var accountKitAppId = WebConfigurationManager.AppSettings["AccountKit_AppID"];
             var accountKitCallbackUrl = WebConfigurationManager.AppSettings["AccountKit_CallbackUrl"];
@@ -22,7 +22,7 @@ namespace TalvoLio.Helpers.Authentication
             var nvc = new NameValueCollection {
                 { "app_id", accountKitAppId },
                 { "redirect", accountKitCallbackUrl },
-                { "state", "0" },
+                { "state", state },
                 { "fbAppEventsEnabled", "true" },
                 { "debug", "true" },
                 { "locale", locale}

@@ -143,9 +143,10 @@ namespace TalvoLio.Web.Rest.Controllers
         {
             Log.DebugFormat("Return URL: {0}", returnUrl);
             PSession.Authentication.AccountKitRedirectUrl = returnUrl;
+            PSession.Authentication.AccountKitState = Guid.NewGuid().ToString("N");
             // Initialize the AccountKit.
             var culture = System.Threading.Thread.CurrentThread.CurrentUICulture.ToString();
-            var authUrl = FacebookAccountKit.GetAuthUrl(culture);
+            var authUrl = FacebookAccountKit.GetAuthUrl(culture, PSession.Authentication.AccountKitState);
             return Redirect(authUrl);
         }
 
