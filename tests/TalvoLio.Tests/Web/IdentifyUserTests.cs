@@ -103,6 +103,7 @@ namespace TalvoLio.Tests.Web
             // As his landing visit and User/AccountKitLogin?returnUrl=/MyAccount leave the session.
             session.Tracking.ActionTracking = new ActionTracking { Id = 32 };
             session.Authentication.AccountKitRedirectUrl = "/MyAccount";
+            session.Authentication.AccountKitState = "0";
             var requests = new List<string>();
             RedirectResult result;
             using (new LocalHttpServer(18744, (req, body) =>
@@ -117,6 +118,29 @@ namespace TalvoLio.Tests.Web
             Assert.Equal(new object[] { "639171234567", true }, new object[] { session.Msisdn, session.Authentication.IsLoggedIn });
             Assert.Equal("639171234567", TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\" FROM dbo.\"actiontracking\"")[0][0]);
             Assert.Equal(new object[] { 335, "639171234567", controller.Response.Cookies["session-token"].Value }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"portalid\", \"msisdn\", \"token\" FROM dbo.\"sessiontoken\"")[0]);
+        }
+
+        // Account Kit's return counts only for the sign-in its visitor's session started (its state): in a
+        // session that started none, a return signs no number in and goes home.
+        [Fact]
+        public void AccountKitReturnToASessionThatStartedNoSignInSignsNoOneIn()
+        {
+            FreshAppDomain.Run(AccountKitReturnWithoutSignIn);
+        }
+
+        private static void AccountKitReturnWithoutSignIn()
+        {
+            PortalVisit.Portal(335, "Smart");
+            var controller = PortalVisit.Open(new AuthorizationController(), "http://127.0.0.1/Authorization/AccountKit?status=PARTIALLY_AUTHENTICATED&code=C7&state=0");
+            var session = TouchPortalSessionHelper.GetSession(DataAccess.GetPortal(335));
+            session.Tracking.ActionTracking = new ActionTracking { Id = 32 };
+            RedirectToRouteResult result;
+            using (new LocalHttpServer(18744, (req, body) => Tuple.Create(200, req.Url.AbsolutePath == "/v1.2/access_token" ? "{\"access_token\":\"TC7\"}" : "{\"phone\":{\"number\":\"639171234567\"}}")))
+                result = (RedirectToRouteResult)controller.AccountKit("PARTIALLY_AUTHENTICATED", "C7", "0");
+
+            Assert.Equal("Home/Index", result.RouteValues["controller"] + "/" + result.RouteValues["action"]);
+            Assert.Equal(new object[] { null, false }, new object[] { session.Msisdn, session.Authentication.IsLoggedIn });
+            Assert.Equal(0L, TestDatabase.Scalar(TestDatabase.Ping, "SELECT count(*) FROM dbo.\"sessiontoken\""));
         }
     }
 }

@@ -113,6 +113,10 @@ namespace TalvoLio.Web.Rest.Controllers
                 log.Error("Session object is null");
                 return RedirectToAction("Index", "Home");
             }
+            if (state == null || state != session.Authentication.AccountKitState)
+            {
+                return RedirectToAction("Index", "Home");
+            }
 
             session.Msisdn = FormatMsisdn(msisdn, portalId);
             session.Authentication.IsLoggedIn = true;
