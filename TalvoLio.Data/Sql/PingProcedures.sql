@@ -120,6 +120,13 @@ WITH u AS (UPDATE dbo."sms" m SET "portalid" = $2, "transactionid" = $3, "msisdn
 SELECT count(*)::integer FROM u
 $$;
 
+-- The msisdns the portal sent the notification (its code in "extravalues") inside [StartDate, EndDate), delivered.
+CREATE OR REPLACE FUNCTION dbo."getnotifiedmsisdns"("portalid" integer, "startdate" timestamp, "enddate" timestamp,
+  "notificationcode" citext) RETURNS SETOF citext LANGUAGE sql STABLE AS $$
+SELECT DISTINCT m."msisdn" FROM dbo."sms" m
+WHERE m."portalid" = $1 AND m."datetime" >= $2 AND m."datetime" < $3 AND m."extravalues" = $4 AND m."isdelivered"
+$$;
+
 CREATE OR REPLACE FUNCTION dbo."addnewsletter"("portalid" integer, "msisdn" citext) RETURNS integer LANGUAGE sql AS $$
 WITH i AS (INSERT INTO dbo."newsletter" ("portalid", "msisdn", "createdate") SELECT $1, $2, localtimestamp
   WHERE NOT EXISTS (SELECT 1 FROM dbo."newsletter" n WHERE n."portalid" = $1 AND n."msisdn" = $2) RETURNING 1)

@@ -41,7 +41,7 @@ namespace TalvoLio.Service.SubscriptionRenewal.Custom
         /// </summary>
         protected IEnumerable<Subscription> GetSubscriptionsWithoutNotified(IEnumerable<Subscription> subscriptionsToNotify, int portalId, string smsNotificationCode)
         {
-            var notifiedMsisdns = new List<string>();
+            var notifiedMsisdns = DataAccess.GetNotifiedMsisdns(portalId, DateTime.Today, smsNotificationCode);
             var receivedNotifSubscriptions = 
                 subscriptionsToNotify.Where(s => 
                     (DataAccess.GetSubscriptionStatus(s) == SubscriptionStatus.Active || DataAccess.GetSubscriptionStatus(s) == SubscriptionStatus.Failed)

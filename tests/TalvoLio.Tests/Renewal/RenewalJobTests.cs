@@ -77,5 +77,18 @@ namespace TalvoLio.Tests.Renewal
             var sms = TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\", \"messagetype\", \"isdelivered\", \"extravalues\" FROM dbo.\"sms\"").Single();
             Assert.Equal(new object[] { "60123456789", "FTEU", true, "GGC_NOTIFY_" + now.ToString("MMddyyyy") }, sms);
         }
+
+        // A subscriber already sent today's reminder (its code in the sms log) is not sent it again.
+        [Fact]
+        public void SubscriptionAlreadyRemindedTodayGetsNoSecondReminder()
+        {
+            var now = DateTime.Now;
+            Portal331(DateTime.Today.AddDays(2));
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"sms\" (\"portalid\", \"msisdn\", \"shortcode\", \"datetime\", \"messagetext\", \"messagetype\", \"isdelivered\", \"extravalues\") VALUES (331, '60123456789', '26700', @p0, 'Reminder', 'FTEU', true, @p1)", now, "GGC_NOTIFY_" + now.ToString("MMddyyyy"));
+
+            new ScheduledJob().Execute(HostContext()).Wait();
+
+            Assert.Equal(1L, TestDatabase.Scalar(TestDatabase.Ping, "SELECT count(*) FROM dbo.\"sms\""));
+        }
     }
 }
