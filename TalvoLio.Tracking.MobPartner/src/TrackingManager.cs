@@ -30,10 +30,9 @@ namespace TalvoLio.Tracking.MobPartner
 
         protected override PostbackTrackingStatus GetTrackingStatus(string response)
         {
-            // Any reply containing "ok" in any letter case counts as success before error codes
-            // are examined, so an error text that happens to contain "ok" is also treated as
-            // success.
-            if (response.ToLower().Contains("ok"))
+            // Only a reply of "ok" alone, in any letter case, counts as success; any other reply,
+            // such as an error text that happens to contain "ok", goes on to the error codes.
+            if (response.Trim().ToLower() == "ok")
             {
                 return PostbackTrackingStatus.Ok;
             }

@@ -72,6 +72,7 @@ namespace TalvoLio.Tests.Tracking
         [InlineData("mob", "<e><2><e>", "2")]
         [InlineData("mob", "<e><100><e>", "100")]
         [InlineData("mob", "<e>refused</e>")]
+        [InlineData("mob", "<e>invalid token</e>")]
         public void PartnerAnswerThatIsNotASuccessIsNotRecordedAsOne(string referer, string reply, string expectedId = "404")
         {
             var manager = (TrackingManager)TrackingFactory.Create(referer);
