@@ -30,5 +30,32 @@ namespace TalvoLio.Tests.Web
                 Assert.Equal("[\"Super NINJA\",\"Ninja Run\"]", response.Content.ReadAsStringAsync().Result);
             }
         }
+
+        // rest/gameimage: a size the stored image cannot be resized to (a width of 0) answers the
+        // stored image as it is.
+        [Fact]
+        public void GameImageAskedAtAnEmptySizeIsTheStoredImage()
+        {
+            TestDatabase.Clear();
+            byte[] png;
+            using (var bitmap = new System.Drawing.Bitmap(4, 2))
+            using (var stream = new System.IO.MemoryStream())
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                png = stream.ToArray();
+            }
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"portalpagelanguages\" (\"portalid\", \"languagecode\", \"isdefault\", \"createddate\", \"createdby\", \"lastupdateddate\", \"lastupdatedby\") VALUES (335, 'en', true, now(), 't', now(), 't')");
+            TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"contentimages\" (\"contentid\", \"key\", \"languagecode\", \"imagedata\", \"encoding\", \"height\", \"width\", \"filepath\", \"createddate\", \"createdby\", \"lastupdateddate\", \"lastupdatedby\") VALUES (42, 'Square0', 'en', @p0, 'png', 2, 4, 'a.png', now(), 't', now(), 't')", png);
+
+            var config = new HttpConfiguration();
+            WebApiConfig.Register(config);
+            using (var client = new HttpClient(new HttpServer(config)))
+            {
+                var response = client.GetAsync("http://127.0.0.1/rest/gameimage/42?key=Square0&width=0").Result;
+
+                Assert.Equal(System.Net.HttpStatusCode.OK, response.StatusCode);
+                Assert.Equal(png, response.Content.ReadAsByteArrayAsync().Result);
+            }
+        }
     }
 }

@@ -122,6 +122,11 @@ namespace TalvoLio.Web.Rest.Controllers
             using (var image = GetImage(imageData))
             {
                 var resizedSize = GetImageSize(image.Width, image.Height, width, height);
+                // Never upscales: an empty or larger target returns the original bytes unchanged.
+                if (resizedSize.Width < 1 || resizedSize.Height < 1 || resizedSize.Width > image.Width || resizedSize.Height > image.Height)
+                {
+                    return imageData;
+                }
                 using (var resizedImage = new Bitmap(image, resizedSize))
                 {
                     using (var graphics = Graphics.FromImage(resizedImage))
