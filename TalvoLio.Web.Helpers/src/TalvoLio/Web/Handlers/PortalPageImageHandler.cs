@@ -216,8 +216,8 @@ namespace TalvoLio.Web.Handlers
             {
                 Size newImageSize = GetImageSize(originalImage.Width, originalImage.Height, width, height);
 
-                // Never upscales: a larger target returns the original bytes unchanged.
-                if (newImageSize.Width > originalImage.Width || newImageSize.Height > originalImage.Height)
+                // Never upscales: an empty or larger target returns the original bytes unchanged.
+                if (newImageSize.Width < 1 || newImageSize.Height < 1 || newImageSize.Width > originalImage.Width || newImageSize.Height > originalImage.Height)
                 {
                     return imageData;
                 }
