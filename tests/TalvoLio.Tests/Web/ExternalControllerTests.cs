@@ -167,8 +167,8 @@ namespace TalvoLio.Tests.Web
         }
 
         // Smart CDP: the portal subscribes to Smart's delivery reports (form post to the outbound
-        // subscriptions of its access code) and to its MOs (JSON to the inbound subscriptions), both
-        // to be notified at the portal's notify URL, signed with WSSE and naming the service.
+        // subscriptions of its access code) and to its MOs (JSON to the inbound subscriptions), each
+        // to be notified at the portal's notify URL for it, signed with WSSE and naming the service.
         [Fact]
         public void SmartCdpSubscriptionsNameThePortalsNotifyUrl()
         {
@@ -190,7 +190,7 @@ namespace TalvoLio.Tests.Web
             Assert.Equal("request ServiceId=\"S5\"", received[0][4]);
             Assert.Equal("/rest/1/smsmessaging/inbound/subscriptions", received[1][0]);
             var subscription = JObject.Parse(received[1][1])["subscription"];
-            Assert.Equal("http://portal.example/SmartCdp/NotifyDelivery", (string)subscription["callbackReference"]["notifyURL"]);
+            Assert.Equal("http://portal.example/SmartCdp/NotifyMO", (string)subscription["callbackReference"]["notifyURL"]);
             Assert.Equal("2346", (string)subscription["destinationAddress"][0]);
             Assert.Equal("request ServiceId=\"S5\",ProductId=\"P1\"", received[1][4]);
             Assert.Equal("WSSE realm=\"CDP\",profile=\"UsernameToken\"", received[1][2]);

@@ -133,7 +133,7 @@ namespace TalvoLio.Web.Rest.Controllers.External
             string SERVICE_ID = WebConfigurationManager.AppSettings["Smart_ServiceID"];
             string ACCESS_CODE = WebConfigurationManager.AppSettings["Smart_AccessCode"];
             string TELCO_PRODUCT_ID = WebConfigurationManager.AppSettings["Smart_ProductId_Subscription"];
-            string NOTIFY_URL = WebConfigurationManager.AppSettings["Smart_SmsDeliveryNotificationUrl"];
+            string NOTIFY_URL = WebConfigurationManager.AppSettings["Smart_SmsNotificationUrl"];
             string SECRET_CODE = WebConfigurationManager.AppSettings["Smart_SecretCode"];
 
             string url = string.Format("{0}/1/smsmessaging/inbound/subscriptions", ENDPOINT);
