@@ -25,6 +25,8 @@ namespace TalvoLio.Web.Helpers
 
         public string SmsAuthorizationToken { get; set; }
 
+        public string CpRequestId { get; set; }
+
         public bool IsLoggedIn { get; set; }
     }
 }
