@@ -6,6 +6,7 @@ using System.Configuration;
 using System.Net.Http;
 using System.Web;
 using TalvoLio.Helpers.Cryptography;
+using TalvoLio.Web.Helpers;
 namespace TalvoLio.Workflow.Cydevo
 {
     /// <summary>
@@ -36,6 +37,8 @@ namespace TalvoLio.Workflow.Cydevo
         {
             // The request id is fresh for every call, at second precision.
             string transactionId = MsisdnManager.CreatCprequestId(CpCode);
+            // Kept in the session: MsisdnManager takes only the answer that carries it.
+            TouchPortalSessionHelper.GetSession(WorkflowSetting).Authentication.CpRequestId = transactionId;
             Log.DebugFormat("SendRequestToCydevoToGetMsisdn request from transactionId[{0}] CpCode[{1}]", transactionId, CpCode);
             var returnBackUrl = ConfigurationManager.AppSettings["Vina_Root8eUrlVMS"];
             var bbrckUrl = ConfigurationManager.AppSettings["Vina_ApiUri"];
