@@ -7,6 +7,7 @@ using Log = log4net.ILog;
 using LogManager = log4net.LogManager;
 using System.Configuration;
 using TalvoLio.Helpers.Cryptography;
+using TalvoLio.Web.Helpers;
 
 namespace TalvoLio.Workflow.Velrania
 {
@@ -38,6 +39,8 @@ namespace TalvoLio.Workflow.Velrania
         public AuthorizationData GetAuthorizationData()
         {
             var transactionId = Cydevo.MsisdnManager.CreatCprequestId(CpCode);
+            // Kept in the session: MsisdnManager takes only the answer that carries it.
+            TouchPortalSessionHelper.GetSession(WorkflowSetting).Authentication.CpRequestId = transactionId;
             Log.DebugFormat("GetAuthorizationData: SendRequestToVelraniaToGetMsisdn request from transactionId[{0}] CpCode[{1}]",
                 transactionId, CpCode);
 
