@@ -9,6 +9,7 @@ using TalvoLio.Data.Models;
 using TalvoLio.Data.Exceptions;
 using TalvoLio.Helpers;
 using TalvoLio.Helpers.Cryptography;
+using TalvoLio.Web.Helpers;
 namespace TalvoLio.Workflow.Cydevo
 {
     public class MsisdnManager : IMsisdnManager
@@ -28,7 +29,7 @@ namespace TalvoLio.Workflow.Cydevo
 
         /// <summary>
         /// Returns null when the URL is not a signed carrier callback, and an empty string when a
-        /// callback fails to verify or decode.
+        /// callback fails to verify or decode, or answers a request other than this visitor's.
         /// </summary>
         public string GetMsisdn(HttpContext context)
         {
@@ -39,7 +40,7 @@ namespace TalvoLio.Workflow.Cydevo
             {
                 string rsaPub1KeyPath = ConfigurationManager.AppSettings["Vina_RSAPub1"];
                 string rsaPriv2KeyPath = ConfigurationManager.AppSettings["Vina_RSAPriv2"];
-                return GetMsisdnFromFinalUrl(context.Request.RawUrl, rsaPub1KeyPath, rsaPriv2KeyPath);
+                return GetMsisdnFromFinalUrl(context.Request.RawUrl, rsaPub1KeyPath, rsaPriv2KeyPath, TouchPortalSessionHelper.GetSession().Authentication.CpRequestId);
 
             }
             else
@@ -50,9 +51,10 @@ namespace TalvoLio.Workflow.Cydevo
 
         /// <summary>
         /// Follows the carrier's 302 chain by hand so each hop's cookies are kept, then decodes the
-        /// number from the last URL reached. Any failure is logged and returns an empty string.
+        /// number from the last URL reached, the answer to cpRequestId, the id the request carries.
+        /// Any failure is logged and returns an empty string.
         /// </summary>
-        public static string SendRequestWhileGetMsisdn(string requestUrl, string rsaPub1KeyPath, string rsaPriv2KeyPath)
+        public static string SendRequestWhileGetMsisdn(string requestUrl, string rsaPub1KeyPath, string rsaPriv2KeyPath, string cpRequestId)
         {
             try
             {
@@ -71,7 +73,7 @@ namespace TalvoLio.Workflow.Cydevo
                     firstResponse = (HttpWebResponse)request.GetResponse();
                 }
                 Log.DebugFormat("Response url when call Msisdn: {0}", request.RequestUri.AbsoluteUri);
-                string responseString = GetMsisdnFromFinalUrl(request.RequestUri.AbsoluteUri, rsaPub1KeyPath, rsaPriv2KeyPath);
+                string responseString = GetMsisdnFromFinalUrl(request.RequestUri.AbsoluteUri, rsaPub1KeyPath, rsaPriv2KeyPath, cpRequestId);
                 return responseString;
 
             }
@@ -122,9 +124,9 @@ namespace TalvoLio.Workflow.Cydevo
         /// <summary>
         /// Expects the query to be laid out as ...data=X&amp;signature=Y. Splitting on '=' puts the
         /// data in part 1 and the signature in part 2, so any extra '=' or reordered parameters
-        /// break parsing.
+        /// break parsing. Only the answer to the request cpRequestId gives a number.
         /// </summary>
-        public static string GetMsisdnFromFinalUrl(string urlToDecrypt, string rsaPub1KeyPath, string rsaPriv2KeyPath)
+        public static string GetMsisdnFromFinalUrl(string urlToDecrypt, string rsaPub1KeyPath, string rsaPriv2KeyPath, string cpRequestId)
         {
             Log.DebugFormat("GetMsisdnFromFinalUrl: urlDecrypt[{0}] rsaPub1KeyPath[{1}] rsaPriv2KeyPath[{2}]",
                  urlToDecrypt,
@@ -163,17 +165,18 @@ namespace TalvoLio.Workflow.Cydevo
                 
             }
 
-            var resultMsisdn = GetMsisdnInString(decryptedValue);
+            var resultMsisdn = GetMsisdnInString(decryptedValue, cpRequestId);
             Log.DebugFormat("GetMsisdnFromFinalUrl: urlDecrypt[{0}] rsaPub1KeyPath[{1}] rsaPriv2KeyPath[{2}] result [{3}]", 
                 urlToDecrypt,
                 rsaPub1KeyPath, rsaPriv2KeyPath, resultMsisdn);
             return resultMsisdn;
         }
 
-        private static string GetMsisdnInString(string input)
+        private static string GetMsisdnInString(string input, string cpRequestId)
         {
             string msisdnInBrowser = "";
             string responseCode = "1";
+            string answeredRequestId = null;
             // Parses the '&'-separated name=value pairs; names are compared case-insensitively. A
             // missing responsecode defaults to "1", NotFoundMsisdn, so the result is empty unless
             // the carrier sends a different code.
@@ -189,7 +192,8 @@ namespace TalvoLio.Workflow.Cydevo
                 switch (itemArr[0].ToLower())
                 {
                     case "cprequestid":
-                        continue;
+                        answeredRequestId = itemArr[1];
+                        break;
                     case "mobile":
                         msisdnInBrowser = itemArr[1];
                         break;
@@ -200,6 +204,11 @@ namespace TalvoLio.Workflow.Cydevo
                         continue;
 
                 }
+            }
+            // An answer to another request than cpRequestId (or to none) gives an empty result.
+            if (string.IsNullOrEmpty(cpRequestId) || answeredRequestId != cpRequestId)
+            {
+                return string.Empty;
             }
             int responseCodeValue;
             // A non-numeric response code gives an empty result even if a mobile number was

@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography;
+using System.Web;
 using System.Web.Mvc;
+using System.Web.SessionState;
 using TalvoLio.Data;
 using TalvoLio.Data.Ping;
+using TalvoLio.Helpers.Cryptography;
 using TalvoLio.Web.Helpers;
 using TalvoLio.Web.Rest.Controllers;
 using Xunit;
@@ -83,6 +88,60 @@ namespace TalvoLio.Tests.Web
 
             Assert.Equal("/detail/42", result.Url);
             Assert.Equal("6281234567", session.Msisdn);
+        }
+
+        // Cydevo (039): the portal sends the visitor to the operator's number detection with a request id
+        // of its own; the operator's signed answer to that request, carrying it, signs him in. The answer
+        // to another visitor's request signs no one else in.
+        [Fact]
+        public void OperatorDetectionAnswerSignsInOnlyTheVisitorOfItsRequest()
+        {
+            FreshAppDomain.Run(CydevoDetection, "PortalId", "388", "Vina_ApiUri", "http://vina.example/detect", "Vina_Root8eUrlVMS", "http://127.0.0.1/",
+                "Vina_AESKeyPath", VinaKeyFolder + "aes.key", "Vina_RSAPub1", VinaKeyFolder + "rsa.xml", "Vina_RSAPriv2", VinaKeyFolder + "rsa.xml");
+        }
+
+        private static readonly string VinaKeyFolder = Path.Combine(Path.GetTempPath(), "talvolio-tests", "vina") + "/";
+
+        private static void CydevoDetection()
+        {
+            PortalVisit.Portal(388, "Cydevo");
+            Directory.CreateDirectory(VinaKeyFolder);
+            File.WriteAllText(VinaKeyFolder + "aes.key", "0123456789abcdef0123456789abcdef");
+            using (var rsa = new RSACryptoServiceProvider(2048) { PersistKeyInCsp = false })
+                File.WriteAllText(VinaKeyFolder + "rsa.xml", rsa.ToXmlString(true));
+            string firstRequest;
+            var firstVisitor = SentToOperatorDetection(out firstRequest);
+            var secondVisitor = SentToOperatorDetection(out _);
+
+            Assert.Equal("Guest", DetectionAnswered(secondVisitor, firstRequest));
+            Assert.Equal("84912345678", DetectionAnswered(firstVisitor, firstRequest));
+        }
+
+        /// <summary>A visitor's first page: the portal sends him to the operator; his session and the request id the operator reads.</summary>
+        private static IHttpSessionState SentToOperatorDetection(out string requestId)
+        {
+            var redirect = (RedirectResult)Authorize(PortalVisit.Open(new HomeController(), "http://127.0.0.1/")).Result;
+            var query = HttpUtility.ParseQueryString(new Uri(redirect.Url).Query);
+            requestId = HttpUtility.ParseQueryString(SimpleRSA.FendalioDecrypt(query["data"], query["signature"], VinaKeyFolder + "rsa.xml", VinaKeyFolder + "rsa.xml"))["cprequestid"];
+            return SessionStateUtility.GetHttpSessionStateFromContext(System.Web.HttpContext.Current);
+        }
+
+        /// <summary>The operator sends the visitor of session back with its signed answer to requestId; the number he is then known by.</summary>
+        private static string DetectionAnswered(IHttpSessionState session, string requestId)
+        {
+            var answer = SimpleRSA.FendalioEncrypt("cprequestid=" + requestId + "&mobile=84912345678&responsecode=0", VinaKeyFolder + "rsa.xml", VinaKeyFolder + "rsa.xml");
+            var controller = PortalVisit.Open(new HomeController(), "http://127.0.0.1/?data=" + answer.Value + "&signature=" + answer.Signature);
+            SessionStateUtility.RemoveHttpSessionStateFromContext(System.Web.HttpContext.Current);
+            SessionStateUtility.AddHttpSessionStateToContext(System.Web.HttpContext.Current, session);
+            Authorize(controller);
+            return TouchPortalSessionHelper.GetSession().Msisdn;
+        }
+
+        private static AuthorizationContext Authorize(HomeController controller)
+        {
+            var filter = new AuthorizationContext(controller.ControllerContext, new ReflectedControllerDescriptor(typeof(HomeController)).FindAction(controller.ControllerContext, "Index"));
+            ((IAuthorizationFilter)controller).OnAuthorization(filter);
+            return filter;
         }
 
         // Account Kit (064, its graph at AccountKit_GraphUrl): the sign-in's return trades its code, with the app
