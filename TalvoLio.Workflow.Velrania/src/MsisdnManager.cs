@@ -3,6 +3,7 @@ using log4net;
 using System.Web;
 using System.Configuration;
 using TalvoLio.Data;
+using TalvoLio.Web.Helpers;
 using TalvoLio.Workflow.Cydevo;
 
 namespace TalvoLio.Workflow.Velrania
@@ -25,8 +26,9 @@ namespace TalvoLio.Workflow.Velrania
             var publicKeyRsaPath = ConfigurationManager.AppSettings["Velrania_RSAPub1"];
             var privateKeyRsaPath = ConfigurationManager.AppSettings["Velrania_RSAPriv2"];
             // Reuses the Cydevo parser with this portal's RSA key pair; only the two RSA paths
-            // are passed, not the AES key.
-            return Cydevo.MsisdnManager.GetMsisdnFromFinalUrl(context.Request.RawUrl, publicKeyRsaPath, privateKeyRsaPath);
+            // are passed, not the AES key; the answer must carry the request id this visitor was
+            // sent with.
+            return Cydevo.MsisdnManager.GetMsisdnFromFinalUrl(context.Request.RawUrl, publicKeyRsaPath, privateKeyRsaPath, TouchPortalSessionHelper.GetSession().Authentication.CpRequestId);
         }
      }
 }
