@@ -239,6 +239,7 @@ namespace TalvoLio.PaymentGateway.Data
                 (from m in dc.PaymentChannelPricePointsMaps
                  where
                      m.PaymentChannelId == chargeTransaction.PaymentChannelID
+                     && m.CurrencyId == chargeTransaction.CurrencyID
                      && m.PriceAmount == amount
                      && m.IsActivated
                  select m.PricePointId).FirstOrDefault();

@@ -29,6 +29,18 @@ namespace TalvoLio.Tests.Data
                 AssertEverySetTranslates(db);
         }
 
+        // A channel maps the same amount in two currencies: the amount gives the price point of the
+        // invoice's currency.
+        [Fact]
+        public void GetPricePointTakesTheInvoiceCurrency()
+        {
+            TestDatabase.Clear();
+            TestDatabase.Execute(TestDatabase.PaymentGateway, "INSERT INTO dbo.\"paymentchannelpricepointsmaps\" (\"id\", \"paymentchannelid\", \"priceamount\", \"isactivated\", \"pricepointid\", \"currencyid\") VALUES (1, 7, 10000, true, 3, 1), (2, 7, 10000, true, 4, 2)");
+
+            using (var db = new PaymentGatewayEntities())
+                Assert.Equal(4, db.GetPricePoint(new Invoice { PaymentChannelID = 7, CurrencyID = 2 }, 10000m));
+        }
+
         private static void AssertEverySetTranslates(ObjectContext db)
         {
             var sets = db.GetType().GetProperties()
