@@ -137,7 +137,7 @@ public static class UrlExtensions
 
     public static string GetPricePointAmount(this PaymentChannel paymentChannel, PricePoint pricePoint)
     {
-        return (paymentChannel.PaymentChannelPricePointsMaps.Single(p => p.PricePointId == pricePoint.ID).PriceAmount).ToString("D");
+        return (paymentChannel.PaymentChannelPricePointsMaps.Single(p => p.PricePointId == pricePoint.ID).PriceAmount).ToString("0");
     }
 
     public static string GetKeyword(this PaymentChannel paymentChannel)

@@ -41,6 +41,16 @@ namespace TalvoLio.Tests.Data
                 Assert.Equal(4, db.GetPricePoint(new Invoice { PaymentChannelID = 7, CurrencyID = 2 }, 10000m));
         }
 
+        // The amount of a price point as the payment SMS carries it: its whole digits.
+        [Fact]
+        public void GetPricePointAmountGivesTheMappedAmountInDigits()
+        {
+            var channel = new PaymentChannel();
+            channel.PaymentChannelPricePointsMaps.Add(new PaymentChannelPricePointsMap { PricePointId = 3, PriceAmount = 10000.0000m });
+
+            Assert.Equal("10000", channel.GetPricePointAmount(new PricePoint { ID = 3 }));
+        }
+
         private static void AssertEverySetTranslates(ObjectContext db)
         {
             var sets = db.GetType().GetProperties()
