@@ -29,6 +29,28 @@ namespace TalvoLio.Tests.Data
                 AssertEverySetTranslates(db);
         }
 
+        // A channel maps the same amount in two currencies: the amount gives the price point of the
+        // invoice's currency.
+        [Fact]
+        public void GetPricePointTakesTheInvoiceCurrency()
+        {
+            TestDatabase.Clear();
+            TestDatabase.Execute(TestDatabase.PaymentGateway, "INSERT INTO dbo.\"paymentchannelpricepointsmaps\" (\"id\", \"paymentchannelid\", \"priceamount\", \"isactivated\", \"pricepointid\", \"currencyid\") VALUES (1, 7, 10000, true, 3, 1), (2, 7, 10000, true, 4, 2)");
+
+            using (var db = new PaymentGatewayEntities())
+                Assert.Equal(4, db.GetPricePoint(new Invoice { PaymentChannelID = 7, CurrencyID = 2 }, 10000m));
+        }
+
+        // The amount of a price point as the payment SMS carries it: its whole digits.
+        [Fact]
+        public void GetPricePointAmountGivesTheMappedAmountInDigits()
+        {
+            var channel = new PaymentChannel();
+            channel.PaymentChannelPricePointsMaps.Add(new PaymentChannelPricePointsMap { PricePointId = 3, PriceAmount = 10000.0000m });
+
+            Assert.Equal("10000", channel.GetPricePointAmount(new PricePoint { ID = 3 }));
+        }
+
         private static void AssertEverySetTranslates(ObjectContext db)
         {
             var sets = db.GetType().GetProperties()
