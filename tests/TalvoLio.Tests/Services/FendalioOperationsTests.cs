@@ -30,16 +30,27 @@ namespace TalvoLio.Tests.Services
             TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscriptionprice\" VALUES (393, 1, 5000), (393, 111, 2000)");
         }
 
-        // moRequest stores the operator's MO in the portal's SMS log and answers 0.
+        // moRequest with the portal's credentials stores the operator's MO in the portal's SMS log and answers 0.
         [Fact]
         public void MoRequestLogsTheMessage()
         {
-            TestDatabase.Clear();
+            InsertPortal();
             using (new WcfHostProcess("Fendalio"))
-                Assert.Equal("0", Client<IMoListener>("MoListener").SubscriptionRequest("8e", "secret", "84900000001", "9029", "DK GAME"));
+                Assert.Equal("0", Client<IMoListener>("MoListener").SubscriptionRequest("vgp", "Secret", "84900000001", "9029", "DK GAME"));
 
             Assert.Equal(new object[] { 393, "84900000001", "9029", "DK GAME", "MO", true }, TestDatabase.Query(TestDatabase.Ping,
                 "SELECT \"portalid\", \"msisdn\", \"shortcode\", \"messagetext\", \"messagetype\", \"isdelivered\" FROM dbo.\"sms\"").Single());
+        }
+
+        // moRequest with a password other than the portal's is not stored and gets 301 (invalid username/password).
+        [Fact]
+        public void MoRequestWithAnotherPasswordIsNotLogged()
+        {
+            InsertPortal();
+            using (new WcfHostProcess("Fendalio"))
+                Assert.Equal("301", Client<IMoListener>("MoListener").SubscriptionRequest("vgp", "Other", "84900000001", "9029", "DK GAME"));
+
+            Assert.Empty(TestDatabase.Query(TestDatabase.Ping, "SELECT \"id\" FROM dbo.\"sms\""));
         }
 
         // resultRequest REAL with a paid charge (params 0) records the paid renewal and sets the
