@@ -117,7 +117,7 @@ namespace TalvoLio.Helpers
         {
             string temp = base64Encode(cypherTextb64);
 
-            temp.Replace("+", "-")
+            temp = temp.Replace("+", "-")
             .Replace("/", "_")
             .Replace("=", "");
             return Encoding.UTF8.GetBytes(temp);
