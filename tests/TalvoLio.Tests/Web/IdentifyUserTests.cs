@@ -34,9 +34,8 @@ namespace TalvoLio.Tests.Web
         {
             PortalVisit.Portal(7, "Dummy");
             var controller = PortalVisit.Open(new HomeController(), "http://127.0.0.1/");
-            var descriptor = new ReflectedControllerDescriptor(typeof(HomeController)).FindAction(controller.ControllerContext, "Index");
 
-            ((IAuthorizationFilter)controller).OnAuthorization(new AuthorizationContext(controller.ControllerContext, descriptor));
+            Authorize(controller);
 
             Assert.Equal("60198765432", controller.ViewData["uid"]);
             Assert.Equal(false, controller.ViewData["isMsisdnNotDetected"]);

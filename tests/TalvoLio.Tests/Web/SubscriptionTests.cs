@@ -1,6 +1,10 @@
 using System;
+using System.Net;
+using System.Net.Http;
+using System.Web.Http;
 using System.Web.Mvc;
 using TalvoLio.Web.Rest.Controllers;
+using TalvoLio.Web.Rest.Controllers.Rest;
 using Xunit;
 
 namespace TalvoLio.Tests.Web
@@ -118,11 +122,11 @@ namespace TalvoLio.Tests.Web
             TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"subscription\" (\"portalid\", \"msisdn\", \"credits\", \"createdate\", \"expirydate\", \"subsptype\", \"methodtype\", \"status\") VALUES (330, '84900000002', 0, now(), now() + interval '3 days', 1, 0, 1); UPDATE dbo.\"portalextensions\" SET \"blockbuyandsubscribeactions\" = false");
             TestDatabase.Execute(TestDatabase.Ping, "INSERT INTO dbo.\"chargingapiconfigurations\" VALUES (330, 'TalvoLio.Service.Charging.Debug.SuccessSendMTAPI', 'TalvoLio.Service.Charging.Debug', 't', now(), 't', now(), 'user', 'pass', '11', '22', 'WAP', null)");
             PortalVisit.Visit("http://127.0.0.1/rest/subscription", Msisdn);
-            Func<System.Net.Http.HttpMethod, TalvoLio.Web.Rest.Controllers.Rest.SubscriptionController> controller = method => new TalvoLio.Web.Rest.Controllers.Rest.SubscriptionController { Configuration = new System.Web.Http.HttpConfiguration(), Request = new System.Net.Http.HttpRequestMessage(method, "http://127.0.0.1/rest/subscription?uid=84900000002") };
+            Func<HttpMethod, SubscriptionController> controller = method => new SubscriptionController { Configuration = new HttpConfiguration(), Request = new HttpRequestMessage(method, "http://127.0.0.1/rest/subscription?uid=84900000002") };
 
-            Assert.Equal(System.Net.HttpStatusCode.Forbidden, controller(System.Net.Http.HttpMethod.Post).Post("84900000002").StatusCode);
-            Assert.Equal(System.Net.HttpStatusCode.Forbidden, controller(System.Net.Http.HttpMethod.Delete).Delete("84900000002").StatusCode);
-            Assert.Equal(System.Net.HttpStatusCode.Forbidden, new TalvoLio.Web.Rest.Controllers.Rest.ResubscribeController { Configuration = new System.Web.Http.HttpConfiguration(), Request = new System.Net.Http.HttpRequestMessage(System.Net.Http.HttpMethod.Post, "http://127.0.0.1/rest/resubscribe?uid=84900000002") }.Post("84900000002").StatusCode);
+            Assert.Equal(HttpStatusCode.Forbidden, controller(HttpMethod.Post).Post("84900000002").StatusCode);
+            Assert.Equal(HttpStatusCode.Forbidden, controller(HttpMethod.Delete).Delete("84900000002").StatusCode);
+            Assert.Equal(HttpStatusCode.Forbidden, new ResubscribeController { Configuration = new HttpConfiguration(), Request = new HttpRequestMessage(HttpMethod.Post, "http://127.0.0.1/rest/resubscribe?uid=84900000002") }.Post("84900000002").StatusCode);
             Assert.Equal(new object[] { "84900000002", (short)1 }, TestDatabase.Query(TestDatabase.Ping, "SELECT \"msisdn\", \"status\" FROM dbo.\"subscription\"")[0]);
         }
     }
